@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Quavozo.K2.Api.Model.Parameters
+{
+    /// <summary>
+    /// Request for cached invoicing modes of one office. The id list starts null, not empty.
+    /// </summary>
+    public class CacheGetInvoicingModesParameter
+    {
+        /// <summary>
+        /// Office Id.
+        /// </summary>
+        public int OFF_Id { get; set; }
+        public List<int> IMO_Ids { get; set; } = null;
+    }
+}

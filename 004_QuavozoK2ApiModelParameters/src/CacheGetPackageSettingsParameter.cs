@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace Quavozo.K2.Api.Model.Parameters
+{
+    /// <summary>
+    /// Request for cached package settings of one office. The id list starts null, not empty.
+    /// </summary>
+    public class CacheGetPackageSettingsParameter
+
+    {
+        /// <summary>
+        /// Office Id.
+        /// </summary>
+        public int OFF_Id { get; set; }
+
+        public List<int> PGS_Ids { get; set; } = null;
+
+    }
+}

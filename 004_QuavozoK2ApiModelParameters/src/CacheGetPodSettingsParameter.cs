@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Quavozo.K2.Api.Model.Parameters
+{
+    /// <summary>
+    /// Request for cached POD settings of one office. The id list starts null, not empty.
+    /// </summary>
+    public class CacheGetPodSettingsParameter
+    {
+        /// <summary>
+        /// Office Id.
+        /// </summary>
+        public int OFF_Id { get; set; }
+
+        public List<int> POS_Ids { get; set; } = null;
+
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace Quavozo.K2.Api.Model.Parameters
+{
+    /// <summary>
+    /// Request for cached query sets of one office. The id list starts null, not empty.
+    /// </summary>
+    public class CacheGetQuerySetsParameter
+    {
+        /// <summary>
+        /// Office Id.
+        /// </summary>
+        public int OFF_Id { get; set; }
+
+        public List<int> QUS_Ids { get; set; } = null;
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Quavozo.K2.Api.Model.Parameters
+{
+    /// <summary>
+    /// Request for cached regions of one office. The id list starts null, not empty.
+    /// </summary>
+    public class CacheGetRegionsParameter
+    {
+        /// <summary>
+        /// Office Id.
+        /// </summary>
+        public int OFF_Id { get; set; }
+
+        public List<int> REG_Ids { get; set; } = null;
+
+    }
+}

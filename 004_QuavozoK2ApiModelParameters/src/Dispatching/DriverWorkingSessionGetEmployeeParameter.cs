@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Dispatching
+{
+    /// <summary>
+    /// Office plus employee id; a missing id arrives as 0.
+    /// </summary>
+    public class DriverWorkingSessionGetEmployeeParameter
+    {
+        public int OFF_Id { get; set; }
+        public int EMP_Id { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.Dispatching
+{
+    /// <summary>
+    /// Only the office id is sent; an omitted value arrives as 0.
+    /// </summary>
+    public class DriverWorkingSessionGetWorkTypesParameter
+    {
+        public int OFF_Id { get; set; }
+    }
+}

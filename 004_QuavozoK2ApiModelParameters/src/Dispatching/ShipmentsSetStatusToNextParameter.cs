@@ -1,0 +1,13 @@
+namespace Quavozo.K2.Api.Model.Parameters.Dispatching
+{
+    /// <summary>
+    /// Advances the status by one step; needs only the shipment and user.
+    /// </summary>
+    public class ShipmentsSetStatusToNextParameter
+    {
+        public int OFF_Id { get; set; }
+        public int SHI_Id { get; set; }
+        public int USR_Id { get; set; } // optional
+        public bool? sendPushMessage { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Dispatching
+{
+    /// <summary>
+    /// Freight bill search among shipments departing from a hub.
+    /// </summary>
+    public class TerminalSearchDepartingFreightBillParameter
+    {
+        public int OFF_Id { get; set; }
+        public int HUB_Id { get; set; }
+        public string DEL_FreightBill { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Dispatching
+{
+    /// <summary>
+    /// Time is required because DateTime is not nullable.
+    /// </summary>
+    public class WorkingSessionStartBreakParameter
+    {
+        public int OFF_Id { get; set; }
+        public int WSE_Id { get; set; }
+        public DateTime Time { get; set; }
+    }
+}

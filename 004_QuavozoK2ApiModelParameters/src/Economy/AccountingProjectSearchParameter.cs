@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy
+{
+    /// <summary>
+    /// Request body for listing projects; activeOnly limits the list to active ones.
+    /// </summary>
+    public class AccountingProjectSearchParameter
+    {
+        public int OFF_Id { get; set; }
+        public bool activeOnly { get; set; }
+    }
+}

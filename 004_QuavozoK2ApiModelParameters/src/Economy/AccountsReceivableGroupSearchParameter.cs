@@ -1,0 +1,9 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy {
+	/// <summary>
+	/// Request body for listing receivable groups; activeOnly limits the list to active ones.
+	/// </summary>
+	public class AccountsReceivableGroupSearchParameter {
+		public int OFF_Id { get; set; }
+		public bool activeOnly { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices
+{
+    /// <summary>
+    /// Request for fetching one interval through the Old GetAllSingle endpoint.
+    /// </summary>
+    public class CustomerInvoiceIntervalGetAllSingleOldParameter
+    {
+        public int OFF_Id { get; set; }
+        public int CII_Id { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices
+{
+    /// <summary>
+    /// Related reminders for one invoice.
+    /// </summary>
+    public class InvoiceGetInvoiceRelatedRemindersParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Int32 INH_Id { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices
+{
+    /// <summary>
+    /// Region lookup for one invoice header.
+    /// </summary>
+    public class InvoiceGetRegionForInvoiceParameter
+    {
+        public Int32 OFF_Id { get; set; }
+        public Int32 INH_Id { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices
+{
+    /// <summary>
+    /// Alphabetical item reorder; falling picks the direction.
+    /// </summary>
+    public class InvoiceItemChangeOrderAlphaParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Boolean falling { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices
+{
+    /// <summary>
+    /// Deletes the item given by INI_Id.
+    /// </summary>
+    public class InvoiceItemDeleteParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Int32 INI_Id { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices
+{
+    /// <summary>
+    /// One flag sets either state on the invoice.
+    /// </summary>
+    public class InvoiceSetNoInterestParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Int32 INH_Id { get; set; }
+        public Boolean INH_NoInterest { get; set; }
+    }
+}

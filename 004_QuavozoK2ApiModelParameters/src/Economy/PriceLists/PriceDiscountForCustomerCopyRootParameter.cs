@@ -1,0 +1,13 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Copies customer discounts from one price list to another, under ParentId.
+    /// </summary>
+    public class PriceDiscountForCustomerCopyRootParameter
+    {
+        public int OFF_Id { get; set; }
+        public int PLI_Id_From { get; set; }
+        public int PLI_Id_To { get; set; }
+        public int ParentId { get; set; }
+    }
+}

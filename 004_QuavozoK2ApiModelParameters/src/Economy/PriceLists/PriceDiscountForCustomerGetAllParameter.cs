@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Lists customer discounts within a price list and under a parent.
+    /// </summary>
+    public class PriceDiscountForCustomerGetAllParameter
+    {
+        public int OFF_Id { get; set; }
+        public int PLI_Id { get; set; }
+        public int ParentId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Asks whether the group search entry may be deleted, without deleting it.
+    /// </summary>
+    public class PriceDiscountSearchGroupsCheckDeleteParameter
+    {
+        public int OFF_Id { get; set; }
+        public int ItemId { get; set; }
+    }
+}

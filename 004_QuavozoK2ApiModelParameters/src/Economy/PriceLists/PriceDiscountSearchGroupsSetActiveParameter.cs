@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Sets the active flag of one group search entry to ItemActive.
+    /// </summary>
+    public class PriceDiscountSearchGroupsSetActiveParameter
+    {
+        public int OFF_Id { get; set; }
+        public int ItemId { get; set; }
+        public bool ItemActive { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Renames one group search entry; ItemName carries the new name.
+    /// </summary>
+    public class PriceDiscountSearchGroupsSetNameParameter
+    {
+        public int OFF_Id { get; set; }
+        public int ItemId { get; set; }
+        public string ItemName { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Request for alphabetical reordering; ItemId is the only key it carries.
+    /// </summary>
+    public class RuralDistrictChangeOrderAlphaParameter
+    {
+        public int OFF_Id { get; set; }
+        public int ItemId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Request for the static price of PCC_Id, scoped to the given office id.
+    /// </summary>
+    public class StaticPriceGetPriceParameter
+    {
+        public int OFF_Id { get; set; }
+        public int PCC_Id { get; set; }
+    }
+}

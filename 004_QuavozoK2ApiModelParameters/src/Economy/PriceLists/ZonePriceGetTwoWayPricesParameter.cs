@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Request for fetching zone prices that apply in both directions.
+    /// </summary>
+    public class ZonePriceGetTwoWayPricesParameter
+    {
+        public int OFF_Id { get; set; }
+        public int PCC_Id { get; set; }
+    }
+}

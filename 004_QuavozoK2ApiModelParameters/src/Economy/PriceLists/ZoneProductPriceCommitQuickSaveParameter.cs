@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Request for committing staged quick saves of zone product prices. It carries only OFF_Id.
+    /// </summary>
+    public class ZoneProductPriceCommitQuickSaveParameter
+    {
+        public int OFF_Id { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists
+{
+    /// <summary>
+    /// Request for listing vehicle types for zone weight prices.
+    /// </summary>
+    public class ZoneWeightPriceGetAllPriceVehicleTypesParameter
+    {
+        public int OFF_Id { get; set; }
+        public int PCC_Id { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy
+{
+    /// <summary>
+    /// Invoice list by office and region, with no date range.
+    /// </summary>
+    public class SalesLedgerGetInvoiceListParameter
+    {
+        public int OFF_Id { get; set; }
+        public int REG_Id { get; set; }
+        public bool ShowCustomerCurrency { get; set; }
+    }
+}

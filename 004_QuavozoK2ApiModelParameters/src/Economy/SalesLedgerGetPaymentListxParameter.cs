@@ -1,0 +1,16 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Economy
+{
+    /// <summary>
+    /// Date-bounded variant of the payment list request.
+    /// </summary>
+    public class SalesLedgerGetPaymentListxParameter
+    {
+        public int OFF_Id { get; set; }
+        public int REG_Id { get; set; }
+        public DateTime DateFrom { get; set; }
+        public DateTime DateTo { get; set; }
+        public bool ShowCustomerCurrency { get; set; }
+    }
+}

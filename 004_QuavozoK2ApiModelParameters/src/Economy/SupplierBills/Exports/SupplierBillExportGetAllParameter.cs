@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.SupplierBills.Exports
+{
+    /// <summary>
+    /// Request for all export settings of an office, optionally only the active ones.
+    /// </summary>
+    public class SupplierBillExportGetAllParameter
+    {
+        public int OFF_Id { get; set; }
+        public bool ActiveOnly { get; set; }
+    }
+}

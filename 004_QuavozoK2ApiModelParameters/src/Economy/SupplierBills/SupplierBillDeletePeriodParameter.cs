@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.SupplierBills
+{
+    /// <summary>
+    /// Request to delete one bill period.
+    /// </summary>
+    public class SupplierBillDeletePeriodParameter
+    {
+        public int OFF_Id { get; set; }
+        public int SBP_Id { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Economy.SupplierBills
+{
+    /// <summary>
+    /// Request for the subcontractors billed on one billing interval.
+    /// </summary>
+    public class SupplierBillGetSubcontractorsParameter
+    {
+        public int OFF_Id { get; set; }
+        public int SII_Id { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.OrderExports
+{
+/// <summary>
+/// Request parameter that carries OFF_Id only.
+/// </summary>
+public class OrderExportGetRegionCodesParameter
+{
+    public int OFF_Id { get; set; }
+}
+}

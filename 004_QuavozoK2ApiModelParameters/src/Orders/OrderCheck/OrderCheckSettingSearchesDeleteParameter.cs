@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Orders.OrderCheck
+{
+/// <summary>
+/// Request parameter that names one saved search by OSS_Id.
+/// </summary>
+public class OrderCheckSettingSearchesDeleteParameter
+{
+    public int OFF_Id { get; set; }
+    public int OSS_Id { get; set; }
+}
+}

@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Orders
+{
+	/// <summary>
+	/// Request for consignment proofs of delivery of DEL_Id and CNT_Id.
+	/// </summary>
+	public class OrderDataStructureGetConsignmentPODsParameter
+	{
+        public int OFF_Id { get; set; }
+        public int DEL_Id { get; set; }
+        public int CNT_Id { get; set; }
+    }
+}

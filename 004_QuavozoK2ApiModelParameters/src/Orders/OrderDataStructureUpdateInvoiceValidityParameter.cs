@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Orders
+{
+	/// <summary>
+	/// Request for updating invoice validity of price item PIT_Id on DEL_Id.
+	/// </summary>
+	public class OrderDataStructureUpdateInvoiceValidityParameter
+	{
+        public int OFF_Id { get; set; }
+        public int DEL_Id { get; set; }
+        public int PIT_Id { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Quavozo.K2.Api.Model.Parameters.Orders
+{
+    /// <summary>
+    /// Parameter for listing added service types.
+    /// </summary>
+    public class OrderGetAddServiceTypesParameter
+    {
+        public int OFF_Id { get; set; }
+        /// <summary>
+        /// Identifies the list to read from.
+        /// </summary>
+        public int PLI_Id { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Quavozo.K2.Api.Model.Parameters.Prices
+{
+    /// <summary>
+    /// Used for get missed factor
+    /// </summary>
+    public class PriceGetMissedFactorParameter
+    {
+        /// <summary>
+        /// office id
+        /// </summary>
+        public int OFF_Id { get; set; }
+    
+        /// <summary>
+        /// PCO.Id
+        /// </summary>
+        public int PCO_Id { get; set; }
+
+    }
+}

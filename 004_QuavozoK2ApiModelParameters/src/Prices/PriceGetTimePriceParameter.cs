@@ -1,0 +1,25 @@
+namespace Quavozo.K2.Api.Model.Parameters.Prices
+{
+    /// <summary>
+    /// Used for time pricing
+    /// </summary>
+    public class PriceGetTimePriceParameter
+    {
+        /// <summary>
+        /// office id
+        /// </summary>
+        public int OFF_Id { get; set; }
+
+        /// <summary>
+        /// PCC.Id
+        /// </summary>
+        public int PCC_Id { get; set; }
+
+        /// <summary>
+        /// PVT.Id
+        /// </summary>
+        public int PVT_Id { get; set; }
+
+
+    }
+}

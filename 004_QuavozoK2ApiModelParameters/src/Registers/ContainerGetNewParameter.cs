@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.Registers
+{
+    /// <summary>
+    /// Request object carrying only the office id for a new container.
+    /// </summary>
+    public class ContainerGetNewParameter
+    {
+        public int OFF_Id { get; set; }
+    }
+}

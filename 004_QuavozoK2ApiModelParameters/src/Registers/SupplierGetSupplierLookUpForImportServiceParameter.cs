@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.Registers
+{
+    /// <summary>
+    /// Carries only OFF_Id; no filter narrows the lookup beyond the office.
+    /// </summary>
+    public class SupplierGetSupplierLookUpForImportServiceParameter
+    {
+        public int OFF_Id { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Registers
+{
+    /// <summary>
+    /// activeOnly set to false also returns inactive trails.
+    /// </summary>
+    public class TrailSearchParameter
+    {
+        public int OFF_Id { get; set; }
+        public bool activeOnly { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Registers
+{
+    /// <summary>
+    /// Same shape as the delete parameter, so both can target one record.
+    /// </summary>
+    public class VehicleTypeCheckDeleteParameter
+    {
+        public int OFF_Id { get; set; }
+        public int VHT_Id { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings
+{
+    /// <summary>
+    /// Request for a search of capacity types; activeOnly filters to active ones.
+    /// </summary>
+    public class CapacityTypeSearchParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Boolean activeOnly { get; set; }
+    }
+}

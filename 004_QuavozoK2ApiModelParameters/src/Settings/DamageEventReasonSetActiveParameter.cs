@@ -1,0 +1,16 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings
+{
+    /// <summary>
+    /// Request to set an active flag for a damage event reason, keyed by DAT_Id.
+    /// </summary>
+    public class DamageEventReasonSetActiveParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Int32 DAT_Id { get; set; }
+
+        public Boolean DAT_Active { get; set; }
+    }
+}

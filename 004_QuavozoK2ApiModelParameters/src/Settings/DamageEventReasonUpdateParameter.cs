@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings
+{
+    /// <summary>
+    /// Same shape as the save request, but sent for an update.
+    /// </summary>
+    public class DamageEventReasonUpdateParameter
+    {
+        public Quavozo.K2.Model.DamageEventReason mod { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings
+{
+    /// <summary>
+    /// Request for alphabetical ordering of damage reasons; falling picks the direction.
+    /// </summary>
+    public class DamageReasonChangeOrderAlphaParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Boolean falling { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings
+{
+    /// <summary>
+    /// Request to move damage type DAT_Id one step; Up picks the direction.
+    /// </summary>
+    public class DamageTypeChangeOrderParameter
+    {
+        public Int32 OFF_Id { get; set; }
+
+        public Int32 DAT_Id { get; set; }
+
+        public Boolean Up { get; set; }
+    }
+}

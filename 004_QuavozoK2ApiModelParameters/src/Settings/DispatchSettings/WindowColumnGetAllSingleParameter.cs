@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings.DispatchSettings
+{
+    /// <summary>
+    /// Request for the list entry of a single window column, identified by SWK_Id.
+    /// </summary>
+    public class WindowColumnGetAllSingleParameter
+    {
+        public int OFF_Id { get; set; }
+        public int SWK_Id { get; set; }
+    }
+}

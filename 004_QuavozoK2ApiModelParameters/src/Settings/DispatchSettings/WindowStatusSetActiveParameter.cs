@@ -1,0 +1,12 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings.DispatchSettings
+{
+    /// <summary>
+    /// Request to set the active flag on a window status, carried as x and y.
+    /// </summary>
+    public class WindowStatusSetActiveParameter
+    {
+        public int OFF_Id { get; set; }
+        public int x { get; set; }
+        public bool y { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings.DispatchSettings
+{
+    /// <summary>
+    /// Request to make a window status the default within the given office, keyed by x.
+    /// </summary>
+    public class WindowStatusSetDefaultParameter
+    {
+        public int OFF_Id { get; set; }
+        public int x { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// Filters by EDT_Id within the office.
+    /// </summary>
+    public class ExternalDataCustomerGetAllForTransferParameter
+    {
+        public int OFF_Id { get; set; }
+        public Int32 EDT_Id { get; set; }
+    }
+}

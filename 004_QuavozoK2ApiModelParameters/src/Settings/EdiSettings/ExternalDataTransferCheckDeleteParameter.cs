@@ -1,0 +1,13 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// Same fields as the delete request.
+    /// </summary>
+    public class ExternalDataTransferCheckDeleteParameter
+    {
+        public int OFF_Id { get; set; }
+        public Int32 EDT_Id { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// Only falling accompanies the office id.
+    /// </summary>
+    public class ExternalDataTransportChangeOrderAlphaParameter
+    {
+        public int OFF_Id { get; set; }
+        public bool falling { get; set; }
+    }
+}

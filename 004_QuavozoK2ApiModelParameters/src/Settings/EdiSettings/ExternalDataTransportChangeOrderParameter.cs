@@ -1,0 +1,14 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// Up defaults to false when omitted.
+    /// </summary>
+    public class ExternalDataTransportChangeOrderParameter
+    {
+        public int OFF_Id { get; set; }
+        public Int32 ETP_Id { get; set; }
+        public bool Up { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// activeOnly defaults to false when omitted.
+    /// </summary>
+    public class ExternalDataTransportSearchParameter
+    {
+        public int OFF_Id { get; set; }
+        public bool activeOnly { get; set; }
+    }
+}

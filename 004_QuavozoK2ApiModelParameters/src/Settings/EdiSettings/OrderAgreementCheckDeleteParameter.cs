@@ -1,0 +1,13 @@
+using System;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// Same fields as the delete request.
+    /// </summary>
+    public class OrderAgreementCheckDeleteParameter
+    {
+        public int OFF_Id { get; set; }
+        public Int32 OAG_Id { get; set; }
+    }
+}

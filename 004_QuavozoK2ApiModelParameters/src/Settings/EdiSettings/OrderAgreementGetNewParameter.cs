@@ -1,0 +1,10 @@
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// Only the office id is sent.
+    /// </summary>
+    public class OrderAgreementGetNewParameter
+    {
+        public int OFF_Id { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Quavozo.K2.Model;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.EdiSettings
+{
+    /// <summary>
+    /// The child object travels in itm.
+    /// </summary>
+    public class OrderAgreementSaveOrderAgreementMaterialSiteParameter
+    {
+        public Quavozo.K2.Model.OrderAgreementMaterialSite itm { get; set; }
+    }
+}

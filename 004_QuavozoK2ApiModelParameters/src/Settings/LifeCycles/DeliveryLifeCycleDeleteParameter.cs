@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.LifeCycles
+{
+    /// <summary>
+    /// Request to delete one delivery life cycle. An omitted DLC_Id arrives as 0.
+    /// </summary>
+    public class DeliveryLifeCycleDeleteParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int DLC_Id { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.LifeCycles
+{
+    /// <summary>
+    /// Request for one delivery life cycle in list form, keyed by OFF_Id and DLC_Id.
+    /// </summary>
+    public class DeliveryLifeCycleGetAllSingleParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int DLC_Id { get; set; }
+        #endregion
+    }
+}

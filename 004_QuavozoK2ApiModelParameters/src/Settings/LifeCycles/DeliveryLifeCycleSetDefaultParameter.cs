@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.LifeCycles
+{
+    /// <summary>
+    /// Request to make one delivery life cycle the default. With no flag, it only sets the default.
+    /// </summary>
+    public class DeliveryLifeCycleSetDefaultParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int DLC_Id { get; set; }
+        #endregion
+    }
+}

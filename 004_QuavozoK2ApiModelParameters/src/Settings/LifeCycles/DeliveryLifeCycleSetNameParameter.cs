@@ -1,0 +1,22 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.LifeCycles
+{
+    /// <summary>
+    /// Request that changes only the name of a delivery life cycle. DLC_Name can be null when left
+    /// out.
+    /// </summary>
+    public class DeliveryLifeCycleSetNameParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int DLC_Id { get; set; }
+		public string DLC_Name { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.LifeCycles
+{
+    /// <summary>
+    /// Request to delete one status information entry. An omitted DSI_Id arrives as 0.
+    /// </summary>
+    public class DeliveryStatusInformationDeleteParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int DSI_Id { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,22 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.LifeCycles
+{
+    /// <summary>
+    /// Request that changes only the name of a status information entry. DSI_Name can be null when
+    /// left out.
+    /// </summary>
+    public class DeliveryStatusInformationSetNameParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int DSI_Id { get; set; }
+		public string DSI_Name { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.Messages
+{
+    /// <summary>
+    /// Request to reorder message groups by name. falling is false when left out.
+    /// </summary>
+    public class MessageGroupChangeOrderAlphaParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public bool falling { get; set; }
+        #endregion
+    }
+}

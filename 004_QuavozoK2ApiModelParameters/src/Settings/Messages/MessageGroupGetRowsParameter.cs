@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.Messages
+{
+    /// <summary>
+    /// Request for the rows of one message group, keyed by OFF_Id and MEG_Id.
+    /// </summary>
+    public class MessageGroupGetRowsParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int MEG_Id { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.Messages
+{
+    /// <summary>
+    /// Save request that carries a whole MessageGroup in mod. It is null when absent.
+    /// </summary>
+    public class MessageGroupSaveParameter
+    {
+        public Quavozo.K2.Model.MessageGroup mod { get; set; }
+    }
+}

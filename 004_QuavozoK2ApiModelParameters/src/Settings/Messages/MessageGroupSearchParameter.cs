@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.Messages
+{
+    /// <summary>
+    /// Request to search message groups. activeOnly is false when omitted.
+    /// </summary>
+    public class MessageGroupSearchParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public bool activeOnly { get; set; }
+        #endregion
+    }
+}

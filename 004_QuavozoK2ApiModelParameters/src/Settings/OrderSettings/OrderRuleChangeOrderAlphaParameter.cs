@@ -1,0 +1,19 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings
+{
+    /// <summary>
+    /// Request to reorder order rules by name. falling is false when left out.
+    /// </summary>
+    public class OrderRuleChangeOrderAlphaParameter
+    {
+        public int OFF_Id { get; set; }
+		public bool falling { get; set; }
+    }
+}

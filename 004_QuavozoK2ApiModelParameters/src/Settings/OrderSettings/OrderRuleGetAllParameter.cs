@@ -1,0 +1,19 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings
+{
+    /// <summary>
+    /// Request to list order rules. It holds only OFF_Id.
+    /// </summary>
+    public class OrderRuleGetAllParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+        #endregion
+    }
+}

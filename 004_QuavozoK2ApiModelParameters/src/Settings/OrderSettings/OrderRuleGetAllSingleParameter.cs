@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings
+{
+    /// <summary>
+    /// Request for one order rule, keyed by OFF_Id and ORU_Id. Both default to 0 when left out.
+    /// </summary>
+    public class OrderRuleGetAllSingleParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int ORU_Id { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings
+{
+    /// <summary>
+    /// Save request that sends a whole OrderReceptionRule in mod instead of flat fields. It carries
+    /// no OFF_Id of its own.
+    /// </summary>
+    public class OrderRuleSaveNewParameter
+    {
+        #region required
+        public OrderReceptionRule mod { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings
+{
+    /// <summary>
+    /// Request to switch one order rule on or off. Leaving active out sends false.
+    /// </summary>
+    public class OrderRuleSetActiveParameter
+    {
+        public int OFF_Id { get; set; }
+		public int itemId { get; set; }
+		public bool active { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings
+{
+    /// <summary>
+    /// Request for one order setting, keyed by OFF_Id and OSE_Id.
+    /// </summary>
+    public class OrderSettingGetSingleParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int OSE_Id { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+
+namespace Quavozo.K2.Api.Model.Parameters.Settings.WeightCalculation
+{
+    /// <summary>
+    /// Request to reorder weight calculations by name. falling is the direction flag, and it is
+    /// false when left out.
+    /// </summary>
+    public class WeightCalculationChangeOrderAlphaParameter
+    {
+        public int OFF_Id { get; set; }
+		public bool falling { get; set; }
+    }
+}

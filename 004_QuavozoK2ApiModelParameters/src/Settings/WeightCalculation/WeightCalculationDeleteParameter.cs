@@ -1,0 +1,20 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.WeightCalculation
+{
+    /// <summary>
+    /// Request to delete one weight calculation. An omitted WCA_Id arrives as 0.
+    /// </summary>
+    public class WeightCalculationDeleteParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int WCA_Id { get; set; }
+        #endregion
+    }
+}

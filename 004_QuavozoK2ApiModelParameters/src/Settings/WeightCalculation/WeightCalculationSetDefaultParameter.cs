@@ -1,0 +1,21 @@
+using CD.Sys;
+using CD.Sys.Server;
+using CD.Sys.Attributes;
+using CD.Sys.Server.Attributes;
+using CD.Sys.Server.Interfaces;
+using Quavozo.K2.Server;
+using Quavozo.K2.Model;
+namespace Quavozo.K2.Api.Model.Parameters.Settings.WeightCalculation
+{
+    /// <summary>
+    /// Request to make one weight calculation the default. There is no flag, so the call only sets
+    /// the default and never clears it.
+    /// </summary>
+    public class WeightCalculationSetDefaultParameter
+    {
+        #region required
+        public int OFF_Id { get; set; }
+		public int WCA_Id { get; set; }
+        #endregion
+    }
+}

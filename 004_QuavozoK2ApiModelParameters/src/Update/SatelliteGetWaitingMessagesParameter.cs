@@ -1,0 +1,11 @@
+namespace Quavozo.K2.Api.Model.Parameters.Update
+{
+    /// <summary>
+    /// Request object keyed by office and computer name; the name may be null.
+    /// </summary>
+    public class SatelliteGetWaitingMessagesParameter
+    {
+        public int OFF_Id { get; set; }
+        public string BPI_ComputerName { get; set; }
+    }
+}

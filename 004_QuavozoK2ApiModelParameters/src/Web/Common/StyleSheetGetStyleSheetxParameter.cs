@@ -1,0 +1,11 @@
+using Quavozo.K2.Model.Web.Common;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Common {
+	/// <summary>
+	/// Request for StyleSheetGetStyleSheetx; unlike StyleSheetGetStyleSheetParameter, it has no
+	/// WSS_Id.
+	/// </summary>
+	public class StyleSheetGetStyleSheetxParameter{
+		public int OFF_Id {get; set;}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Web.Mvc;
+using Quavozo.K2.Api.Model.Authentication;
+using Quavozo.K2.Api.Model.Exceptions;
+using Quavozo.K2.Server.Authentication;
+using Quavozo.K2.Server.Blo;
+using Quavozo.RALTATO.Core.Standard.Communication;
+using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
+using Quavozo.K2.Dal.Access;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Customer
+{
+    /// <summary>
+    /// Lists the arriving and departing deliveries that are current for one customer.
+    /// </summary>
+    public class DeliveryGetArrivingDepartingCurrentParameter
+    {
+        public int OFF_Id { get; set; }
+        public int CUS_Id { get; set; }
+        public int IOS_Id { get; set; }
+    }
+}

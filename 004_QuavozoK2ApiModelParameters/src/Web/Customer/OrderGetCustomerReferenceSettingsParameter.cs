@@ -1,0 +1,11 @@
+using Quavozo.K2.Model.Web.Customer;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Customer {
+	/// <summary>
+	/// Request for OrderGetCustomerReferenceSettings, keyed by CRE_Id.
+	/// </summary>
+	public class OrderGetCustomerReferenceSettingsParameter{
+		public int OFF_Id {get; set;}
+		public int CRE_Id {get; set;}
+	}
+}

@@ -1,0 +1,11 @@
+using Quavozo.K2.Model.Web.Customer;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Customer {
+	/// <summary>
+	/// Request for OrderGetInternetOrderElements, keyed by IOS_Id.
+	/// </summary>
+	public class OrderGetInternetOrderElementsParameter{
+		public int OFF_Id {get; set;}
+		public int IOS_Id {get; set;}
+	}
+}

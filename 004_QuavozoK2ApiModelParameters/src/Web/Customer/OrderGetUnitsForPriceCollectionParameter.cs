@@ -1,0 +1,11 @@
+using Quavozo.K2.Model.Web.Customer;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Customer {
+	/// <summary>
+	/// Request for OrderGetUnitsForPriceCollection, keyed by PCC_Id.
+	/// </summary>
+	public class OrderGetUnitsForPriceCollectionParameter{
+		public int OFF_Id {get; set;}
+		public int PCC_Id {get; set;}
+	}
+}

@@ -1,0 +1,26 @@
+using Quavozo.K2.Api.Model.Authentication;
+using Quavozo.K2.Server.Authentication;
+using System;
+using System.Web.Mvc;
+using Quavozo.K2.Api.Model.Exceptions;
+using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
+using Quavozo.K2.Server.Authorisation;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Driver
+{
+    /// <summary>
+    /// Lists the current shipments for a driver, optionally filtered by shipment type.
+    /// </summary>
+    public class ShipmentGetCurrentParameter
+    {
+        public int OFF_Id { get; set; }
+        public int EMP_Id { get; set; }
+        public int IOS_Id { get; set; }
+        /// <summary>
+        /// A non-nullable enum, so an omitted type binds to its zero value instead of meaning "no
+        /// filter".
+        /// </summary>
+        public Quavozo.K2.Model.Tables.STY_ShipmentType STY_Id { get; set; }
+        public Boolean includeAll { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Quavozo.K2.Api.Model.Authentication;
+using Quavozo.K2.Api.Model.Exceptions;
+using Quavozo.K2.Server.Authentication;
+using Quavozo.K2.Server.Blo;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.New
+{
+    /// <summary>
+    /// Track-and-trace search by keyword within an office.
+    /// </summary>
+    public class TTSearchParameter
+    {
+        public int OFF_Id { get; set; }
+        public string keyWord { get; set; }
+    }
+}

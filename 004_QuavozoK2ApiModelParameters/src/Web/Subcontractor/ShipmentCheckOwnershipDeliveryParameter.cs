@@ -1,0 +1,22 @@
+using Quavozo.K2.Api.Model.Authentication;
+using Quavozo.K2.Server.Authentication;
+using System.Web.Mvc;
+using Quavozo.K2.Api.Model.Exceptions;
+using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
+using Quavozo.K2.Server.Authorisation;
+using static Quavozo.RALTATO.Core.Standard.Settings.SettingRepository;
+using Quavozo.RALTATO.Core.Standard.Settings;
+using Quavozo.K2.Dal.Settings;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Subcontractor
+{
+    /// <summary>
+    /// Checks that the delivery belongs to the given subcontractor within the office.
+    /// </summary>
+    public class ShipmentCheckOwnershipDeliveryParameter
+    {
+        public int OFF_Id { get; set; }
+        public int SCO_Id { get; set; }
+        public int DEL_Id { get; set; }
+    }
+}

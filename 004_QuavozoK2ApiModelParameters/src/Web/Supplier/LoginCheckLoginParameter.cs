@@ -1,0 +1,21 @@
+using Quavozo.K2.Api.Model.Parameters;
+using Quavozo.K2.Api.Model.Results.Web.Supplier;
+using Quavozo.K2.Server.Blo;
+using Quavozo.K2.Api.Model.Authentication;
+using Quavozo.K2.Api.Model.Exceptions;
+using Quavozo.RALTATO.Core.Standard.Communication;
+using Quavozo.K2.Server.Authentication;
+
+namespace Quavozo.K2.Api.Model.Parameters.Web.Supplier
+{
+    /// <summary>
+    /// Supplier login request; the credentials are plain strings and may be null when a field is
+    /// left out of the request.
+    /// </summary>
+    public class LoginCheckLoginParameter
+    {
+        public int OFF_Id { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Quavozo.K2.Model.Tables;
+
+namespace Quavozo.K2.Common.CacheItems.SelectableItems
+{
+    /// <summary>
+    /// Fetches only the columns set up for consignment checks.
+    /// </summary>
+    public class OrderCheckColumnControlConsignment : OrderCheckColumnControl
+    {
+        protected override OCY_OrderCheckType OCY_Id => OCY_OrderCheckType.Consignment;
+    }
+}

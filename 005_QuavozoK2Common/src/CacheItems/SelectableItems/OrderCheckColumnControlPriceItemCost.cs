@@ -1,0 +1,12 @@
+using Quavozo.K2.Model.Tables;
+
+namespace Quavozo.K2.Common.CacheItems.SelectableItems
+{
+    /// <summary>
+    /// Fetches only the columns set up for item cost checks.
+    /// </summary>
+    public class OrderCheckColumnControlPriceItemCost : OrderCheckColumnControl
+    {
+        protected override OCY_OrderCheckType OCY_Id => OCY_OrderCheckType.PriceItemCost;
+    }
+}

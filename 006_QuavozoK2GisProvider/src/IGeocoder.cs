@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using Quavozo.K2.GisProvider.Interfaces;
+using Quavozo.Utility;
+
+namespace Quavozo.K2.GisProvider
+{
+    /// <summary>
+    /// Each map service provides its own geocoder. Service picks one by name and also hands it to
+    /// the route calculator.
+    /// </summary>
+    public interface IGeocoder
+    {
+        int OFF_Id { get; set; }
+        Address GetCoordinateFromAddress(IAddress adr);
+        Address GetAddressFromCoordinate(ICoordinate coord);
+        List<Address> GetSuggestionsFromAddress(string str);
+        List<Address> GetSuggestionsFromAddress(IAddress adr);
+        void LoadHttpDataIntoCache(string urlToCache, string httpData);
+    }
+}

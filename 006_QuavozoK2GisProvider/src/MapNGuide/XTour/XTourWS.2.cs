@@ -1,0 +1,193 @@
+namespace Quavozo.K2.GisProvider.MapNGuide.XTour {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://jwsdp.xtour.xserver.ptvag.com", ConfigurationName="MapNGuide.XTour.XTourWS")]
+    public interface XTourWS {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        fetchPlanResponse fetchPlan(fetchPlanRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        fetchSequencingPlanResponse fetchSequencingPlan(fetchSequencingPlanRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        findToursForUnscheduledOrderResponse findToursForUnscheduledOrder(findToursForUnscheduledOrderRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        findToursForVehicleResponse findToursForVehicle(findToursForVehicleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        findUnscheduledOrdersForTourResponse findUnscheduledOrdersForTour(findUnscheduledOrdersForTourRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        findVehiclesForTourResponse findVehiclesForTour(findVehiclesForTourRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        planBasicToursResponse planBasicTours(planBasicToursRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        planOvernightToursResponse planOvernightTours(planOvernightToursRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        planSequenceResponse planSequence(planSequenceRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        startPlanBasicToursResponse startPlanBasicTours(startPlanBasicToursRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        startPlanOvernightToursResponse startPlanOvernightTours(startPlanOvernightToursRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XServiceException), Action="", Name="XServiceException", Namespace="http://common.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(XTourException), Action="", Name="XTourException", Namespace="http://xtour.xserver.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TableNotFoundException), Action="", Name="TableNotFoundException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(OptimisticRollbackException), Action="", Name="OptimisticRollbackException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ConstraintViolationException), Action="", Name="ConstraintViolationException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(DatabaseException), Action="", Name="DatabaseException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        startPlanSequenceResponse startPlanSequence(startPlanSequenceRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        watchJobResponse watchJob(watchJobRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        deleteJobResponse deleteJob(deleteJobRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(UnexpectedException), Action="", Name="UnexpectedException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.FaultContractAttribute(typeof(SystemException), Action="", Name="SystemException", Namespace="http://exception.core.jabba.ptvag.com")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownType(typeof(BaseException))]
+        [System.ServiceModel.ServiceKnownType(typeof(TransientVO))]
+        stopJobResponse stopJob(stopJobRequest request);
+    }
+}

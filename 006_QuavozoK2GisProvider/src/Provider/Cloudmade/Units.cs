@@ -1,0 +1,7 @@
+namespace Quavozo.K2.GisProvider.Provider.Cloudmade
+{
+    /// <summary>
+    /// Km is the default value, since it is the first member.
+    /// </summary>
+    public enum Units { Km, Miles }
+}

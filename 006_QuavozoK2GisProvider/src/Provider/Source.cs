@@ -1,0 +1,7 @@
+namespace Quavozo.K2.GisProvider.Provider
+{
+    /// <summary>
+    /// Local is the default value, since it is declared first.
+    /// </summary>
+    public enum Source { Local, Remote }
+}

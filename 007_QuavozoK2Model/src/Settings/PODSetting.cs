@@ -1,0 +1,20 @@
+namespace Quavozo.K2.Model.Settings
+{
+    using System.Web;
+    using System.Web.Mvc;
+
+    public class PODSetting
+    {
+        #region Enums
+
+        /// <summary>
+        /// Numbering starts at 1.
+        /// </summary>
+        public enum PODSettingsSearchMode
+        {
+            Name = 1,
+        };
+
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace Quavozo.K2.Server
+{
+    public class Util : Utility.Util
+    {
+    }
+}

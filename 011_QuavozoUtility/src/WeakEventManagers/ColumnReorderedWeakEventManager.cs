@@ -1,0 +1,130 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using Telerik.Windows.Controls;
+using Telerik.Windows.Data;
+using Quavozo.Utility;
+
+namespace Quavozo.Utility.WeakEventManagers
+{
+    /// <summary>
+    /// Delivers RadGridView.ColumnReordered to listeners through WPF's weak event table, so the
+    /// grid keeps no strong reference to them. One instance per thread is created on demand.
+    /// </summary>
+    public class ColumnReorderedWeakEventManager : WeakEventManager
+    {
+        private ColumnReorderedWeakEventManager()
+        {
+        }
+
+        new public static void AddListener(object source, IWeakEventListener listener)
+        {
+            // Null arguments are rejected before the manager is created or looked up.
+            if (source == null)
+            {
+                throw new ArgumentNullException("source");
+            }
+            if (listener == null)
+            {
+                throw new ArgumentNullException("listener");
+            }
+            ColumnReorderedWeakEventManager.CurrentManager.ProtectedAddListener(source, listener);
+        }
+
+        new public static void RemoveListener(object source, IWeakEventListener listener)
+        {
+            if (source == null)
+            {
+                throw new ArgumentNullException("source");
+            }
+            if (listener == null)
+            {
+                throw new ArgumentNullException("listener");
+            }
+            ColumnReorderedWeakEventManager.CurrentManager.ProtectedRemoveListener(source, listener);
+        }
+
+        /// <summary>
+        /// Looks up the instance registered for this type on the calling thread's weak event table,
+        /// and creates and registers it the first time.
+        /// </summary>
+        static private ColumnReorderedWeakEventManager CurrentManager
+        {
+            get
+            {
+                Type managerType = typeof(ColumnReorderedWeakEventManager);
+                ColumnReorderedWeakEventManager manager = (ColumnReorderedWeakEventManager)GetCurrentManager(managerType);
+                if (manager == null)
+                {
+                    manager = new ColumnReorderedWeakEventManager();
+                    SetCurrentManager(managerType, manager);
+                }
+                return manager;
+            }
+        }
+
+        /// <summary>
+        /// Runs when the first listener for a grid is added. Off the UI thread, the subscription is
+        /// made synchronously through the dispatcher at DataBind priority. Without an Application,
+        /// it subscribes directly.
+        /// </summary>
+        protected override void StartListening(object source)
+        {
+            // Throws InvalidCastException if the source is not a RadGridView.
+            RadGridView typedSource = (RadGridView)source;
+            if (Application.Current == null || Application.Current.Dispatcher.CheckAccess())
+            {
+                typedSource.ColumnReordered += new EventHandler<Telerik.Windows.Controls.GridViewColumnEventArgs>(this.OnSomeEvent);
+            }
+            else
+            {
+                Application.Current.Dispatcher.Invoke(new Action(() =>
+                    {
+                        try
+                        {
+                            typedSource.ColumnReordered += new EventHandler<Telerik.Windows.Controls.GridViewColumnEventArgs>(this.OnSomeEvent);
+                        }
+                        catch (Exception ex)
+                        {
+                            // On the dispatcher path, a failure is logged and not passed back to
+                            // the caller.
+                            Quavozo.Utility.Util.LogError(ex);
+                        }
+                    }), System.Windows.Threading.DispatcherPriority.DataBind);
+            }
+        }
+
+        /// <summary>
+        /// The new delegate equals the one added, since both share target and method, so removal
+        /// finds it.
+        /// </summary>
+        protected override void StopListening(object source)
+        {
+            RadGridView typedSource = (RadGridView)source;
+            if (Application.Current == null || Application.Current.Dispatcher.CheckAccess())
+            {
+                typedSource.ColumnReordered -= new EventHandler<Telerik.Windows.Controls.GridViewColumnEventArgs>(this.OnSomeEvent);
+            }
+            else
+            {
+                Application.Current.Dispatcher.Invoke(new Action(() =>
+                    {
+                        try
+                        {
+                            typedSource.ColumnReordered -= new EventHandler<Telerik.Windows.Controls.GridViewColumnEventArgs>(this.OnSomeEvent);
+                        }
+                        catch (Exception ex)
+                        {
+                            Quavozo.Utility.Util.LogError(ex);
+                        }
+                    }), System.Windows.Threading.DispatcherPriority.DataBind);
+            }
+        }
+
+        private void OnSomeEvent(object sender, Telerik.Windows.Controls.GridViewColumnEventArgs e)
+        {
+            // Forwards to each listener still alive for this sender.
+            this.DeliverEvent(sender, e);
+        }
+    }
+}

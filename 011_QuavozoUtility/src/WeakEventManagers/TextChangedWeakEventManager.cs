@@ -1,0 +1,169 @@
+namespace Quavozo.Utility.WeakEventManagers
+{
+    using System;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Threading;
+
+    /// <summary>
+    /// Defines the <see cref="TextChangedWeakEventManager" />
+    /// </summary>
+    public class TextChangedWeakEventManager : WeakEventManager
+    {
+        /// <summary>
+        /// Prevents a default instance of the <see cref="TextChangedWeakEventManager"/> class from being created.
+        /// </summary>
+        private TextChangedWeakEventManager()
+        {
+        }
+
+        /// <summary>
+        /// The AddListener
+        /// </summary>
+        /// <param name="source">The source<see cref="object"/></param>
+        /// <param name="listener">The listener<see cref="IWeakEventListener"/></param>
+        public static void AddListener(object source, IWeakEventListener listener)
+        {
+            // A null source would be taken by the base class as a static event source, which this
+            // manager never subscribes to, so it is rejected here.
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+
+            if (listener == null)
+            {
+                throw new ArgumentNullException(nameof(listener));
+            }
+
+            TextChangedWeakEventManager.CurrentManager.ProtectedAddListener(source, listener);
+        }
+
+        /// <summary>
+        /// The RemoveListener
+        /// </summary>
+        /// <param name="source">The source<see cref="object"/></param>
+        /// <param name="listener">The listener<see cref="IWeakEventListener"/></param>
+        public static void RemoveListener(object source, IWeakEventListener listener)
+        {
+            if (source == null)
+            {
+                throw new ArgumentNullException(nameof(source));
+            }
+
+            if (listener == null)
+            {
+                throw new ArgumentNullException(nameof(listener));
+            }
+
+            TextChangedWeakEventManager.CurrentManager.ProtectedRemoveListener(source, listener);
+        }
+
+        /// <summary>
+        /// Gets the CurrentManager
+        /// </summary>
+        private static TextChangedWeakEventManager CurrentManager
+        {
+            get
+            {
+                var managerType = typeof(TextChangedWeakEventManager);
+                // The lookup is keyed by this manager's type, so one instance serves every text
+                // box and keeps the handler that StopListening detaches.
+                var manager = (TextChangedWeakEventManager)GetCurrentManager(managerType);
+
+                // at first use, create and register a new manager
+                if (manager == null)
+                {
+                    manager = new TextChangedWeakEventManager();
+                    SetCurrentManager(managerType, manager);
+                }
+
+                return manager;
+            }
+        }
+
+        /// <summary>
+        /// The StartListening
+        /// </summary>
+        /// <param name="source">The source<see cref="object"/></param>
+        protected override void StartListening(object source)
+        {
+            // The base class calls this when the first listener for a source is added. A source
+            // that is not a TextBox fails this cast, not AddListener.
+            var typedSource = (TextBox)source;
+
+            // Without a running Application, as in tests, there is no UI dispatcher, so the
+            // handler is attached on the calling thread.
+            if (Application.Current == null
+                || Application.Current.Dispatcher.CheckAccess())
+            {
+                typedSource.TextChanged += this.OnSomeEvent;
+            }
+            else
+            {
+                // Invoke blocks the calling thread until the UI thread has attached the handler. A
+                // caller off the UI thread must not hold anything the UI thread waits on.
+                Application.Current.Dispatcher.Invoke(
+                    () =>
+                        {
+                            try
+                            {
+                                typedSource.TextChanged += this.OnSomeEvent;
+                            }
+                            catch (Exception ex)
+                            {
+                                // The error is logged and not rethrown, so the caller carries on
+                                // and its listeners get no TextChanged events.
+                                Util.LogError(ex);
+                            }
+                        },
+                    DispatcherPriority.DataBind);
+            }
+        }
+
+        /// <summary>
+        /// The StopListening
+        /// </summary>
+        /// <param name="source">The source<see cref="object"/></param>
+        protected override void StopListening(object source)
+        {
+            // The base class calls this when the last listener goes. The delegate matches the
+            // attached one by manager and method.
+            var typedSource = (TextBox)source;
+
+            if (Application.Current == null
+                || Application.Current.Dispatcher.CheckAccess())
+            {
+                typedSource.TextChanged -= this.OnSomeEvent;
+            }
+            else
+            {
+                Application.Current.Dispatcher.Invoke(
+                    () =>
+                        {
+                            try
+                            {
+                                typedSource.TextChanged -= this.OnSomeEvent;
+                            }
+                            catch (Exception ex)
+                            {
+                                Util.LogError(ex);
+                            }
+                        },
+                    DispatcherPriority.DataBind);
+            }
+        }
+
+        /// <summary>
+        /// The OnSomeEvent
+        /// </summary>
+        /// <param name="sender">The sender<see cref="object"/></param>
+        /// <param name="e">The e<see cref="TextChangedEventArgs"/></param>
+        private void OnSomeEvent(object sender, TextChangedEventArgs e)
+        {
+            // Attached with +=, this handler never sees a TextChanged already marked handled. The
+            // sender is the text box, which is how DeliverEvent finds its listeners.
+            this.DeliverEvent(sender, e);
+        }
+    }
+}
