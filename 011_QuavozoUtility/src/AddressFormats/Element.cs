@@ -11,10 +11,11 @@ namespace Quavozo.Utility.AddressFormats
         InternetOrder = 3
     }
     /// <summary>
-    /// Numbering starts at 1, so default(Element), which is 0, matches no named member.
+    /// Numbering starts at 1; None (0) marks no element.
     /// </summary>
     public enum Element
     {
+        None = 0,
         AddrLine1 = 1,
         Company = 2,
         Street = 3,
