@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
 using Quavozo.Utility;
 
 namespace Quavozo.Utility.WeakEventManagers
