@@ -1,0 +1,146 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Quavozo.K2.Server;
+using Quavozo.Utility;
+
+namespace Quavozo.K2.Api
+{
+    public class DispatchResult
+    {
+        public int StatusCode { get; set; }
+        public string Json { get; set; }
+    }
+
+    /// <summary>
+    /// Turns a request for a parameter class into the server component call that it names:
+    /// Parameters.&lt;Area&gt;.&lt;Component&gt;&lt;Method&gt;Parameter goes to Server.&lt;Area&gt;.&lt;Component&gt;.&lt;Method&gt;,
+    /// the parameter's properties bound to the method's arguments by name.
+    /// </summary>
+    public class Dispatcher
+    {
+        public const string ParametersNamespace = "Quavozo.K2.Api.Model.Parameters";
+        public const string ServerNamespace = "Quavozo.K2.Server";
+
+        private readonly IniFileData _settings;
+
+        public Dispatcher(IniFileData settings)
+        {
+            _settings = settings;
+        }
+
+        /// <summary>
+        /// path is /Area/ComponentMethodParameter (or /ComponentMethodParameter for the root area).
+        /// </summary>
+        public DispatchResult Dispatch(string path, string body)
+        {
+            string name = path.Trim('/').Replace('/', '.');
+            Type parameterType = FindType(ParametersNamespace + "." + name);
+            if (parameterType == null || !parameterType.Name.EndsWith("Parameter"))
+            {
+                return Error(404, "No parameter class " + name);
+            }
+
+            string area = parameterType.Namespace.Length > ParametersNamespace.Length ? parameterType.Namespace.Substring(ParametersNamespace.Length + 1) : null;
+            string componentAndMethod = parameterType.Name.Substring(0, parameterType.Name.Length - "Parameter".Length);
+            MethodInfo method = FindMethod(area, componentAndMethod, parameterType.GetProperties().Select(p => p.Name).ToArray());
+            if (method == null)
+            {
+                return Error(404, "The server has no component method for " + parameterType.FullName);
+            }
+
+            if (string.IsNullOrWhiteSpace(body))
+            {
+                return Error(400, "The body must be the parameter " + parameterType.Name + " as JSON");
+            }
+
+            JObject parameter;
+            try
+            {
+                parameter = JObject.Parse(body);
+                parameter.ToObject(parameterType);
+            }
+            catch (JsonException e)
+            {
+                return Error(400, "The body does not bind to " + parameterType.Name + ": " + e.Message);
+            }
+
+            object[] arguments = new object[method.GetParameters().Length];
+            foreach (ParameterInfo argument in method.GetParameters())
+            {
+                JProperty property = parameter.Properties().FirstOrDefault(p => string.Equals(p.Name, argument.Name, StringComparison.OrdinalIgnoreCase));
+                if (property != null)
+                {
+                    arguments[argument.Position] = property.Value.ToObject(argument.ParameterType);
+                }
+                else if (argument.HasDefaultValue)
+                {
+                    arguments[argument.Position] = argument.DefaultValue;
+                }
+                else if (argument.ParameterType.IsValueType)
+                {
+                    arguments[argument.Position] = Activator.CreateInstance(argument.ParameterType);
+                }
+            }
+
+            try
+            {
+                object component = method.IsStatic ? null : Activator.CreateInstance(method.DeclaringType);
+                object result = method.Invoke(component, arguments);
+                return new DispatchResult { StatusCode = 200, Json = JsonConvert.SerializeObject(result) };
+            }
+            catch (TargetInvocationException e)
+            {
+                Util.LogError(e.InnerException, parameterType.FullName);
+                return Error(500, e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+            }
+        }
+
+        private static Type FindType(string fullName)
+        {
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type type = assembly.GetType(fullName, false);
+                if (type != null)
+                {
+                    return type;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The component is the longest class name in the area's namespace that begins the name, and
+        /// the rest is a public method of it; of its overloads, the one whose arguments the
+        /// parameter's properties name wins.
+        /// </summary>
+        private static MethodInfo FindMethod(string area, string componentAndMethod, string[] propertyNames)
+        {
+            string ns = area == null ? ServerNamespace : ServerNamespace + "." + area;
+            var candidates = typeof(IniFileData).Assembly.GetTypes()
+                .Where(t => t.Namespace == ns && t.IsClass && !t.IsAbstract && componentAndMethod.StartsWith(t.Name) && componentAndMethod.Length > t.Name.Length)
+                .OrderByDescending(t => t.Name.Length);
+            foreach (Type component in candidates)
+            {
+                string methodName = componentAndMethod.Substring(component.Name.Length);
+                MethodInfo method = component.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                    .Where(m => m.Name == methodName)
+                    .OrderByDescending(m => m.GetParameters().Count(a => propertyNames.Contains(a.Name, StringComparer.OrdinalIgnoreCase)))
+                    .ThenBy(m => m.GetParameters().Length)
+                    .FirstOrDefault();
+                if (method != null)
+                {
+                    return method;
+                }
+            }
+            return null;
+        }
+
+        private static DispatchResult Error(int statusCode, string message)
+        {
+            return new DispatchResult { StatusCode = statusCode, Json = JsonConvert.SerializeObject(new { error = message }) };
+        }
+    }
+}
