@@ -2,7 +2,7 @@ using System;
 using Quavozo.K2.Model;
 using Quavozo.K2.Server;
 using Quavozo.K2.Server.Economy;
-using Quavozo.K2.Server.Economy.Payment;
+using static Quavozo.K2.Server.Economy.Payment;
 
 namespace Quavozo.K2.Api.Model.Parameters.Economy
 {

@@ -1,4 +1,3 @@
-using Quavozo.K2.Model.Tables;
 using System.Web;
 
 

@@ -1,7 +1,7 @@
 using System;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Orders;
-using Quavozo.K2.Model.Orders.Search;
+using static Quavozo.K2.Model.Orders.Search;
 
 namespace Quavozo.K2.Api.Model.Parameters.Orders
 {

@@ -1,4 +1,4 @@
-using Quavozo.K2.Model.Orders.WrongLocationLog;
+using static Quavozo.K2.Model.Orders.WrongLocationLog;
 using System;
 
 namespace Quavozo.K2.Api.Model.Parameters.Orders

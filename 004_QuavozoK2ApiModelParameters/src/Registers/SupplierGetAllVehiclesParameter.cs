@@ -1,4 +1,4 @@
-using Quavozo.K2.Model.Registers.Vehicle;
+using static Quavozo.K2.Model.Registers.Vehicle;
 
 namespace Quavozo.K2.Api.Model.Parameters.Registers
 {

@@ -1,6 +1,6 @@
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Settings;
-using Quavozo.K2.Model.Settings.Terminology;
+using static Quavozo.K2.Model.Settings.Terminology;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using Quavozo.K2.Server.Economy.Invoices.InvoiceCorrectionLimit;
+using static Quavozo.K2.Server.Economy.Invoices.InvoiceCorrectionLimit;
 using System;
 
 namespace Quavozo.K2.Api.Model.Parameters.Economy.Invoices

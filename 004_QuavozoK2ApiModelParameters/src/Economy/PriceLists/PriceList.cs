@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Web;
-using Quavozo.K2.Server.Economy.PriceLists.PriceList;
+using static Quavozo.K2.Server.Economy.PriceLists.PriceList;
 
 namespace Quavozo.K2.Api.Model.Parameters.Economy.PriceLists {
     /// <summary>

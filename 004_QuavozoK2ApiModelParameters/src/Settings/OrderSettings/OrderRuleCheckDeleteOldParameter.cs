@@ -1,8 +1,3 @@
-using CD.Sys;
-using CD.Sys.Server;
-using CD.Sys.Attributes;
-using CD.Sys.Server.Attributes;
-using CD.Sys.Server.Interfaces;
 using Quavozo.K2.Server;
 using Quavozo.K2.Model;
 namespace Quavozo.K2.Api.Model.Parameters.Settings.OrderSettings

@@ -1,4 +1,3 @@
-using Quavozo.K2.Model.Web.Common;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Common {
 	/// <summary>

@@ -1,17 +1,4 @@
 using System;
-using System.Web.Mvc;
-using Quavozo.K2.Api.Model.Authentication;
-using Quavozo.K2.Api.Model.Exceptions;
-using Quavozo.K2.Server.Authentication;
-using Quavozo.K2.Server.Blo;
-using Quavozo.RALTATO.Core.Standard.Communication;
-using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
-using Quavozo.K2.Dal.Access;
-using Quavozo.RALTATO.Core.Standard.Utility;
-using Quavozo.K2.Api.Model.Exceptions.Messages.Customer;
-using Quavozo.K2.Server.Standard.Email;
-using Quavozo.RALTATO.Core.Standard.Settings;
-using Quavozo.RALTATO.DataAccess.Framework.Standard.Logging;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Customer
 {

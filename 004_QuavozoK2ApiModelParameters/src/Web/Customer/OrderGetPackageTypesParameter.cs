@@ -1,5 +1,3 @@
-using Quavozo.K2.Model.Web.Customer;
-using Quavozo.K2.Model.Tables;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Customer {
 	/// <summary>

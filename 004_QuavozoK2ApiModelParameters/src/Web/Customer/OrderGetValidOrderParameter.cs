@@ -1,4 +1,3 @@
-using Quavozo.K2.Model.Web.Customer;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Customer {
 	/// <summary>

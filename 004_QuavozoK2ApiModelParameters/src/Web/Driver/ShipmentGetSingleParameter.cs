@@ -1,10 +1,4 @@
-using Quavozo.K2.Api.Model.Authentication;
-using Quavozo.K2.Server.Authentication;
 using System;
-using System.Web.Mvc;
-using Quavozo.K2.Api.Model.Exceptions;
-using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
-using Quavozo.K2.Server.Authorisation;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Driver
 {

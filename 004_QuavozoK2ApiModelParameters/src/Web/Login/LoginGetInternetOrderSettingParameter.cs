@@ -1,12 +1,5 @@
 using Quavozo.K2.Api.Model.Parameters;
-using Quavozo.K2.Server.Blo;
-using Quavozo.K2.Api.Model.Authentication;
-using Quavozo.K2.Api.Model.Exceptions;
-using Quavozo.RALTATO.Core.Standard.Communication;
-using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
-using Quavozo.K2.Server.Authorisation;
 using System.Web.Configuration;
-using Quavozo.RALTATO.Core.Standard.Settings;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Login
 {

@@ -1,7 +1,3 @@
-using Quavozo.K2.Api.Model.Authentication;
-using Quavozo.K2.Api.Model.Exceptions;
-using Quavozo.K2.Server.Authentication;
-using Quavozo.K2.Server.Blo;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.New
 {

@@ -1,11 +1,3 @@
-using Quavozo.RALTATO.Core.Standard.Communication;
-using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
-using Quavozo.K2.Api.Model.Results.Web.Resource;
-using System.Web.Mvc;
-using Quavozo.K2.Api.Model.Authentication;
-using Quavozo.K2.Server.Authentication;
-using Quavozo.K2.Server.Blo;
-using Quavozo.K2.Api.Model.Exceptions;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Resource
 {

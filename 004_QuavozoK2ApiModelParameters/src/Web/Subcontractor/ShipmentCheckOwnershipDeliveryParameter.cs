@@ -1,12 +1,3 @@
-using Quavozo.K2.Api.Model.Authentication;
-using Quavozo.K2.Server.Authentication;
-using System.Web.Mvc;
-using Quavozo.K2.Api.Model.Exceptions;
-using Quavozo.RALTATO.DataAccess.Framework.Standard.Expressions.Sql;
-using Quavozo.K2.Server.Authorisation;
-using static Quavozo.RALTATO.Core.Standard.Settings.SettingRepository;
-using Quavozo.RALTATO.Core.Standard.Settings;
-using Quavozo.K2.Dal.Settings;
 
 namespace Quavozo.K2.Api.Model.Parameters.Web.Subcontractor
 {
