@@ -95,12 +95,12 @@ namespace Quavozo.Utility
                     Range.DateTo = DateTime.Today.AddDays(-1);
                     break;
                 case Ranges.ThisWeek:
-                    Range.DateFrom = DateTime.Today.AddDays((double)(1 - (int)DateTime.Today.DayOfWeek));
-                    Range.DateTo = DateTime.Today.AddDays((double)(7 - (int)DateTime.Today.DayOfWeek));
+                    Range.DateFrom = DateTime.Today.AddDays((double)(-((int)DateTime.Today.DayOfWeek + 6) % 7));
+                    Range.DateTo = DateTime.Today.AddDays((double)(6 - ((int)DateTime.Today.DayOfWeek + 6) % 7));
                     break;
                 case Ranges.LastWeek:
-                    Range.DateFrom = DateTime.Today.AddDays((double)(-6 - (int)DateTime.Today.DayOfWeek));
-                    Range.DateTo = DateTime.Today.AddDays((double)(-(int)DateTime.Today.DayOfWeek));
+                    Range.DateFrom = DateTime.Today.AddDays((double)(-7 - ((int)DateTime.Today.DayOfWeek + 6) % 7));
+                    Range.DateTo = DateTime.Today.AddDays((double)(-1 - ((int)DateTime.Today.DayOfWeek + 6) % 7));
                     break;
                 case Ranges.ThisMonth:
                     Range.DateFrom = DateTime.Today.AddDays((double)(1 - DateTime.Today.Day));

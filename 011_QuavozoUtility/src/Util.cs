@@ -1648,7 +1648,7 @@ namespace Quavozo.Utility
             Bits[2] = 0;
             //% Clear the upper word, but leave the scale (bits 16-23) and
             //% the sign (bit 31) intact.
-            Bits[3] &= 0x00FF0000;
+            Bits[3] &= unchecked((int)0x80FF0000);
             return new decimal(Bits);
         }
 
@@ -1854,7 +1854,7 @@ namespace Quavozo.Utility
         public static string MinutesToString(int minutes)
         {
             int min = Math.Abs(minutes % 60);
-            int hours = Math.Sign(minutes) * Math.Abs((minutes - min) / 60);
+            int hours = Math.Abs(minutes / 60);
 
             if (minutes < 0)
             {

@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.Linq;
+using Quavozo.Utility.Database;
+using Xunit;
+
+namespace Quavozo.K2.Tests.Part011
+{
+    public class DatabaseTests
+    {
+        // Nothing listens on port 1 of this machine, so every open fails fast.
+        private const string NoServer = "Data Source=localhost,1;Initial Catalog=K2;Integrated Security=false;User ID=k2;Password=k2;Connect Timeout=2";
+
+        private class Access : Quavozo.Utility.SimpleDatabase.DatabaseAccess
+        {
+            public Access() : base(NoServer) { }
+
+            public DataSet DataSet(string proc, params object[] args) => ExecuteDataSet(proc, args);
+            public bool NonQuery(string proc, params object[] args) => ExecuteNonQuery(proc, args);
+            public object Scalar(string proc, params object[] args) => ExecuteScalar(proc, args);
+            public void Parameters(SqlCommand cmd, string output, params object[] args) => AddParameters(cmd, output, args);
+            public object Null(object v) => v is int i ? NullIfZeroOrEmpty(i) : v is bool b ? NullIfZeroOrEmpty((bool?)b)
+                : v is DateTime d ? NullIfZeroOrEmpty(d) : v is string s ? NullIfZeroOrEmpty(s) : NullIfZeroOrEmpty(v);
+        }
+
+        [Fact]
+        public void ConnectionPool_UnreachableServer_GivesNullWithoutThrowing()
+        {
+            var pool = new ConnectionPool();
+            var watch = Stopwatch.StartNew();
+
+            Assert.Null(pool.AcquireConnection(NoServer, true));
+            Assert.Null(pool.AcquireConnection(NoServer, false));
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60));
+
+            pool.ReleaseConnection(new SqlConnection(NoServer), true);
+        }
+
+        [Fact]
+        public void SimpleDatabase_UnreachableServer_CallsAnswerNullOrFalse()
+        {
+            var db = new Access();
+
+            Assert.Null(db.OpenConnection(0));
+            Assert.Null(db.DataSet("dbo.GetOffice", "OFF_Id", 1));
+            Assert.False(db.NonQuery("dbo.SetOffice", "OFF_Id", 1));
+            Assert.Null(db.Scalar("dbo.CountOffice"));
+            db.CloseConnection();
+        }
+
+        [Fact]
+        public void AddParameters_PairsNamesWithValuesByType()
+        {
+            var cmd = new SqlCommand();
+            var table = new DataTable();
+
+            new Access().Parameters(cmd, "Result",
+                "Name", "  Ann  ",
+                "Note=NullIfEmptyNoTrim", "",
+                "Memo=nullifemptynotrim", " x ",
+                "Rows=tabletype:dbo.IdList", table,
+                "Id", null);
+
+            var p = cmd.Parameters.Cast<SqlParameter>().ToDictionary(x => x.ParameterName);
+            Assert.Equal("Ann", p["@Name"].Value);
+            Assert.Equal(DBNull.Value, p["@Note"].Value);
+            Assert.Equal(" x ", p["@Memo"].Value);
+            Assert.Equal(SqlDbType.Structured, p["@Rows"].SqlDbType);
+            Assert.Equal("dbo.IdList", p["@Rows"].TypeName);
+            Assert.Equal(DBNull.Value, p["@Id"].Value);
+            Assert.Equal(ParameterDirection.Output, p["@Result"].Direction);
+            Assert.Equal(SqlDbType.Int, p["@Result"].SqlDbType);
+        }
+
+        [Fact]
+        public void NullIfZeroOrEmpty_MapsEmptyValuesToNull()
+        {
+            var db = new Access();
+
+            Assert.Null(db.Null(0));
+            Assert.Equal(3, db.Null(3));
+            Assert.Equal(false, db.Null(false));
+            Assert.Null(db.Null(DateTime.MinValue));
+            Assert.Null(db.Null(""));
+            Assert.Null(db.Null(0.0));
+        }
+    }
+}
