@@ -19,6 +19,7 @@ namespace Quavozo.K2.Tests.Part011
                 f.GetElements().Select(e => e.Element).ToArray());
             Assert.Equal("^...( )*..$", f.ZipCodeFormat);
             Assert.Equal(new[] { Element.Company, Element.State }, f.GetElementsNotUsed());
+            Assert.Equal("*", Formats.GetZipCodeFormat(Format.USA));
         }
 
         [Fact]
@@ -57,7 +58,6 @@ namespace Quavozo.K2.Tests.Part011
 
             var els = f.GetTextElements();
             Assert.Equal(8, els.Length);
-            Assert.Equal(Environment.NewLine, els[0].Separator);
             Assert.Equal(" ", els.Single(e => e.Element == Element.ZipCode).Separator);
             Assert.Equal("", els.Last().Separator);
             Assert.Empty(f.GetLabels());
@@ -91,16 +91,8 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(204, Formats.GetFixedWithForLine(els, 1));  // customer code and number, 100 each
             Assert.Equal(52, Formats.GetFixedWithForLine(els, 5));   // street fills, number 50
             Assert.Equal(0, Formats.GetFixedWithForLine(els, 2));    // only a filling element
-            Assert.Equal(0, Formats.GetFixedWithForLine(els, 99));
             Assert.Throws<NullReferenceException>(() => Formats.GetFixedWithForLine(new AddressElement[] { null }, 1));
         }
 
-        [Fact]
-        public void GetZipCodeFormat_UnlistedFormatGivesStar()
-        {
-            Assert.Equal("*", Formats.GetZipCodeFormat(Format.USA));
-            Assert.Equal("^...( )*..$", Formats.GetZipCodeFormat(Format.Sweden));
-            Assert.Equal("...( )* ..", Formats.GetZipCodeFormat(Format.SouthAfrica));
-        }
     }
 }

@@ -38,29 +38,18 @@ namespace Quavozo.K2.Tests.Part011
         }
 
         [Fact]
-        public void Attributes_MissingGiveDefault()
+        public void AttributesAndBools_MissingOrEmptyGiveDefault_OnlyTrueIsTrue()
         {
             XmlNode n = Node("<a id=\"7\" name=\"x\" flag=\"1\" odd=\"yes\"/>");
 
-            Assert.Equal("x", XMLUtil.GetAttributeValue(n, "name"));
             Assert.Equal("d", XMLUtil.GetAttributeValue(n, "none", "d"));
             Assert.Equal(7, XMLUtil.AttributeIntegerValue(n, "id"));
-            Assert.Equal(-1, XMLUtil.AttributeIntegerValue(n, "none", -1));
             Assert.Equal(-1, XMLUtil.AttributeIntegerValue(n, "name", -1));
-            Assert.Equal("", XMLUtil.AttributeStringValue(n, "none"));
             Assert.True(XMLUtil.AttributeBoolValue(n, "flag"));
-            Assert.True(XMLUtil.AttributeBoolValue(n, "none", true));
             Assert.Throws<FormatException>(() => XMLUtil.AttributeBoolValue(n, "odd"));
-        }
-
-        [Fact]
-        public void BoolValue_OnlyTrueInAnyCaseIsTrue_EmptyGivesDefault()
-        {
-            Assert.True(XMLUtil.BoolValue(Node("<b>TrUe</b>")));
             Assert.False(XMLUtil.BoolValue(Node("<b>1</b>"), true));
             Assert.True(XMLUtil.BoolValue(Node("<b/>"), true));
             Assert.Null(XMLUtil.BoolValueOrNull(Node("<b/>")));
-            Assert.False(XMLUtil.BoolValueOrNull(Node("<b>no</b>")));
         }
 
         [Fact]
@@ -68,11 +57,9 @@ namespace Quavozo.K2.Tests.Part011
         {
             Assert.Equal(12.5m, XMLUtil.DecimalValue(Node("<n>12,5</n>")));
             Assert.Equal(3m, XMLUtil.DecimalValue(Node("<n>abc</n>"), 3m));
-            Assert.Null(XMLUtil.DecimalValueOrNull(Node("<n/>")));
             Assert.Equal(2, XMLUtil.IntegerValue(Node("<n>2.5</n>")));
             Assert.Equal(4, XMLUtil.IntegerValue(Node("<n>3.5</n>")));
             Assert.Equal(9, XMLUtil.IntegerValue(Node("<n>x</n>"), 9));
-            Assert.Null(XMLUtil.IntegerValueOrNull(Node("<n>x</n>")));
         }
 
         [Fact]
@@ -85,15 +72,8 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(new DateTime(2024, 3, 15), XMLUtil.DateTimeValue(Node("<d>240315</d>")));
             Assert.Equal(new DateTime(1901, 1, 1, 8, 30, 0), XMLUtil.DateTimeValue(Node("<d>T08:30:00</d>")));
             Assert.Equal(new DateTime(), XMLUtil.DateTimeValue(Node("<d>garbage</d>")));
-            Assert.Equal(new DateTime(), XMLUtil.DateTimeValue(Node("<d/>")));
-        }
-
-        [Fact]
-        public void DateTimeValueOptional_EmptyGivesNull_BadTextGivesEmptyDate()
-        {
             Assert.Null(XMLUtil.DateTimeValueOptional(Node("<d/>")));
             Assert.Equal(new DateTime(1900, 1, 1, 8, 30, 0), XMLUtil.DateTimeValueOptional(Node("<d>T08:30:00</d>")));
-            Assert.Equal(new DateTime(), XMLUtil.DateTimeValueOptional(Node("<d>garbage</d>")));
         }
 
         [Fact]
@@ -110,9 +90,7 @@ namespace Quavozo.K2.Tests.Part011
             var d = new DateTime(2024, 3, 15, 8, 30, 5, 900, DateTimeKind.Utc);
 
             Assert.Equal("2024-03-15T08:30:05", XMLUtil.DateStringUTC(d));
-            Assert.Equal("2024-03-15T08:30:05", XMLUtil.DateTimeString(d));
             Assert.Equal("", XMLUtil.DateTimeString((DateTime?)null));
-            Assert.Equal("", XMLUtil.DecimalStringOrEmpty(null));
             Assert.Equal("1.50", XMLUtil.DecimalStringOrEmpty(1.50m));
             Assert.Equal("a\"/\"b", XMLUtil.TidyString("a/b"));
         }

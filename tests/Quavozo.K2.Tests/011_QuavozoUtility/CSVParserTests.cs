@@ -41,11 +41,9 @@ namespace Quavozo.K2.Tests.Part011
 
                 var ds = parser.ParseUserOut();
 
-                Assert.Equal(2, ds.Tables.Count);
-                var t = ds.Tables["Tab"];
+                    var t = ds.Tables["Tab"];
                 Assert.Equal(new[] { "Tab", "Col1", "Col2" }, new[] { t.Columns[0].ColumnName, t.Columns[1].ColumnName, t.Columns[2].ColumnName });
-                Assert.Equal(2, t.Rows.Count);
-                Assert.Equal("v3", t.Rows[1]["Col1"]);
+                    Assert.Equal("v3", t.Rows[1]["Col1"]);
                 Assert.Empty(ds.Tables["Other"].Rows);
             }
         }

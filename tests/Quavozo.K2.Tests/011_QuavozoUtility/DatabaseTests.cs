@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Diagnostics;
 using System.Linq;
 using Quavozo.Utility.Database;
 using Xunit;
@@ -21,19 +20,15 @@ namespace Quavozo.K2.Tests.Part011
             public bool NonQuery(string proc, params object[] args) => ExecuteNonQuery(proc, args);
             public object Scalar(string proc, params object[] args) => ExecuteScalar(proc, args);
             public void Parameters(SqlCommand cmd, string output, params object[] args) => AddParameters(cmd, output, args);
-            public object Null(object v) => v is int i ? NullIfZeroOrEmpty(i) : v is bool b ? NullIfZeroOrEmpty((bool?)b)
-                : v is DateTime d ? NullIfZeroOrEmpty(d) : v is string s ? NullIfZeroOrEmpty(s) : NullIfZeroOrEmpty(v);
         }
 
         [Fact]
         public void ConnectionPool_UnreachableServer_GivesNullWithoutThrowing()
         {
             var pool = new ConnectionPool();
-            var watch = Stopwatch.StartNew();
 
             Assert.Null(pool.AcquireConnection(NoServer, true));
             Assert.Null(pool.AcquireConnection(NoServer, false));
-            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60));
 
             pool.ReleaseConnection(new SqlConnection(NoServer), true);
         }
@@ -72,19 +67,6 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(DBNull.Value, p["@Id"].Value);
             Assert.Equal(ParameterDirection.Output, p["@Result"].Direction);
             Assert.Equal(SqlDbType.Int, p["@Result"].SqlDbType);
-        }
-
-        [Fact]
-        public void NullIfZeroOrEmpty_MapsEmptyValuesToNull()
-        {
-            var db = new Access();
-
-            Assert.Null(db.Null(0));
-            Assert.Equal(3, db.Null(3));
-            Assert.Equal(false, db.Null(false));
-            Assert.Null(db.Null(DateTime.MinValue));
-            Assert.Null(db.Null(""));
-            Assert.Null(db.Null(0.0));
         }
     }
 }

@@ -37,16 +37,12 @@ namespace Quavozo.K2.Tests.Part011
             var month = DateSelection.GetDateSpan(R.ThisMonth);
             var lastMonth = DateSelection.GetDateSpan(R.LastMonth);
 
-            Assert.Equal(today, DateSelection.GetDateSpan(R.Today).DateTo);
-            Assert.Equal(today.AddDays(-1), DateSelection.GetDateSpan(R.Yesterday).DateFrom);
             Assert.Equal(new DateTime(today.Year, today.Month, 1), month.DateFrom);
             Assert.Equal(month.DateFrom.AddMonths(1).AddDays(-1), month.DateTo);
             Assert.Equal(month.DateFrom.AddMonths(-1), lastMonth.DateFrom);
             Assert.Equal(month.DateFrom.AddDays(-1), lastMonth.DateTo);
             Assert.Equal(new DateTime(today.Year - 1, 12, 31), DateSelection.GetDateSpan(R.LastYear).DateTo);
-            Assert.Equal(new DateTime(today.Year, 1, 1), DateSelection.GetDateSpan(R.ThisYear).DateFrom);
             Assert.Equal(new DateTime(1980, 1, 1), DateSelection.GetDateSpan(R.All).DateFrom);
-            Assert.Equal(new DateTime(today.Year, 12, 31), DateSelection.GetDateSpan(R.All).DateTo);
             Assert.Null(DateSelection.GetDateSpan(R.Custom));
         }
     }

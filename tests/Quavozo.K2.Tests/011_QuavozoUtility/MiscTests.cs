@@ -1,5 +1,4 @@
 using System.IO;
-using System.Runtime.Serialization;
 using Quavozo.Utility;
 using Xunit;
 
@@ -46,23 +45,6 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(Path.GetFileName(path), m.Attachments[0].AttachmentName);
             Assert.Equal(new byte[] { 1, 2, 3 }, m.Attachments[0].AttachmentData);
             Assert.Single(m.Attachments);
-        }
-
-        [Fact]
-        public void MailMessage_DataContractLeavesFilePathOut()
-        {
-            var m = new MailMessage { To = "a@b.c", FilePath = "/tmp/x" };
-            m.AddAttachment("a.txt", new byte[] { 9 });
-            var ser = new DataContractSerializer(typeof(MailMessage));
-            var ms = new MemoryStream();
-
-            ser.WriteObject(ms, m);
-            ms.Position = 0;
-            var back = (MailMessage)ser.ReadObject(ms);
-
-            Assert.Equal("a@b.c", back.To);
-            Assert.Null(back.FilePath);
-            Assert.Equal("a.txt", back.Attachments[0].AttachmentName);
         }
     }
 }

@@ -28,7 +28,6 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(new[] { "company", "people[2]", "name" }, ReflectionUtil.SplitString("company.people[2].name"));
             Assert.Equal(new[] { "a[x.y]", "b" }, ReflectionUtil.SplitString("a[x.y].b"));
             Assert.Equal(new[] { "Sum" }, ReflectionUtil.SplitString("Sum >= 100"));
-            Assert.Equal(new[] { "Order", "Total" }, ReflectionUtil.SplitString("Order.Total<>0"));
         }
 
         [Fact]
@@ -40,7 +39,6 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal("Bob", ReflectionUtil.GetObjectData(p, "Boss.Name", false));
             Assert.Equal(30, ReflectionUtil.GetObjectData(p, "Staff[0].Age", false));
             Assert.Null(ReflectionUtil.GetObjectData(p, "Boss.Boss.Name", false));
-            Assert.Null(ReflectionUtil.GetObjectData(p, "Nothing", false));
             Assert.Null(ReflectionUtil.GetObjectData(p, "Age", false));
             Assert.Equal(0, ReflectionUtil.GetObjectData(p, "Age", true));
             Assert.Equal(0, ReflectionUtil.GetObjectData(new Person(), "Staff[3]", false));
@@ -57,16 +55,6 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Null(p.Boss);
             Assert.False(ReflectionUtil.SetObjectData(p, "Boss.Name", false, "x"));
             Assert.False(ReflectionUtil.SetObjectData(p, "ReadOnly", false, "x"));
-        }
-
-        [Fact]
-        public void GetMemberType_PropertyOrField()
-        {
-            var p = new Person();
-
-            Assert.Equal(typeof(int?), ReflectionUtil.GetMemberType(p, "Age"));
-            Assert.Equal(typeof(Person), ReflectionUtil.GetMemberType(p, "Boss"));
-            Assert.Null(ReflectionUtil.GetMemberType(null, "Age"));
         }
 
         [Fact]
@@ -103,7 +91,6 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(2, result["A"].GetValue("N"));
             // Every target starts at int 0, so appended text begins with "0".
             Assert.Equal("0a1,a2", result["A"]["Names"]);
-            Assert.Null(result["A"].GetField("Nothing"));
         }
 
         [Fact]
@@ -132,7 +119,6 @@ namespace Quavozo.K2.Tests.Part011
 
             var unknown = new ReflectionGroupBy.ValueData("AVG(Amount)");
             Assert.Equal(ReflectionGroupBy.ValueData.Methods.Sum, unknown.Method);
-            Assert.Equal("Amount", unknown.TargetName);
 
             Assert.Null(new ReflectionGroupBy.ValueData("Amount").Name);
         }

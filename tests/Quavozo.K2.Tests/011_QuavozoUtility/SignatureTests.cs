@@ -52,10 +52,7 @@ namespace Quavozo.K2.Tests.Part011
             {
                 Assert.Equal(new Size(150, 50), img.Size);
             }
-            using (var original = s.GetOriginalSizeImage(false))
-            {
-                Assert.Equal(new Size(50, 30), original.Size);
-            }
+            Assert.Equal(new Size(50, 30), s.GetOriginalSizeImage(false).Size);
         }
 
         [Fact]
@@ -69,14 +66,8 @@ namespace Quavozo.K2.Tests.Part011
                 png = ms.ToArray();
             }
 
-            using (var scaled = new Signature { AttachmentData = png }.GetScaledImage(new Size(16, 8), false))
-            {
-                Assert.Equal(new Size(16, 8), scaled.Size);
-            }
-            using (var empty = new Signature().GetOriginalSizeImage(false))
-            {
-                Assert.Equal(new Size(1, 1), empty.Size);
-            }
+            Assert.Equal(new Size(16, 8), new Signature { AttachmentData = png }.GetScaledImage(new Size(16, 8), false).Size);
+            Assert.Equal(new Size(1, 1), new Signature().GetOriginalSizeImage(false).Size);
         }
     }
 }

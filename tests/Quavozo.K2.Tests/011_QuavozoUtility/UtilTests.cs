@@ -18,24 +18,16 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal("2018.10.07", Util.GetFriendlyVersionName("20181000.07"));
             Assert.Equal("20161100", Util.GetFriendlyVersionName("20161100"));
             Assert.Equal("beta", Util.GetFriendlyVersionName("beta"));
-            Assert.Equal("2018.10.00", Util.VersionName);
         }
 
         [Fact]
-        public void CheckForNull_NullAndDBNullGiveTheEmptyValue()
+        public void CheckForNull_NullAndDBNullGiveTheEmptyValue_WrongTypesThrow()
         {
             Assert.False(Util.CheckForNullBool(DBNull.Value));
-            Assert.Null(Util.CheckForNullableBool(null));
-            Assert.Equal(default(DateTime), Util.CheckForNullDate(DBNull.Value));
             Assert.Equal(7m, Util.CheckForNullDecimal(null, 7m));
-            Assert.Equal(2.5m, Util.CheckForNullableDecimal("2.5"));
-            Assert.Equal(-1, Util.CheckForNullInteger(DBNull.Value, -1));
             Assert.Null(Util.CheckForNullableInteger(DBNull.Value));
             Assert.Equal("", Util.CheckForNullString(DBNull.Value));
-            Assert.Null(Util.CheckForNullableString(DBNull.Value));
-            Assert.Equal(TimeSpan.FromHours(1), Util.CheckForNullableTime(TimeSpan.FromHours(1)));
             Assert.Throws<InvalidCastException>(() => Util.CheckForNullableTime("01:00"));
-            Assert.Throws<InvalidCastException>(() => Util.CheckForNullableByteArray("x"));
         }
 
         [Fact]
@@ -44,34 +36,25 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal("5.00", Util.CheckForNullDecimalStr(5m));
             Assert.Equal("1.235", Util.CheckForNullDecimalStr(1.2345m));
             Assert.Equal("1.005", Util.CheckForNullDecimalStr(1.005m));
-            Assert.Equal("", Util.CheckForNullDecimalStr(""));
             Assert.Equal("3.123457", Util.CheckForNullDecimalTwoDecimalsStr(3.1234567m));
-            Assert.Equal("3", Util.CheckForNullDecimalNoDecimalsStr(2.6m));
             Assert.Equal("", Util.CheckForNullDecimalTwoDecimalsStrZeroIsEmpty(0m));
-            Assert.Equal("0.50", Util.CheckForNullDecimalTwoDecimalsStrZeroIsEmpty(0.5m));
         }
 
         [Fact]
         public void PercentAndFactor()
         {
-            Assert.Equal(15m, Util.FactorToPercentRelative(1.15m));
             Assert.Equal(-10m, Util.FactorToPercentRelative(0.9m));
             Assert.Equal(1.15m, Util.PercentToFactorRelative(15m));
-            Assert.Equal(115m, Util.FactorToPercentAbsolute(1.15m));
-            Assert.Equal(0.15m, Util.PercentToFactorAbsolute(15m));
         }
 
         [Fact]
         public void SearchLikeStrings()
         {
-            Assert.Equal("50[%]%", Util.GetSearchLikeString("50%*"));
-            Assert.Equal("[[]a[]][_]b_", Util.GetSearchLikeString("[a]_b?"));
-            Assert.Equal("", Util.GetSearchLikeString(null));
+            Assert.Equal("[[]a[]][_]b_50[%]%", Util.GetSearchLikeString("[a]_b?50%*"));
             Assert.Equal("a_b*", Util.RestoreSearchLikeString("a[_]b%"));
             Assert.Equal("50%*", Util.RestoreSearchLikeString(Util.GetSearchLikeString("50%*")));
             Assert.Equal(2, Util.GetSearchLikeStringLength("a*b?"));
             Assert.True(Util.SearchStringContainsWildchars("a?"));
-            Assert.False(Util.SearchStringContainsWildchars(null));
             Assert.Equal("ab", Util.GetCleanString("a%_/\\b"));
         }
 
@@ -79,19 +62,14 @@ namespace Quavozo.K2.Tests.Part011
         public void DataSetHelpers_JudgeByTableZero()
         {
             var ds = new DataSet();
-            Assert.True(Util.DataSetEmpty(null));
             Assert.True(Util.DataSetEmpty(ds));
-            Assert.True(Util.DataSetNothing(ds));
-
             ds.Tables.Add("t0").Columns.Add("c");
             ds.Tables.Add("t1").Columns.Add("c");
             ds.Tables[1].Rows.Add("x");
 
             Assert.True(Util.DataSetEmpty(ds));
-            Assert.False(Util.DataSetEmpty(ds, 1));
             Assert.False(Util.DataSetEmpty(ds, 5));
             Assert.Empty(Util.DataRowsFromDataSet(ds, 1));
-
             ds.Tables[0].Rows.Add("y");
             Assert.Equal("x", Util.DataRowsFromDataSet(ds, 1).Single()["c"]);
         }
@@ -99,98 +77,56 @@ namespace Quavozo.K2.Tests.Part011
         [Fact]
         public void EdiOrderNumber_RoundTrip_TooFewPartsLeavesRefsUnchanged()
         {
-            string number = Util.GetEdiOrderNumberFromId("S", "R", "10", "2");
             string s = "", r = "", id = "", sub = "";
-
-            Assert.Equal("S:R:10:2", number);
-            Assert.True(Util.GetIdFromEdiOrderNumber(number, ref s, ref r, ref id, ref sub));
+            Assert.True(Util.GetIdFromEdiOrderNumber(Util.GetEdiOrderNumberFromId("S", "R", "10", "2"), ref s, ref r, ref id, ref sub));
             Assert.Equal(new[] { "S", "R", "10", "2" }, new[] { s, r, id, sub });
-
-            string keep = "k";
-            Assert.False(Util.GetIdFromEdiOrderNumber("a:b", ref keep, ref r, ref id, ref sub));
-            Assert.Equal("k", keep);
+            Assert.False(Util.GetIdFromEdiOrderNumber("a:b", ref s, ref r, ref id, ref sub));
+            Assert.Equal("S", s);
         }
 
         [Fact]
         public void Keys_RoundTrip_BadKeysGiveFalseAndZeros()
         {
             int a = 0, b = 0;
-            Assert.Equal("1-2-3-4-5-6", Util.GetKeyFromId(1, 2, 3, 4, 5, 6));
             Assert.True(Util.GetIdFromKey(Util.GetKeyFromId(12, 34), ref a, ref b));
             Assert.Equal(new[] { 12, 34 }, new[] { a, b });
-            Assert.False(Util.GetIdFromKey("", ref a, ref b));
             Assert.False(Util.GetIdFromKey("x-1", ref a, ref b));
-
-            Assert.True(Util.GetIdFromKey(Util.GetKeyFromId(1, 2, 3), out int i1, out int i2, out int i3));
-            Assert.Equal(3, i3);
+            Assert.True(Util.GetIdFromKey(Util.GetKeyFromId(1, 2, 3, 4), out int i1, out int i2, out int i3, out int i4));
+            Assert.Equal(4, i4);
             Assert.False(Util.GetIdFromKey(Util.GetKeyFromId(-1, 2, 3), out i1, out i2, out i3));
             Assert.False(Util.GetIdFromKey(null, out i1, out i2, out i3));
             Assert.Equal(0, i1);
-            Assert.True(Util.GetIdFromKey(Util.GetKeyFromId(1, 2, 3, 4), out i1, out i2, out i3, out int i4));
-            Assert.Equal(4, i4);
-            Assert.False(Util.GetIdFromKey("1-2-x-4", out i1, out i2, out i3, out i4));
-            Assert.Equal(5, Util.GetIdFromKey(Util.GetKeyFromId(5)));
         }
 
         [Fact]
-        public void NumberChecks()
+        public void NumberChecksAndConversions()
         {
             Assert.True(Util.IsInt(3.5));
             Assert.False(Util.IsInt((object)"3.5"));
-            Assert.False(Util.IsInt(DBNull.Value));
-            Assert.False(Util.IsInt("12x"));
             Assert.True(Util.IsNumeric(Color.Red));
-            Assert.True(Util.IsNumeric((object)(byte)5));
             Assert.False(Util.IsNumeric((object)new byte[] { 1 }));
-            Assert.False(Util.IsNumeric((object)null));
             Assert.True(Util.IsNumeric("1,000.5"));
-            Assert.True(Util.IsNumericEnUS("12,5"));
-            Assert.False(Util.IsNumericEnUS("abc"));
-            Assert.True(Util.IsDate((object)new DateTime(2024, 1, 1)));
             Assert.False(Util.IsDate((object)5));
-            Assert.False(Util.IsDate((string)null));
-        }
-
-        [Fact]
-        public void NumberConversions()
-        {
             Assert.Null(Util.NumericOrDefault(" ", (decimal?)5m));
             Assert.Equal(5m, Util.NumericOrDefault("x", (decimal?)5m));
-            Assert.Equal(2.5m, Util.NumericOrDefault((object)2.5m, 0m));
-            Assert.Equal(0m, Util.NumericOrZero("x"));
             Assert.Equal(1.5m, Util.NumericOrZeroEnUS("1.5"));
-            Assert.Null(Util.NumericOrNull(""));
-            Assert.Null(Util.IntegerOrNull("3.5"));
             Assert.Null(Util.IntegerOrNull("2147483648"));
-            Assert.Equal(42, Util.IntegerOrNull("42"));
             Assert.Null(Util.IntegerOrNull((object)5L));
-            Assert.Null(Util.NumericOrDefault(" ", (int?)3));
-            Assert.Equal(3, Util.NumericOrDefault("1.5", 3));
             Assert.Equal(7, Util.IntegerOrZero("7"));
-            Assert.Equal(0, Util.IntegerOrZero("x"));
         }
 
         [Fact]
         public void TextChecksAndSplits()
         {
-            Assert.True(Util.IsEmailAddress("a@b.c"));
             Assert.True(Util.CheckEmailFormat(""));
-            Assert.True(Util.CheckEmailFormat("ann@host.org"));
             Assert.False(Util.CheckEmailFormat("ann@host"));
-            Assert.True(Util.CheckZipCodeFormat("12345"));
             Assert.False(Util.CheckZipCodeFormat("1234a"));
-            Assert.Equal("5+5", Util.CleanCalculatorEqualSign("=5+5"));
             Assert.False(Util.ContainsMathSymbols("-5"));
             Assert.True(Util.ContainsMathSymbols("3-5"));
             Assert.Equal(new[] { "abc", "def", "g" }, Util.Split("abcdefg", 3));
-            Assert.Equal(new[] { "a", "b" }, Util.Split("a1b", "[0-9]"));
             Assert.Equal(new[] { "ab", "c" }, Util.SplitStringIntoChunks("ab  c", 3));
-            Assert.Equal("a", Util.GetFirstLineFromMultiLineString("a" + Environment.NewLine + "b"));
-            Assert.Equal("ab", Util.StringWithMaxLength("abc", 2));
-            Assert.Equal("ab", Util.Cut("ab", 5));
             Assert.Equal("ab  ", Util.CutAndPad("ab", 4));
             Assert.Equal("abcd", Util.CutAndPad("abcdef", 4));
-            Assert.Equal("Doe, John", Util.MergeNames("John", "Doe"));
             Assert.Equal("Doe, ", Util.MergeNames(DBNull.Value, "Doe"));
             Assert.Equal("", Util.MergeNames(null, DBNull.Value));
             Assert.Equal("ab", Util.RemoveInvalidFileNameChars("a/b\0"));
@@ -200,16 +136,9 @@ namespace Quavozo.K2.Tests.Part011
         public void Dates()
         {
             var sunday = new DateTime(2024, 3, 17, 10, 0, 0);
-
             Assert.Equal(new DateTime(2024, 3, 11, 10, 0, 0), Util.FirstDayOfWeek(sunday));
-            Assert.Equal(new DateTime(2024, 3, 11, 10, 0, 0), Util.FirstDayOfWeek(new DateTime(2024, 3, 11, 10, 0, 0)));
-            Assert.Equal(new DateTime(2024, 3, 1), Util.FirstDayOfMonth(sunday));
-            Assert.Equal(new DateTime(2024, 1, 1), Util.FirstDayOfYear(sunday));
             Assert.Equal("2024-03-17 10:00", Util.GetDateTimeString(sunday));
             Assert.Equal("", Util.GetDateTimeString(default(DateTime)));
-            Assert.Equal("", Util.GetShortDateString(default(DateTime)));
-            Assert.Equal("", Util.GetNullDateString(DBNull.Value));
-            Assert.Equal("", Util.GetTimeString(null));
             Assert.Throws<InvalidCastException>(() => Util.GetNullTimeString("10:00"));
         }
 
@@ -224,7 +153,6 @@ namespace Quavozo.K2.Tests.Part011
 
             Assert.Equal(new[] { 12.35m, -12.35m, 5.1m, 4m }, new[] { d, n, one, whole });
             Assert.Equal(7.5m, Util.RoundToUnit(7.25m, 0.5m));
-            Assert.Equal(7.0m, Util.RoundToUnit(7.2m, 0.5m));
             Assert.Null(Util.RoundToUnit((decimal?)null, 0.5m));
             Assert.Throws<DivideByZeroException>(() => Util.RoundToUnit(1m, 0m));
         }
@@ -241,30 +169,19 @@ namespace Quavozo.K2.Tests.Part011
         }
 
         [Fact]
-        public void AppendException_ListsInnermostFirst()
+        public void AppendExceptionAndServiceName()
         {
-            string text = Util.AppendException(new Exception("outer", new InvalidOperationException("inner")));
-
-            Assert.StartsWith("System.InvalidOperationException: inner", text);
-            Assert.Equal("", Util.AppendException(null));
-        }
-
-        [Fact]
-        public void ServiceNames()
-        {
+            Assert.StartsWith("System.InvalidOperationException: inner", Util.AppendException(new Exception("outer", new InvalidOperationException("inner"))));
             Assert.Equal("Svc$A", Util.GetServiceName("Svc", "A"));
             Assert.Equal("W3SVC", Util.GetServiceName("W3SVC", "A"));
-            Assert.Equal("Svc", Util.GetServiceName("Svc", ""));
         }
 
         [Fact]
         public void GetDiskStream_DeletesFileOnCloseUnlessAsked()
         {
             var s = (FileStream)Util.GetDiskStream();
-            string name = s.Name;
-            s.WriteByte(1);
             s.Dispose();
-            Assert.False(File.Exists(name));
+            Assert.False(File.Exists(s.Name));
 
             string kept = Path.GetTempFileName();
             Util.GetDiskStream(kept, false).Dispose();

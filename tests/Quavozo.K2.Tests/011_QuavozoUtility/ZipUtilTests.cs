@@ -46,18 +46,7 @@ namespace Quavozo.K2.Tests.Part011
                 var entries = ReadArchive(File.OpenRead(target));
                 Assert.Equal(new[] { "one.txt", "two.txt" }, entries.Keys);
                 Assert.Equal("B", entries["two.txt"]);
-            }
-        }
-
-        [Fact]
-        public void CreateZipArchive_OddPairList_Throws()
-        {
-            using (var tmp = new TempFiles())
-            {
-                string a = tmp.Write("A");
-                string target = Path.Combine(tmp.Dir(), "out.zip");
-
-                Assert.Throws<ArgumentOutOfRangeException>(() => ZipUtil.CreateZipArchive(new List<string> { a }, target, false));
+                Assert.Throws<ArgumentOutOfRangeException>(() => ZipUtil.CreateZipArchive(new List<string> { a }, target + "2", false));
             }
         }
 
