@@ -1,4 +1,3 @@
-using Quavozo.K2.Model.Utility;
 using System;
 using System.Data;
 

@@ -1,7 +1,6 @@
 namespace Quavozo.K2.Model.Settings
 {
     using System.Web;
-    using System.Web.Mvc;
 
     public class Terminology
     {

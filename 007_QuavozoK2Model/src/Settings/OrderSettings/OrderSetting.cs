@@ -1,7 +1,6 @@
 namespace Quavozo.K2.Model.Settings.OrderSettings
 {
     using System.Web;
-    using System.Web.Mvc;
 
     public class OrderSetting
     {

@@ -1,7 +1,6 @@
 namespace Quavozo.K2.Model.Web.Terminal
 {
     using System.Web;
-    using System.Web.Mvc;
 
     public class Statistics
     {

@@ -1,0 +1,7 @@
+namespace Quavozo.K2.Model.Tables
+{
+    public enum MRT_MasterResourceType
+    {
+        VEHICLE = 1,
+    }
+}

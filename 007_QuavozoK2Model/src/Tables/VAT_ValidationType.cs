@@ -1,0 +1,6 @@
+namespace Quavozo.K2.Model.Tables
+{
+    public enum VAT_ValidationType
+    {
+    }
+}
