@@ -12,7 +12,7 @@ namespace Quavozo.Utility.SimpleDatabase
     /// Base class for data access that runs stored procedures over a single connection field, so
     /// one instance should run one call at a time.
     /// </summary>
-    public class DatabaseAccess
+    public class DatabaseAccess : Utility.Database.DatabaseAccess
     {
 
         private string _connectionString;
@@ -280,107 +280,6 @@ namespace Quavozo.Utility.SimpleDatabase
 
         }
 
-        protected void AddParameters(SqlCommand cmd, string outputParameterName, params object[] keyValueList)
-        {
-
-            for (int i = 0; i < keyValueList.Length; i++)
-            {
-                string name = keyValueList[i].ToString();
-                // Pre-increment skips the value slot so the loop advances two entries per
-                // parameter.
-                object val = keyValueList[++i];
-                SqlParameter para = null;
-
-                if (name.Contains("="))
-                {
-                    var nameTypeSplit = name.Split('=');
-                    // The type is matched case-insensitively, but the tabletype prefix below is
-                    // checked against the unlowered text and so is case-sensitive.
-                    string type = nameTypeSplit[1].ToLower();
-                    switch (type)
-                    {
-                        case "nullifemptynotrim":
-                            para = new SqlParameter("@" + nameTypeSplit[0], SqlDbType.VarChar);
-
-                            // Unlike untyped strings, this value is not trimmed, and an empty
-                            // string becomes DBNull.
-                            string s = val as string;
-                            if (s == null || s.Length == 0)
-                                para.Value = DBNull.Value;
-                            else
-                                para.Value = s;
-
-                            cmd.Parameters.Add(para);
-                            break;
-                        case "text":
-                            para = new SqlParameter("@" + nameTypeSplit[0], SqlDbType.Text);
-                            para.Value = this.DBNullIfNull(val);
-                            cmd.Parameters.Add(para);
-                            break;
-                        case "image":
-                            para = new SqlParameter("@" + nameTypeSplit[0], SqlDbType.Image);
-                            para.Value = this.DBNullIfNull(val);
-                            cmd.Parameters.Add(para);
-                            break;
-                        case "varbinary":
-                            para = new SqlParameter("@" + nameTypeSplit[0], SqlDbType.VarBinary);
-                            para.Value = this.DBNullIfNull(val);
-                            cmd.Parameters.Add(para);
-                            break;
-                        case "variant":
-                            para = new SqlParameter("@" + nameTypeSplit[0], SqlDbType.Variant);
-                            para.Value = this.DBNullIfNull(val);
-                            cmd.Parameters.Add(para);
-                            break;
-                        default:
-                            if (nameTypeSplit[1].StartsWith("tabletype:"))
-                            {
-                                para = new SqlParameter("@" + nameTypeSplit[0], SqlDbType.Structured);
-                                // "Rows=tabletype:dbo.IdList" passes @Rows as a table-valued
-                                // parameter of type dbo.IdList.
-                                para.TypeName = nameTypeSplit[1].Substring("tabletype:".Length);
-                                para.Value = this.DBNullIfNull(val);
-                                cmd.Parameters.Add(para);
-                            }
-                            else
-                            {
-                                para = cmd.Parameters.AddWithValue("@" + nameTypeSplit[0], this.DBNullIfNull(val));
-                            }
-                            break;
-                    }
-                }
-                else if (val is string && val != null)
-                    para = cmd.Parameters.AddWithValue("@" + name, ((string)val).Trim());
-                else
-                    para = cmd.Parameters.AddWithValue("@" + name, this.DBNullIfNull(val));
-
-                // The comparison uses the full name including any "=type" suffix, so typed names
-                // never match outputParameterName.
-                if (para != null && !string.IsNullOrEmpty(outputParameterName) && name == outputParameterName)
-                    para.Direction = ParameterDirection.Output;
-            }
-
-            // The output parameter is always added as an Int even when a same-named one came from
-            // the list, which would give two parameters with that name.
-            if (!string.IsNullOrEmpty(outputParameterName))
-            {
-                SqlParameter para = new SqlParameter("@" + outputParameterName, SqlDbType.Int);
-                para.Direction = ParameterDirection.Output;
-                para.Value = 0;
-                cmd.Parameters.Add(para);
-            }
-
-
-        }
-
-        private object DBNullIfNull(object o)
-        {
-            if (o == null)
-                return DBNull.Value;
-            else
-                return o;
-        }
-
         /// <summary>
         /// Retries up to three times on errors 1204 and 1205, sleeping 500 ms between attempts. On
         /// timeout (-2) the remaining count is reset from numberOfRetriesOnTimeout, so with 3 the
@@ -426,57 +325,6 @@ namespace Quavozo.Utility.SimpleDatabase
             }
 
             return result;
-        }
-
-        protected object NullIfZeroOrEmpty(object value)
-        {
-            return (value == null || Convert.ToDouble(value) == 0) ? null : value;
-        }
-
-        protected object NullIfZeroOrEmpty(int checkValue)
-        {
-            return checkValue == 0 ? null : (object)checkValue;
-        }
-
-        protected object NullIfZeroOrEmpty(decimal checkValue)
-        {
-            return checkValue == 0 ? null : (object)checkValue;
-        }
-
-        /// <summary>
-        /// Unlike the other overloads, false is kept as a value; only null maps to null.
-        /// </summary>
-        protected object NullIfZeroOrEmpty(bool? checkValue)
-        {
-            return checkValue == null ? null : (object)checkValue.Value;
-        }
-
-        protected object NullIfZeroOrEmpty(float checkValue)
-        {
-            return checkValue == 0 ? null : (object)checkValue;
-        }
-
-        /// <summary>
-        /// Convert.ToDateTime(null) is DateTime.MinValue, so MinValue is treated as empty.
-        /// </summary>
-        protected object NullIfZeroOrEmpty(DateTime value)
-        {
-            return value == Convert.ToDateTime(null) ? null : (object)value;
-        }
-
-        protected object NullIfZeroOrEmpty(DateTime? value)
-        {
-            return (value == null || value == Convert.ToDateTime(null)) ? null : (object)value;
-        }
-
-        protected object NullIfZeroOrEmpty(string value)
-        {
-            return (value == null || string.IsNullOrEmpty(value)) ? null : value;
-        }
-
-        protected object NullIfZeroOrLessOrEmpty(int? value)
-        {
-            return (value == null || value <= 0) ? null : (object)value;
         }
 
         /// <summary>
