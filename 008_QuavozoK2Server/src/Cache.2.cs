@@ -4,7 +4,6 @@ using System.Data;
 
 using Quavozo.K2.Model;
 
-using Quavozo.Utility.Extensions;
 
 
 namespace Quavozo.K2.Server {

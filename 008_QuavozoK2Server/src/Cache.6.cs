@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using Quavozo.Utility;
-using constants = Quavozo.Utility.Constants;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
 

@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Customer = Quavozo.K2.Model.Dispatch.Customer;
+using QueuePosition = Quavozo.K2.Model.Dispatch.QueuePosition;
 
 namespace Quavozo.K2.Server.Dispatching
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
 using Quavozo.Utility;
-using Quavozo.DAL.SQLServer;
 using Quavozo.K2.Model;
 using TransactionItemType = Quavozo.K2.Model.Economy.Payment.TransactionItem.TransactionItemType;
 

@@ -8,7 +8,7 @@ namespace Quavozo.K2.Server.Economy
     /// Editor data access for regions, including the details printed on invoices: names,
     /// organisation and VAT numbers, bank accounts, invoice address and contact data.
     /// </summary>
-    public class Region : DatabaseAccess, IEditorDataAccess
+    public class Region : DatabaseAccess
     {
         #region IEditorDataAccess Members
 

@@ -1,7 +1,6 @@
 using System.Data;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
-using Quavozo.Utility.Db;
 // ReSharper disable PossibleNullReferenceException
 
 namespace Quavozo.K2.Server.Economy

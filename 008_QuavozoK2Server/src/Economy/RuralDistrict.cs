@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Quavozo.DAL.SQLServer;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 

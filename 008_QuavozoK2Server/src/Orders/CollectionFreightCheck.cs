@@ -1,5 +1,5 @@
 using Quavozo.K2.Model.Order;
-using Quavozo.K2.Model.Orders.CollectionFreightCheck;
+using static Quavozo.K2.Model.Orders.CollectionFreightCheck;
 using Quavozo.Utility;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,7 @@ namespace Quavozo.K2.Server.Registers
     /// Data access for delivery creation types. This class offers only search, single read and
     /// save.
     /// </summary>
-    public class DeliveryCreateType : DatabaseAccess, IEditorDataAccess
+    public class DeliveryCreateType : DatabaseAccess
     {
         public List<Model.DeliveryCreateType> Search(int OFF_Id, bool activeOnly)
         {

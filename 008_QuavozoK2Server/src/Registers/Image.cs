@@ -8,7 +8,7 @@ namespace Quavozo.K2.Server.Registers
     /// <summary>
     /// Data access for stored images of an office.
     /// </summary>
-    public class Image : DatabaseAccess, IEditorDataAccess
+    public class Image : DatabaseAccess
     {
         public Model.Image GetNew(int OFF_Id)
         {

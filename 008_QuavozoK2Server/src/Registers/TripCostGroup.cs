@@ -13,7 +13,7 @@ namespace Quavozo.K2.Server.Registers
     /// <summary>
     /// Class handling trip cost groups
     /// </summary>
-    public class TripCostGroup : DatabaseAccess, IEditorDataAccess
+    public class TripCostGroup : DatabaseAccess
     {
         /// <summary>
         /// Return an object only with the default value.

@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings
   /// k2_off_get_single, writes through k2_off_save and k2_off_officereport_save, and routing
   /// attributes are saved through the RoutingAttributes class.
   /// </summary>
-  public class OfficeWPF : DatabaseAccess, IEditorDataAccess
+  public class OfficeWPF : DatabaseAccess
   {
     /// <summary>
     /// Builds an office in memory only; nothing is read from or written to the database. Only the

@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings
     /// PriceItemsetting
     /// </summary>
     public class PriceItemSetting
-        : DatabaseAccess, IEditorDataAccess
+        : DatabaseAccess
     {
         /// <summary>
         /// No database call is made here. Only OFF_Id is set on the new layout, so every other

@@ -8,7 +8,7 @@ namespace Quavozo.K2.Server.Settings
     /// <summary>
     /// Read access to shipment types for an office, as a search list or as a single record.
     /// </summary>
-    public class ShipmentType : DatabaseAccess, IEditorDataAccess
+    public class ShipmentType : DatabaseAccess
     {
         public List<Model.ShipmentType> Search(int OFF_Id, bool activeOnly)
         {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using Quavozo.K2.Common;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 

@@ -1,7 +1,6 @@
 using System.Data;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Economy.Invoices;
-using Quavozo.K2.Model.Envir;
 using Quavozo.K2.Server.Orders;
 using Quavozo.Utility;
 

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
-using Quavozo.K2.Model.Util;
-using Quavozo.K2.Model.Envir;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 

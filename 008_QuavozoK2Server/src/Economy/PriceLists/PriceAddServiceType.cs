@@ -2,7 +2,6 @@ namespace Quavozo.K2.Server.Economy.PriceLists
 {
 	using System.Data;
 	using Quavozo.Utility;
-	using Quavozo.K2.Server.Common;
 	#region Mild
 
 	public partial class PriceAddServiceType : DatabaseAccess, IChildK2ServerComponent

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Quavozo.Utility;
-using Pelrivik.Fleet.Quavozo.DatabaseAccess.Common;
 
 namespace Quavozo.K2.Server.Economy.PriceLists
 {

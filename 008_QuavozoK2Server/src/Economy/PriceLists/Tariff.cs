@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Quavozo.Utility;
-using Pelrivik.Fleet.Quavozo.DatabaseAccess.Common;
 using Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Economy.PriceLists

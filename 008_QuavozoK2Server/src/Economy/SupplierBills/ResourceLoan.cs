@@ -12,7 +12,7 @@ namespace Quavozo.K2.Server.Economy.SupplierBills
     /// DataSet-returning calls with flat parameters, and model-based editor calls. Both go through
     /// the same stored procedures.
     /// </summary>
-    public class ResourceLoan : DatabaseAccess, IEditorDataAccess
+    public class ResourceLoan : DatabaseAccess
     {
 
         public bool CheckDelete(int OFF_Id, int RLO_Id)

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.EdiSettings
 {
+    using K2 = Quavozo.K2.Model;
+
     /// <summary>
     /// Data access for external data customer mappings, which link a transfer (EDC_EDT_Id) and
     /// EDC_Code to customer EDC_CUS_Id.

@@ -1,7 +1,8 @@
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.EdiSettings
 {
+    using K2 = Quavozo.K2.Model;
+
     public class ExternalDataFormatTextField : DatabaseAccess
     {
         public K2.ExternalDataFormatTextField GetNew(int OFF_Id)

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.EdiSettings
 {
+    using K2 = Quavozo.K2.Model;
+
     /// <summary>
     /// Data access for transfer settings: FTP and web service access, folders, intervals and email
     /// addresses, scoped by OFF_Id.

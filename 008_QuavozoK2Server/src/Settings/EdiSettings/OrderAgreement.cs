@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
     /// Data access for order agreements and their code mappings. Every call passes OFF_Id, so each
     /// read and write is scoped to one office.
     /// </summary>
-    public class OrderAgreement : DatabaseAccess, IEditorDataAccess
+    public class OrderAgreement : DatabaseAccess
     {
         /// <summary>
         /// Sets only OFF_Id and reads nothing from the database. GetSingle with an id of 0 also

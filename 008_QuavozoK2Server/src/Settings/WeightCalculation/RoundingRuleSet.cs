@@ -1,14 +1,15 @@
 using System.Collections.Generic;
 using System.Data;
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.WeightCalculation
 {
+    using K2 = Quavozo.K2.Model;
+
     /// <summary>
     /// Data access for rounding rule sets and their weight rounding rules; every call is scoped by
     /// OFF_Id.
     /// </summary>
-    public class RoundingRuleSet : DatabaseAccess, IEditorDataAccess
+    public class RoundingRuleSet : DatabaseAccess
     {
         public K2.RoundingRuleSet GetNew(int OFF_Id)
         {

@@ -2,15 +2,16 @@ using System.Collections.Generic;
 using System.Data;
 using Quavozo.Utility;
 
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.WeightCalculation
 {
+    using K2 = Quavozo.K2.Model;
+
     /// <summary>
     /// Data access for weight calculations. These link rounding rule sets to volume, pallet, load
     /// meter and five extra-dimension factors.
     /// </summary>
-    public class WeightCalculation : DatabaseAccess, IEditorDataAccess
+    public class WeightCalculation : DatabaseAccess
     {
         public K2.WeightCalculation GetNew(int OFF_Id)
         {

@@ -3,7 +3,6 @@ using System;
 
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Tables;
-using Quavozo.K2.Model.Views;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Server.Web.Customer

@@ -2,7 +2,6 @@ using System.Data;
 
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Tables;
-using Quavozo.K2.Model.Views;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Server.Web.Driver
