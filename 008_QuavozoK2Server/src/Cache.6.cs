@@ -3,10 +3,11 @@ using System.Data;
 using System.Collections.Generic;
 using Quavozo.Utility;
 using Quavozo.K2.Model;
-using Quavozo.K2.Model.Cache;
 
 namespace Quavozo.K2.Server
 {
+    using Quavozo.K2.Model.Cache;
+
     public partial class Cache:DatabaseAccess
     {
         /// <summary>

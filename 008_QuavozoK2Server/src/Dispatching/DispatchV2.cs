@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Customer = Quavozo.K2.Model.Dispatch.Customer;
+using CustomerOpeningHours = Quavozo.K2.Model.Dispatch.CustomerOpeningHours;
 using QueuePosition = Quavozo.K2.Model.Dispatch.QueuePosition;
 
 namespace Quavozo.K2.Server.Dispatching
@@ -53,9 +54,9 @@ namespace Quavozo.K2.Server.Dispatching
                 // These lookups are keyed by facility plus entity id. Because two facilities can
                 // share the same numeric id, both are needed in the key.
                 Dictionary<string, Delivery> deliveries = new Dictionary<string, Delivery>();
-                Dictionary<string, ShipmentChange> dicShipmentChanges = new Dictionary<string, ShipmentChange>();
+                Dictionary<string, Model.Dispatch.ShipmentChange> dicShipmentChanges = new Dictionary<string, Model.Dispatch.ShipmentChange>();
                 Dictionary<string, Customer> dicCustomers = new Dictionary<string, Customer>();
-                Dictionary<string, Shipment> dicShipments = new Dictionary<string, Shipment>();
+                Dictionary<string, Model.Dispatch.Shipment> dicShipments = new Dictionary<string, Model.Dispatch.Shipment>();
                 Dictionary<string, TrashedShipment> dicTrashedShipments = new Dictionary<string, TrashedShipment>();
                 Dictionary<string, DeliveryScanningStub> dicDeliveryScanningStubs = new Dictionary<string, DeliveryScanningStub>();
                 Dictionary<string, ShipmentUpdate> dicShipmentUpdates = new Dictionary<string, ShipmentUpdate>();
@@ -73,7 +74,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 1:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    FreeTextMessage ftm = new FreeTextMessage();
+                                    Model.Dispatch.FreeTextMessage ftm = new Model.Dispatch.FreeTextMessage();
                                     ftm.Load(tableRow);
                                     data.FreeTextMessages.Add(ftm);
                                 }
@@ -81,7 +82,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 2:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    ShipmentChange sca = new ShipmentChange();
+                                    Model.Dispatch.ShipmentChange sca = new Model.Dispatch.ShipmentChange();
                                     sca.Load(tableRow);
                                     string key = Util.GetKeyFromId(sca.OFF_Id, sca.SCA_Id);
                                     // When a shipment change id appears twice, the first row stays
@@ -110,7 +111,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 4:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    WorkingSession wse = new WorkingSession();
+                                    Model.Dispatch.WorkingSession wse = new Model.Dispatch.WorkingSession();
                                     wse.Load(tableRow);
                                     data.WorkingSessions.Add(wse);
                                 }
@@ -126,7 +127,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 6:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    PositionLog pol = new PositionLog();
+                                    Model.Dispatch.PositionLog pol = new Model.Dispatch.PositionLog();
                                     pol.Load(tableRow);
                                     data.PositionLogs.Add(pol);
                                 }
@@ -189,7 +190,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 11:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    Shipment shi = new Shipment();
+                                    Model.Dispatch.Shipment shi = new Model.Dispatch.Shipment();
                                     shi.Load(tableRow);
 
                                     // Shipments are stored by their own id so that assignments in
@@ -243,7 +244,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 15:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    Package pac = new Package();
+                                    Model.Dispatch.Package pac = new Model.Dispatch.Package();
                                     pac.Load(tableRow);
                                     string key = Util.GetKeyFromId(pac.OFF_Id, (int)pac.PAC_DEL_Id);
                                     if (deliveries.ContainsKey(key))
@@ -332,7 +333,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 22:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    WorkingSession wse = new WorkingSession();
+                                    Model.Dispatch.WorkingSession wse = new Model.Dispatch.WorkingSession();
                                     // Logoff rows are read with a different loader but go into the
                                     // same WorkingSessions list as table 4.
                                     wse.LoadLogoff(tableRow);
@@ -435,7 +436,7 @@ namespace Quavozo.K2.Server.Dispatching
                             case 29:
                                 foreach (DataRow tableRow in dt.Rows)
                                 {
-                                    DriverMessage drm = new DriverMessage();
+                                    Model.Dispatch.DriverMessage drm = new Model.Dispatch.DriverMessage();
                                     drm.Load(tableRow);
                                     data.DriverMessages.Add(drm);
                                 }
@@ -606,7 +607,7 @@ namespace Quavozo.K2.Server.Dispatching
         /// <param name="OFF_Id">The facility that the session belongs to.</param>
         /// <param name="WSE_Id">The session's ID.</param>
         /// <returns>Returns a single working session or null if non was found.</returns>
-        public WorkingSession GetSingleWorkingSession(int OFF_Id, int WSE_Id)
+        public Model.Dispatch.WorkingSession GetSingleWorkingSession(int OFF_Id, int WSE_Id)
         {
             DataContainer data = ParseDataContainer(ExecuteDataSet("k2_sw2_wse_get_single",
                 "OFF_Id", OFF_Id,
@@ -620,7 +621,7 @@ namespace Quavozo.K2.Server.Dispatching
         /// <param name="OFF_Id">The facility that the shipment change belongs to.</param>
         /// <param name="SCA_Id">The ID of the change.</param>
         /// <returns>Returns a single shipment change or null if non was found.</returns>
-        public ShipmentChange GetSingleShipmentChange(int OFF_Id, int SCA_Id)
+        public Model.Dispatch.ShipmentChange GetSingleShipmentChange(int OFF_Id, int SCA_Id)
         {
             DataContainer data = ParseDataContainer(ExecuteDataSet("k2_sw2_sca_get_single",
                 "OFF_Id", OFF_Id,
@@ -634,7 +635,7 @@ namespace Quavozo.K2.Server.Dispatching
         /// <param name="OFF_Id">The facility in which the message was sent.</param>
         /// <param name="FTM_Id">The ID of the message.</param>
         /// <returns>Returns a single message or null if non was found.</returns>
-        public FreeTextMessage GetSingleFreeTextMessage(int OFF_Id, int FTM_Id)
+        public Model.Dispatch.FreeTextMessage GetSingleFreeTextMessage(int OFF_Id, int FTM_Id)
         {
             DataContainer data = ParseDataContainer(ExecuteDataSet("k2_sw2_ftm_get_single",
                 "OFF_Id", OFF_Id,
@@ -665,7 +666,7 @@ namespace Quavozo.K2.Server.Dispatching
         /// <param name="dateFrom">The date from which to fetch messages, must be earlier than dateTo.</param>
         /// <param name="dateTo">The date to which to fetch messages, must be later than dateFrom.</param>
         /// <returns>Returns a list of messages.</returns>
-        public List<FreeTextMessage> GetFreeTextMessages(int OFF_Id, DateTime dateFrom, DateTime dateTo)
+        public List<Model.Dispatch.FreeTextMessage> GetFreeTextMessages(int OFF_Id, DateTime dateFrom, DateTime dateTo)
         {
             DataContainer data = ParseDataContainer(ExecuteDataSet("k2_sw2_ftm_get_by_date",
                 "OFF_Id", OFF_Id,
@@ -680,7 +681,7 @@ namespace Quavozo.K2.Server.Dispatching
         /// <param name="OFF_Id">The facility to which the position log belongs to.</param>
         /// <param name="POL_Id">The ID of the position log.</param>
         /// <returns>Returns a single position log or null if non was found.</returns>
-        public PositionLog GetSinglePositionLog(int OFF_Id, int POL_Id)
+        public Model.Dispatch.PositionLog GetSinglePositionLog(int OFF_Id, int POL_Id)
         {
             DataContainer data = ParseDataContainer(ExecuteDataSet("k2_sw2_pol_get_single",
                 "OFF_Id", OFF_Id,

@@ -60,7 +60,7 @@ namespace Quavozo.K2.Server.Dispatching
                 rme.FMR_FMG_Id = mod.FMG_Id;
                 switch (rme.SaveAction)
                 {
-                    case Model.FreeTextMessageGroupResource.SaveActions.Insert:
+                    case Model.FreeTextMessageGroupResource.SaveActions.Save:
                         // The cast needs the procedure to return a non-null int; a null result
                         // throws here.
                         rme.FMR_Id = (int)this.ExecuteScalar(

@@ -238,7 +238,7 @@ namespace Quavozo.K2.Server.Economy
                 // Only Edit and Delete act. Rates with any other SaveAction are left as they are.
                 switch (modDate.SaveAction)
                 {
-                    case ModelBase.SaveActions.Edit:
+                    case ModelBase.SaveActions.Save:
                         SaveRate(modDate);
                         break;                        
                     case ModelBase.SaveActions.Delete:

@@ -167,7 +167,7 @@ namespace Quavozo.K2.Server.Economy
                 // SaveAction are left as they are.
                 switch(z.SaveAction)
                 {
-                    case ModelBase.SaveActions.Changed:
+                    case ModelBase.SaveActions.Save:
                         // Each zip row sends its own OFF_Id. This loop sets only GZZ_GZO_Id on it.
                         z.GZZ_Id = (int)this.ExecuteScalar("k2_gzo_save_geo_zone_zip_codes"
                         , new object[16] {
@@ -180,7 +180,7 @@ namespace Quavozo.K2.Server.Economy
                     , "GZZ_Stop", z.GZZ_Stop
                     , "GZZ_ZipCity", z.GZZ_ZipCity});
                         break;
-                    case ModelBase.SaveActions.Deleted:
+                    case ModelBase.SaveActions.Delete:
                         this.ExecuteNonQuery("k2_gzo_delete_geo_zone_zip_code", new object[4] {
                                                                 "OFF_Id", z.OFF_Id
                                                                 , "GZZ_Id", z.GZZ_Id});

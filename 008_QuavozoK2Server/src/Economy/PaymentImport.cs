@@ -32,7 +32,7 @@ namespace Quavozo.K2.Server.Economy
             // called for id 0.
             if (PAI_Id == 0)
                 mod.OFF_Id = OFF_Id;
-            else mod.Load(ds.Tables[0].Rows[0], "");
+            else mod.Load(ds.Tables[0].Rows[0]);
             return mod;
         }
 
@@ -76,7 +76,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 var mod = new Quavozo.K2.Model.PaymentImport();
-                mod.LoadAsSearchResult(dr, "");
+                mod.LoadAsSearchResult(dr);
                 paymentImports.Add(mod);
             }
             return paymentImports;

@@ -72,7 +72,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 var mod = new Quavozo.K2.Model.PriceAccountingType();
-                mod.LoadAsSearchResult(dr, "");
+                mod.LoadAsSearchResult(dr);
                 priceAccountingTypes.Add(mod);
             }
             return priceAccountingTypes;
@@ -89,7 +89,7 @@ namespace Quavozo.K2.Server.Economy
             // no returned row throws.
             if (PAE_Id == 0)
                 mod.OFF_Id = OFF_Id;
-            else mod.Load(ds.Tables[0].Rows[0], "");
+            else mod.Load(ds.Tables[0].Rows[0]);
             return mod;
         }
 

@@ -90,7 +90,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 var mod = new Quavozo.K2.Model.PriceAddServiceType();
-                mod.LoadAsSearchResult(dr, "");
+                mod.LoadAsSearchResult(dr);
                 priceAddServiceTypes.Add(mod);
             }
             return priceAddServiceTypes;
@@ -106,13 +106,13 @@ namespace Quavozo.K2.Server.Economy
             // For id 0, only OFF_Id is set and the first table is not read.
             if (PAT_Id == 0)
                 mod.OFF_Id = OFF_Id;
-            else mod.Load(ds.Tables[0].Rows[0], "");
+            else mod.Load(ds.Tables[0].Rows[0]);
             // The second table is read for every id, including 0. The procedure must always return
             // two tables, or this indexer throws.
             foreach (DataRow dr in ds.Tables[1].Rows)
             {
                 var priceServicePsa = new PriceServiceAddService();
-                priceServicePsa.Load(dr, "");
+                priceServicePsa.Load(dr);
                 mod.PriceServiceAddServices.Add(priceServicePsa);
             }
             return mod;
@@ -142,7 +142,7 @@ namespace Quavozo.K2.Server.Economy
                     // left as they are.
                     switch (priceServicePsa.SaveAction)
                 {
-                    case ModelBase.SaveActions.Insert:
+                    case ModelBase.SaveActions.Save:
                             priceServicePsa.PSA_Id = (int)ExecuteScalar("k2_pat_save_price_service_add_services",
                                 "OFF_Id", priceServicePsa.OFF_Id,
                                 "PSA_Id", priceServicePsa.PSA_Id,

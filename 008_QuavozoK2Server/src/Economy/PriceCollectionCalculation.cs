@@ -93,7 +93,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 var mod = new Quavozo.K2.Model.PriceCollectionCalculation();
-                mod.LoadAsSearchResult(dr, "");
+                mod.LoadAsSearchResult(dr);
                 priceCollectionCalculations.Add(mod);
             }
             return priceCollectionCalculations;
@@ -110,13 +110,13 @@ namespace Quavozo.K2.Server.Economy
             // id with no returned row throws.
             if (PCC_Id == 0)
                 mod.OFF_Id = OFF_Id;
-            else mod.Load(ds.Tables[0].Rows[0], "");
+            else mod.Load(ds.Tables[0].Rows[0]);
             // The second table is read for every id. The procedure must always return it, or this
             // indexer throws.
             foreach (DataRow dr in ds.Tables[1].Rows)
             {
                 var priceCollectionCalculationSubItem = new PriceCollectionCalculationSubItem();
-                priceCollectionCalculationSubItem.Load(dr, "");
+                priceCollectionCalculationSubItem.Load(dr);
                 mod.PriceCollectionCalculationSubItems.Add(priceCollectionCalculationSubItem);
             }
             return mod;
@@ -188,7 +188,7 @@ namespace Quavozo.K2.Server.Economy
             {
                     switch (priceCollectionCalculationSubItem.SaveAction)
                 {
-                    case ModelBase.SaveActions.Insert:
+                    case ModelBase.SaveActions.Save:
                             // The parent id is taken from mod.PCC_Id when the call is made, so a
                             // freshly assigned id reaches the new rows. PCI_Order is sent as held
                             // on the item; nothing here renumbers.

@@ -94,7 +94,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 var mod = new Quavozo.K2.Model.PriceExpenseType();
-                mod.LoadAsSearchResult(dr, "");
+                mod.LoadAsSearchResult(dr);
                 priceExpenseTypes.Add(mod);
             }
             return priceExpenseTypes;
@@ -111,7 +111,7 @@ namespace Quavozo.K2.Server.Economy
             // no returned row throws.
             if (PET_Id == 0)
                 mod.OFF_Id = OFF_Id;
-            else mod.Load(ds.Tables[0].Rows[0], "");
+            else mod.Load(ds.Tables[0].Rows[0]);
             return mod;
         }
 

@@ -218,7 +218,7 @@ namespace Quavozo.K2.Server.Economy
             {
                 switch (o.SaveAction)
                 {
-                    case ModelBase.SaveActions.InsertOrUpdate:
+                    case ModelBase.SaveActions.Save:
                         // A row that carries another list's id is sent with id 0, so the row owned
                         // by the other list is not updated in place. Example: a price with
                         // DOP_PLI_Id 7 saved into list 12 goes out with DOP_Id 0 and DOP_PLI_Id
@@ -241,13 +241,13 @@ namespace Quavozo.K2.Server.Economy
                         "DOP_NoCurrencyExtra", o.DOP_NoCurrencyExtra,
                         "DOP_ExemptFromDiscount", o.DOP_ExemptFromDiscount,
                         "DOP_Active", o.DOP_Active);
-                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                         break;
                     case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_pli_delete_delivery_option_price", "OFF_Id", o.OFF_Id, "DOP_Id", o.DOP_Id);
                         // The id is cleared so the item no longer points at the deleted row.
                         o.DOP_Id = 0;
-                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                         break;
                 }
             }
@@ -261,7 +261,7 @@ namespace Quavozo.K2.Server.Economy
                 }
                 switch (o.SaveAction)
                 {
-                    case ModelBase.SaveActions.InsertOrUpdate:
+                    case ModelBase.SaveActions.Save:
                         // Same ownership rule as for delivery option prices: a foreign PAP_PLI_Id
                         // sends id 0.
                         if (o.PAP_PLI_Id != mod.PLI_Id)
@@ -280,12 +280,12 @@ namespace Quavozo.K2.Server.Economy
                             "PAP_NoCurrencyExtra", o.PAP_NoCurrencyExtra,
                             "PAP_ExemptFromDiscount", o.PAP_ExemptFromDiscount,
                             "PAP_Active", o.PAP_Active);
-                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                         break;
                     case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_pli_delete_price_add_service_price","OFF_Id", o.OFF_Id, "PAP_Id", o.PAP_Id);
                         o.PAP_Id = 0;
-                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                         break;
                 }
             }
@@ -296,7 +296,7 @@ namespace Quavozo.K2.Server.Economy
             {
                 switch (o.SaveAction)
                 {
-                    case ModelBase.SaveActions.InsertOrUpdate:
+                    case ModelBase.SaveActions.Save:
                         if (o.PLT_PLI_Id != mod.PLI_Id)
                         {
                             o.PLT_Id = 0;
@@ -317,7 +317,7 @@ namespace Quavozo.K2.Server.Economy
                         {
                             switch (o2.SaveAction)
                             {
-                                case ModelBase.SaveActions.InsertOrUpdate:
+                                case ModelBase.SaveActions.Save:
                                     // The ownership check compares against the PLT_Id just
                                     // returned. A product from another service type, or one still
                                     // holding its old parent id, is sent with id 0.
@@ -331,12 +331,12 @@ namespace Quavozo.K2.Server.Economy
                                         "PLP_PLT_Id", o.PLT_Id,
                                         "PLP_PRO_Id", o2.PLP_PRO_Id,
                                         "PLP_Active", o2.PLP_Active);
-                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                     break;
                                 case ModelBase.SaveActions.Delete:
                                     ExecuteNonQuery("k2_pli_delete_price_list_service_type_product", "OFF_Id", o2.OFF_Id, "PLP_Id", o2.PLP_Id);
                                     o2.PLP_Id = 0;
-                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                     break;
                             }
                         }
@@ -344,7 +344,7 @@ namespace Quavozo.K2.Server.Economy
                         {
                             switch (o2.SaveAction)
                             {
-                                case ModelBase.SaveActions.InsertOrUpdate:
+                                case ModelBase.SaveActions.Save:
                                     // Same rule for collections: a PCO_PLT_Id other than the saved
                                     // type's id sends id 0.
                                     if (o2.PCO_PLT_Id != o.PLT_Id)
@@ -380,32 +380,32 @@ namespace Quavozo.K2.Server.Economy
                                         }
                                         switch (o3.SaveAction)
                                         {
-                                            case ModelBase.SaveActions.InsertOrUpdate:
+                                            case ModelBase.SaveActions.Save:
                                                 o3.PCM_Id = (int)ExecuteScalar("k2_pli_save_price_collection_member_calculation", "OFF_Id", mod.OFF_Id, "PCM_Id", o3.PCM_Id, "PCM_PCO_Id", o2.PCO_Id, "PCM_PCC_Id", o3.PCM_PCC_Id);
-                                                o3.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                                o3.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                                 break;
                                             case ModelBase.SaveActions.Delete:
                                                 ExecuteNonQuery("k2_pli_delete_price_list_member_calculation", "OFF_Id", o3.OFF_Id, "PCM_Id", o3.PCM_Id);
                                                 o3.PCM_Id = 0;
-                                                o3.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                                o3.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                                 break;
                                         }
                                     }
-                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                     break;
                                 case ModelBase.SaveActions.Delete:
                                     ExecuteNonQuery("k2_pli_delete_price_collection", "OFF_Id", o2.OFF_Id, "PCO_Id", o2.PCO_Id);
                                     o2.PCO_Id = 0;
-                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                    o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                     break;
                             }
                         }
-                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                         break;
                     case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_pli_delete_price_list_service_type", "OFF_Id", o.OFF_Id, "PLT_Id", o.PLT_Id);
                         o.PLT_Id = 0;
-                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                        o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                         break;
                 }
             }
@@ -414,7 +414,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (PriceCollectionCalculation o in mod.PriceCollectionCalculations)
             {
                 ModelBase.SaveActions action = o.SaveAction;
-                if(action == ModelBase.SaveActions.InsertOrUpdate)
+                if(action == ModelBase.SaveActions.Save)
                 {
                     o.PCC_Id = (int)ExecuteScalar("k2_pcc_save", "OFF_Id", o.OFF_Id, 
                     "PCC_Id", o.PCC_Id, 
@@ -476,23 +476,23 @@ namespace Quavozo.K2.Server.Economy
                     {
                         switch (o2.SaveAction)
                         {
-                            case ModelBase.SaveActions.InsertOrUpdate:
+                            case ModelBase.SaveActions.Save:
                                 o2.PCI_Id = (int)ExecuteScalar("k2_pcc_save_price_collection_calculation_sub_item",
                                     "OFF_Id", o2.OFF_Id,
                                     "PCI_Id", o2.PCI_Id,
                                     "PCI_PCC_Id", o.PCC_Id,
                                     "PCI_PCC_Id_SubItem", o2.PCI_PCC_Id_SubItem,
                                     "PCI_Order", o2.PCI_Order);
-                                o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                 break;
                             case ModelBase.SaveActions.Delete:
                                 ExecuteNonQuery("k2_pcc_delete_price_collection_calculation_sub_item", "OFF_Id", o2.OFF_Id, "PCI_Id", o2.PCI_Id);
                                 o2.PCI_Id = 0;
-                                o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                                o2.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                                 break;
                         }
                     }
-                    o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Select;
+                    o.SaveAction = Quavozo.K2.Model.ModelBase.SaveActions.Nothing;
                 }
             }
         }

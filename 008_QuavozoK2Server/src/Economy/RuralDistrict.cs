@@ -168,7 +168,7 @@ namespace Quavozo.K2.Server.Economy
                 // skipped, so changes to existing rows are not sent.
                 switch (record.SaveAction)
                 {
-                    case K2.Model.ModelBase.SaveActions.New:
+                    case K2.Model.ModelBase.SaveActions.Save:
                         record.RDG_Id = (int)ExecuteScalar("k2_rdi_save_rural_district_geo_zones",
                             new object[] { "OFF_Id", record.OFF_Id, "RDG_Id", record.RDG_Id, "RDG_RDI_Id", record.RDG_RDI_Id, "RDG_GZO_Id", record.RDG_GZO_Id });
                         break;
@@ -188,7 +188,7 @@ namespace Quavozo.K2.Server.Economy
                 // The same New/Delete handling as for the geo zones above.
                 switch (record.SaveAction)
                 {
-                    case K2.Model.ModelBase.SaveActions.New:
+                    case K2.Model.ModelBase.SaveActions.Save:
                         record.RDZ_Id = (int)ExecuteScalar("k2_rdi_save_rural_district_zip_codes",
                             new object[] { "OFF_Id", record.OFF_Id, "RDZ_Id", record.RDZ_Id, "RDZ_RDI_Id", record.RDZ_RDI_Id, "RDZ_COU_Id", record.RDZ_COU_Id, "RDZ_ZipCode", record.RDZ_ZipCode, "RDZ_ZipCity", record.RDZ_ZipCity });
                         break;

@@ -171,7 +171,7 @@ namespace Quavozo.K2.Server.Economy
         /// </summary>
         public void SavePriceServiceTime(PriceServiceTime model)
         {
-            if (model.SaveAction == ModelBase.SaveActions.ToInsert)
+            if (model.SaveAction == ModelBase.SaveActions.Save)
             {
                 model.PSM_Id = (int)ExecuteScalar("k2_pst_save_service_time", new object[]
                                                     {"OFF_Id", model.OFF_Id,
@@ -215,7 +215,7 @@ namespace Quavozo.K2.Server.Economy
                     t.STP_PSM_Id = model.PSM_Id;
                     switch (t.SaveAction)
                     {
-                        case ModelBase.SaveActions.ToInsert:
+                        case ModelBase.SaveActions.Save:
                             t.STP_Id = (int)ExecuteScalar("k2_psm_save_service_time_service_type", new object[]
                                                             {"OFF_Id", t.OFF_Id,
                                                              "STP_Id", t.STP_Id,
@@ -226,7 +226,7 @@ namespace Quavozo.K2.Server.Economy
 
                         // The link is removed by its PSM_Id and PST_Id pair rather than by STP_Id,
                         // so a link that was never given an id can still be removed.
-                        case ModelBase.SaveActions.ToDelete:
+                        case ModelBase.SaveActions.Delete:
                             ExecuteNonQuery("k2_psm_delete_service_time_service_type", new object[]
                                                             {"OFF_Id", t.OFF_Id,
                                                              "STP_PSM_Id", t.STP_PSM_Id,
@@ -238,7 +238,7 @@ namespace Quavozo.K2.Server.Economy
                     }
                 }
             }
-            else if (model.SaveAction == ModelBase.SaveActions.ToDelete)
+            else if (model.SaveAction == ModelBase.SaveActions.Delete)
             {
                 ExecuteNonQuery("k2_pst_delete_service_time", new object[]
                                                 {"OFF_Id", model.OFF_Id,
@@ -419,7 +419,7 @@ namespace Quavozo.K2.Server.Economy
                 m0.PSV_PVT_Id = mod.PVT_Id;
                 switch (m0.SaveAction)
                 {
-                    case ModelBase.SaveActions.ToInsert:
+                    case ModelBase.SaveActions.Save:
                         m0.PSV_Id = (int)ExecuteScalar("k2_pvt_save_price_service_vehicle", new object[]
                                             {"OFF_Id", m0.OFF_Id,
                                              "PSV_Id", m0.PSV_Id,
@@ -427,7 +427,7 @@ namespace Quavozo.K2.Server.Economy
                                              "PSV_PST_Id", m0.PSV_PST_Id,
                                             });
                         break;
-                    case ModelBase.SaveActions.ToDelete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_pvt_delete_price_service_vehicle", new object[]
                                                     {"OFF_Id", m0.OFF_Id,
                                                      "PSV_Id", m0.PSV_Id,
@@ -586,7 +586,7 @@ namespace Quavozo.K2.Server.Economy
                 c.PZG_PZO_Id = mod.PZO_Id;
                 switch (c.SaveAction)
                 {
-                    case ModelBase.SaveActions.ToInsert:
+                    case ModelBase.SaveActions.Save:
                         // The insert procedure returns the id of the new row, which is written
                         // back onto the child.
                         c.PZG_Id = (int)ExecuteScalar("k2_pzo_save_price_zone_geo_zones", new object[]
@@ -596,7 +596,7 @@ namespace Quavozo.K2.Server.Economy
                                              "PZG_GZO_Id", c.PZG_GZO_Id,
                                             });
                         break;
-                    case ModelBase.SaveActions.ToDelete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_pzo_delete_price_zone_geo_zones", new object[]
                                                     {"OFF_Id", c.OFF_Id,
                                                      "PZG_Id", c.PZG_Id,
@@ -612,7 +612,7 @@ namespace Quavozo.K2.Server.Economy
                 c.PZZ_PZO_Id = mod.PZO_Id;
                 switch (c.SaveAction)
                 {
-                    case ModelBase.SaveActions.ToInsert:
+                    case ModelBase.SaveActions.Save:
                         // Like, Start, Stop and ZipCity are stored exactly as they are set on the
                         // model; this code does not check them.
                         c.PZZ_Id = (int)ExecuteScalar("k2_pzo_save_price_zone_zip_codes", new object[]
@@ -626,7 +626,7 @@ namespace Quavozo.K2.Server.Economy
                                              "PZZ_ZipCity", c.PZZ_ZipCity,
                                             });
                         break;
-                    case ModelBase.SaveActions.ToDelete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_pzo_delete_price_zone_zip_codes", new object[]
                                                     {"OFF_Id", c.OFF_Id,
                                                      "PZZ_Id", c.PZZ_Id,

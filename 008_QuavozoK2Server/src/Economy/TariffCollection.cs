@@ -122,7 +122,7 @@ namespace Quavozo.K2.Server.Economy
         // as it is.
         switch (tzc.SaveAction)
         {
-          case ModelBase.SaveActions.Update:
+          case ModelBase.SaveActions.Save:
             SaveCombination(mod, tzc);
             break;
           case ModelBase.SaveActions.Delete:
@@ -136,7 +136,7 @@ namespace Quavozo.K2.Server.Economy
       {
         switch (tzc.SaveAction)
         {
-          case ModelBase.SaveActions.Update:
+          case ModelBase.SaveActions.Save:
             SaveCombination(mod, tzc, true);
             break;
           case ModelBase.SaveActions.Delete:

@@ -222,7 +222,7 @@ namespace Quavozo.K2.Server.Orders
                 rule.AUD_ROU_Id = mod.ROU_Id;
                 switch (rule.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.New:
+                    case Model.ModelBase.SaveActions.Save:
                         rule.AUD_Id = (int)this.ExecuteScalar("k2_rou_save_auto_dispatch_rule",
                         "OFF_Id", rule.OFF_Id,
                         "AUD_Id", rule.AUD_Id,
@@ -252,7 +252,7 @@ namespace Quavozo.K2.Server.Orders
                 rrg.RRG_ROU_Id = mod.ROU_Id;
                 switch (rrg.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.New:
+                    case Model.ModelBase.SaveActions.Save:
                         // RRG_ROU_Id comes from mod.ROU_Id directly, so the link uses the id just
                         // returned by k2_rou_save.
                         rrg.RRG_Id = (int)ExecuteScalar("k2_rrg_save_route_route_groups",
@@ -274,7 +274,7 @@ namespace Quavozo.K2.Server.Orders
                 rrg.RSR_ROU_Id = mod.ROU_Id;
                 switch (rrg.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.New:
+                    case Model.ModelBase.SaveActions.Save:
                         rrg.RSR_Id = (int)ExecuteScalar("k2_rou_save_route_status_rule",
                             "OFF_Id", rrg.OFF_Id,
                             "RSR_Id", rrg.RSR_Id,

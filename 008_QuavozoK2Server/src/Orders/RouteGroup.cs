@@ -133,7 +133,7 @@ namespace Quavozo.K2.Server.Orders
                 rrg.RRG_ROG_Id = mod.ROG_Id;
                 switch (rrg.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.New:
+                    case Model.ModelBase.SaveActions.Save:
                         rrg.RRG_Id = (int)ExecuteScalar(
                             "k2_rrg_save_route_route_groups",
                             "OFF_Id", rrg.OFF_Id,

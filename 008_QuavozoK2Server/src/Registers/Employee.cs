@@ -306,7 +306,7 @@ namespace Quavozo.K2.Server.Registers
                 // untouched.
                 switch (ws.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Update:
+                    case Model.ModelBase.SaveActions.Save:
                         // The office argument is the session's own OFF_Id, while WSE_EMP_OFF_Id
                         // was just set from the employee.
                         ws.WSE_Id = (int)this.ExecuteScalar(
@@ -348,7 +348,7 @@ namespace Quavozo.K2.Server.Registers
 
                 switch (acd.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Update:
+                    case Model.ModelBase.SaveActions.Save:
 
                         acd.ACD_Id = (int)this.ExecuteScalar(
                                 "k2_acd_save",

@@ -20,7 +20,7 @@ namespace Quavozo.K2.Server.Registers
                 // untouched and not written.
                 switch (mod.SaveAction)
                 {
-                    case SaveActions.Insert:
+                    case SaveActions.Save:
 
                         // The returned int id replaces REA_Id. The (object) cast lets ?? fall back
                         // to DBNull.Value, so a null byte array is sent as a database NULL.

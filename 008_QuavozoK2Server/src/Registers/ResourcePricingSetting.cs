@@ -142,7 +142,7 @@ namespace Quavozo.K2.Server.Registers
                 orp.ORP_RPS_Id = mod.RPS_Id;
                 // Only pricings marked Add are written; others keep their ids and still pass those
                 // ids to their factors.
-                if (orp.SaveAction == Model.ModelBase.SaveActions.Add)
+                if (orp.SaveAction == Model.ModelBase.SaveActions.Save)
                 {
                     orp.ORP_Id = (int)ExecuteScalar("k2_rps_save_office_resource_pricing"
                            , "OFF_Id", orp.OFF_Id
@@ -164,7 +164,7 @@ namespace Quavozo.K2.Server.Registers
                     rpt.RPF_ORP_Id = orp.ORP_Id;
                     // Only factors marked Add or Delete reach the database. A new factor takes the
                     // pricing's ORP_OFF_Id and ORP_Id.
-                    if (rpt.SaveAction == Model.ModelBase.SaveActions.Add)
+                    if (rpt.SaveAction == Model.ModelBase.SaveActions.Save)
                     {
                         rpt.RPF_Id = (int)ExecuteScalar("k2_rps_save_service_type_factor"
                                , "OFF_Id", orp.OFF_Id

@@ -232,7 +232,7 @@ namespace Quavozo.K2.Server.Registers
 
                 switch (op.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.needsInsert:
+                    case Model.ModelBase.SaveActions.Save:
                         {
                             op.SDO_Id = (int)ExecuteScalar("k2_sco_save_subcontractor_delivery_option",
                                                    "OFF_Id", op.OFF_Id,
@@ -241,7 +241,7 @@ namespace Quavozo.K2.Server.Registers
                                                    "SDO_DEO_Id", op.SDO_DEO_Id);
                         }
                         break;
-                    case Model.ModelBase.SaveActions.needsDelete:
+                    case Model.ModelBase.SaveActions.Delete:
                         {
                             ExecuteNonQuery("k2_sco_delete_subcontractor_delivery_option",
                                             "OFF_Id", op.OFF_Id,

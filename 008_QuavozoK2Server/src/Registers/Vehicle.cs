@@ -397,7 +397,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VCA_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VCA_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_capacity",
                             "OFF_Id",
                             item.OFF_Id,
@@ -410,7 +410,7 @@ namespace Quavozo.K2.Server.Registers
                             "VCA_Quantity",
                             item.VCA_Quantity);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_capacity",
                             "OFF_Id",
                             item.OFF_Id,
@@ -429,7 +429,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VDO_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VDO_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_delivery_option",
                             "OFF_Id",
                             item.OFF_Id,
@@ -441,7 +441,7 @@ namespace Quavozo.K2.Server.Registers
                             item.VDO_DEO_Id
                             );
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_delivery_option",
                             "OFF_Id",
                             item.OFF_Id,
@@ -458,7 +458,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VCO_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VCO_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_cost",
                             "OFF_Id",
                             item.OFF_Id,
@@ -477,7 +477,7 @@ namespace Quavozo.K2.Server.Registers
                             "VCO_Cost",
                             item.VCO_Cost);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_cost",
                             "OFF_Id",
                             item.OFF_Id,
@@ -494,7 +494,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VCS_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VCS_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_cost_schedule",
                             "OFF_Id",
                             item.OFF_Id,
@@ -515,7 +515,7 @@ namespace Quavozo.K2.Server.Registers
                             "VCS_Cost",
                             item.VCS_Cost);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_cost_schedule",
                             "OFF_Id",
                             item.OFF_Id,
@@ -534,7 +534,7 @@ namespace Quavozo.K2.Server.Registers
                 item.WSE_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.WSE_Id = (int)ExecuteScalar("k2_vhc_save_working_session",
                             "OFF_Id",
                             item.OFF_Id,
@@ -577,7 +577,7 @@ namespace Quavozo.K2.Server.Registers
                             "WSE_ApplicationSession",
                             item.WSE_ApplicationSession);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_wse_delete",
                             "OFF_Id",
                             item.OFF_Id,
@@ -592,7 +592,7 @@ namespace Quavozo.K2.Server.Registers
             {
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.ACD_Id = (int)ExecuteScalar("k2_acd_save",
                             "OFF_Id",
                             item.OFF_Id,
@@ -609,7 +609,7 @@ namespace Quavozo.K2.Server.Registers
                             "ACD_Active",
                             item.ACD_Active);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_acd_delete",
                             "OFF_Id",
                             item.OFF_Id,

@@ -133,7 +133,7 @@ namespace Quavozo.K2.Server.Settings {
                         // in the list, still marked Delete.
                         csst.CGS_Id = 0;
                         break;
-                    case Model.ModelBase.SaveActions.None:
+                    case Model.ModelBase.SaveActions.Nothing:
                         break;
 
                 }

@@ -33,7 +33,7 @@ namespace Quavozo.K2.Server.Settings {
                     case Model.ModelBase.SaveActions.Delete:
                         result &= Delete(OFF_Id, model);
                         break;
-                    case Model.ModelBase.SaveActions.None:
+                    case Model.ModelBase.SaveActions.Nothing:
                         break;
                 }
             }

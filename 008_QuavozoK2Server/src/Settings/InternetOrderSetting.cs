@@ -190,7 +190,7 @@ namespace Quavozo.K2.Server.Settings
                 // row as it is.
                 switch (pcs.SaveAction)
                 {
-                    case ModelBase.SaveActions.Update:
+                    case ModelBase.SaveActions.Save:
                         pcs.ISS_Id = (int)ExecuteScalar("k2_ios_save_iss", new object[] {
                             "OFF_Id", pcs.OFF_Id, "ISS_Id", pcs.ISS_Id, "ISS_ISC_Id", pcs.ISS_ISC_Id,
                             "ISS_IOS_Id", pcs.ISS_IOS_Id, "ISS_Order", pcs.ISS_Order
@@ -212,7 +212,7 @@ namespace Quavozo.K2.Server.Settings
                 pcs.IOA_IOS_Id = mod.IOS_Id;
                 switch (pcs.SaveAction)
                 {
-                    case ModelBase.SaveActions.Update:
+                    case ModelBase.SaveActions.Save:
                         pcs.IOA_Id = (int)ExecuteScalar("k2_ios_save_ioa", new object[] {
                             "OFF_Id", pcs.OFF_Id, "IOA_Id", pcs.IOA_Id, "IOA_IOE_Id", pcs.IOA_IOE_Id,
                             "IOA_IOS_Id", pcs.IOA_IOS_Id, "IOA_Mandatory", pcs.IOA_Mandatory
@@ -234,7 +234,7 @@ namespace Quavozo.K2.Server.Settings
                 ifm.IEM_IOS_Id = mod.IOS_Id;
                 switch (ifm.SaveAction)
                 {
-                    case ModelBase.SaveActions.Update:
+                    case ModelBase.SaveActions.Save:
                         ifm.IEM_Id = (int)ExecuteScalar("k2_ios_save_iem", new object[] {
                             "OFF_Id", ifm.OFF_Id, "IEM_Id", ifm.IEM_Id, "IEM_IOS_Id", ifm.IEM_IOS_Id,
                             "IEM_Name", ifm.IEM_Name, "IEM_Url", ifm.IEM_Url

@@ -15,9 +15,9 @@ namespace Quavozo.K2.Server.Settings
     /// Builds an office in memory only; nothing is read from or written to the database. Only the
     /// id is set, and every other field keeps the value Office's constructor gives it.
     /// </summary>
-    public Office GetNew(int OFF_Id)
+    public Model.Office GetNew(int OFF_Id)
     {      
-      Office o = new Office();
+      Model.Office o = new Model.Office();
       o.OFF_Id = OFF_Id;
       return o;
     }
@@ -26,7 +26,7 @@ namespace Quavozo.K2.Server.Settings
     /// The id is passed to k2_off_get_all as the OFF_Id parameter. Which offices come back for a
     /// given id is decided by the procedure.
     /// </summary>
-    public List<Office> Search(int OFF_Id)
+    public List<Model.Office> Search(int OFF_Id)
     {
       DataSet Ds = ExecuteDataSet("k2_off_get_all", new object[] { "OFF_Id", OFF_Id });
       // Rows are loaded with LoadAsSearchResult rather than Load, so list entries are filled
@@ -34,14 +34,14 @@ namespace Quavozo.K2.Server.Settings
       return FillModelList(Ds);
     }
 
-    private List<Office> FillModelList(DataSet ds)
+    private List<Model.Office> FillModelList(DataSet ds)
     {
-      List<Office> lm = new List<Office>();
+      List<Model.Office> lm = new List<Model.Office>();
       // Only the first table of the result is read, and any further tables are ignored. An empty
       // first table yields an empty list, not null; a result with no tables at all throws.
       foreach (DataRow r in ds.Tables[0].Rows)
       {
-        Office m = new Office();
+        Model.Office m = new Model.Office();
         m.LoadAsSearchResult(r);
         lm.Add(m);
       }
@@ -52,14 +52,14 @@ namespace Quavozo.K2.Server.Settings
     /// Returns one office with its report assignments and routing attributes filled from the same
     /// result set.
     /// </summary>
-    public Office GetSingle(int OFF_Id)
+    public Model.Office GetSingle(int OFF_Id)
     {   
       // The procedure is called even for id 0 because the report and routing-attribute tables
       // below are read in both cases. It must return three tables in this order: office row,
       // report assignments, routing attributes. Reordering them in the procedure would load rows
       // into the wrong model types.
       DataSet Ds = ExecuteDataSet("k2_off_get_single", new object[] { "OFF_Id", OFF_Id });
-      Office o = new Office();
+      Model.Office o = new Model.Office();
       // OFF_Id 0 means a new office, so the office row is never read and the first table may be
       // empty. For any other id the first row is required: if the procedure returns no row,
       // Rows[0] throws. If it returns several rows, only the first is used.
@@ -99,7 +99,7 @@ namespace Quavozo.K2.Server.Settings
     /// each changed report assignment, then all routing attributes. Each step is its own call on
     /// this class.
     /// </summary>
-    public void Save(Office mod)
+    public void Save(Model.Office mod)
     {
       // Parameters go as one flat list of alternating name and value, so each name must match a
       // procedure parameter. Dropping a single value would pair every later name with the wrong
@@ -418,7 +418,7 @@ namespace Quavozo.K2.Server.Settings
         // Items marked NoChanges cause no database call, and an empty list causes none at all. The
         // SaveAction value itself is not sent; the procedure receives only the office, report and
         // ROB ids.
-        if (itm.SaveAction != ModelBase.SaveActions.NoChanges)
+        if (itm.SaveAction != ModelBase.SaveActions.Nothing)
         {
           ExecuteNonQuery("k2_off_officereport_save", new object[] {   
                     "OFF_Id", itm.OFF_Id,

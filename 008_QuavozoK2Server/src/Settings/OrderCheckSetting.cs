@@ -232,7 +232,7 @@ namespace Quavozo.K2.Server.Settings
                 // not written.
                 switch (colMod.SaveAction)
                 {
-                    case ModelBase.SaveActions.Add:
+                    case ModelBase.SaveActions.Save:
 
                         // The returned value must be an int and replaces OCO_Id, so an added
                         // column carries its database id afterwards.

@@ -168,7 +168,7 @@ namespace Quavozo.K2.Server.Settings
                 // in the database as it is.
                 switch (pcs.SaveAction)
                 {
-                    case ModelBase.SaveActions.Update:
+                    case ModelBase.SaveActions.Save:
                         pcs.PCL_Id = (int)ExecuteScalar("k2_pse_save_column", new object[] {
                             "OFF_Id", pcs.OFF_Id, "PCL_Id", pcs.PCL_Id, "PCL_PCT_Id", pcs.PCL_PCT_Id,
                             "PCL_PSE_Id", pcs.PCL_PSE_Id, "PCL_Width", pcs.PCL_Width, "PCL_Order", pcs.PCL_Order

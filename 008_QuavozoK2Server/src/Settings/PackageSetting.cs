@@ -173,7 +173,7 @@ namespace Quavozo.K2.Server.Settings
                 // through the loop without a call.
                 switch (col.SaveAction)
                 {
-                    case ModelBase.SaveActions.New:
+                    case ModelBase.SaveActions.Save:
                         // New columns are always stored as visible, whatever the model holds; the
                         // width and order come from the model.
                         col.PGO_Id = (int)ExecuteScalar("k2_pgs_save_column", new object[] { "OFF_Id", col.OFF_Id, "PGO_Id", col.PGO_Id, "PGO_PGC_Id", col.PGO_PGC_Id, "PGO_PGS_Id", col.PGO_PGS_Id, "PGO_Width", col.PGO_Width, "PGO_Order", col.PGO_Order, "PGO_Visible", true });
@@ -298,7 +298,7 @@ namespace Quavozo.K2.Server.Settings
 
                 switch (col.SaveAction)
                 {
-                    case ModelBase.SaveActions.New:
+                    case ModelBase.SaveActions.Save:
                         // Here the office comes from the parent setting, while a delete uses the
                         // column's own office.
                         col.SHO_Id = (int)ExecuteScalar("k2_shs_save_column", new object[] { "OFF_Id", mod.OFF_Id, "SHO_Id", col.SHO_Id, "SHO_SHC_Id", col.SHO_SHC_Id, "SHO_SHS_Id", col.SHO_SHS_Id, "SHO_Order", col.SHO_Order, "SHO_Width", col.SHO_Width });

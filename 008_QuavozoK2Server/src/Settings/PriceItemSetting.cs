@@ -129,7 +129,7 @@ namespace Quavozo.K2.Server.Settings
                 // unsaved and its PIO_Id unchanged.
                 switch (sub.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Update:
+                    case Model.ModelBase.SaveActions.Save:
                         sub.PIO_Id = (int)ExecuteScalar("k2_pis_save_column", new object[] { "OFF_Id", sub.OFF_Id
                                                                             , "PIO_Id", sub.PIO_Id
                                                                             , "PIO_PIC_Id", sub.PIO_PIC_Id

@@ -224,7 +224,7 @@ namespace Quavozo.K2.Server.Settings
                 // are not written.
                 switch (spawnType.SaveAction)
                 {
-                    case ModelBase.SaveActions.Add:
+                    case ModelBase.SaveActions.Save:
 
                         // POX_PST_Id alone goes through NullIfZeroOrEmpty; the other ids are sent
                         // as they are. The returned value must be an int and replaces POX_Id.

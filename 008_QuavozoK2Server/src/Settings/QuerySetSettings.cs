@@ -138,7 +138,7 @@ namespace Quavozo.K2.Server.Settings
                 // are left untouched here.
                 switch(Query.SaveAction)
                 {
-                    case ModelBase.SaveActions.AddNew:
+                    case ModelBase.SaveActions.Save:
                         Query.QUE_Id = (Int32)ExecuteScalar("k2_que_save", new object[] { "OFF_Id", mod.OFF_Id, "QUE_Id", Query.QUE_Id, "QUE_QUS_Id", Query.QUE_QUS_Id, "QUE_Question", Query.QUE_Question, "QUE_BooleanAnswer", Query.QUE_BooleanAnswer, "QUE_AskOnOrderPickup", Query.QUE_AskOnOrderPickup, "QUE_AskOnOrderDelivery", Query.QUE_AskOnOrderDelivery, "QUE_AskOnShipmentDelivery", Query.QUE_AskOnShipmentDelivery, "QUE_AskOnShipmentPickup", Query.QUE_AskOnShipmentPickup });
                         break;
                     case ModelBase.SaveActions.Delete:

@@ -124,7 +124,7 @@ namespace Quavozo.K2.Server.Economy.Invoices {
                 cer.CER_CEG_Id = mod.CEG_Id;
 
                 switch (cer.SaveAction) {
-                    case CurrencyExtraRate.SaveActions.Update:
+                    case CurrencyExtraRate.SaveActions.Save:
                         cer.CER_Id = (int)ExecuteScalar("k2_ceg_save_rate",
                             "OFF_Id", mod.OFF_Id, "CER_Id", cer.CER_Id, "CER_ceg_Id", cer.CER_CEG_Id,
                             "CER_DateFrom", cer.CER_DateFrom, "CER_Rate", cer.CER_Rate);
@@ -147,7 +147,7 @@ namespace Quavozo.K2.Server.Economy.Invoices {
                     crr.CRR_CER_Id = cer.CER_Id;
 
                     switch (crr.SaveAction) {
-                        case CurrencyExtraRateRule.SaveActions.Update:
+                        case CurrencyExtraRateRule.SaveActions.Save:
                             crr.CRR_Id = (int)ExecuteScalar("k2_ceg_save_rate_rule",
                                 "OFF_Id", mod.OFF_Id, "CRR_Id", crr.CRR_Id, "CRR_CER_Id", crr.CRR_CER_Id, "CRR_PLI_Id", crr.CRR_PLI_Id, "CRR_PST_Id", crr.CRR_PST_Id,
                                 "CRR_PVT_Id", crr.CRR_PVT_Id, "CRR_PCC_Id", crr.CRR_PCC_Id, "CRR_COU_Id_Sender", crr.CRR_COU_Id_Sender, "CRR_COU_Id_Receiver", crr.CRR_COU_Id_Receiver,

@@ -130,7 +130,7 @@ namespace Quavozo.K2.Server.Economy.Invoices
                 // left untouched, but their rules are still processed below.
                 switch(rate.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Insert:
+                    case Model.ModelBase.SaveActions.Save:
                         rate.FER_Id = (int)ExecuteScalar("k2_feg_save_rate", "OFF_Id", mod.OFF_Id, "FER_Id", rate.FER_Id, "FER_FEG_Id", rate.FER_FEG_Id, "FER_DateFrom", rate.FER_DateFrom, "FER_Rate", rate.FER_Rate);
                         break;
                     case Model.ModelBase.SaveActions.Delete:
@@ -150,7 +150,7 @@ namespace Quavozo.K2.Server.Economy.Invoices
 
                     switch(rule.SaveAction)
                     {
-                        case Model.ModelBase.SaveActions.Insert:
+                        case Model.ModelBase.SaveActions.Save:
                             // The returned scalar becomes FRR_Id and must be an int, otherwise the
                             // cast throws.
                             rule.FRR_Id = (int)ExecuteScalar("k2_feg_save_rate_rule", "OFF_Id", mod.OFF_Id, "FRR_Id", rule.FRR_Id, "FRR_FER_Id", rule.FRR_FER_Id, "FRR_PLI_Id", rule.FRR_PLI_Id, "FRR_PST_Id", rule.FRR_PST_Id,

@@ -59,7 +59,7 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         {
             switch (mod.SaveAction)
             {
-                case K2.ModelBase.SaveActions.Update:
+                case K2.ModelBase.SaveActions.Save:
                     Save(mod);
                     break;
                 case K2.ModelBase.SaveActions.Delete:

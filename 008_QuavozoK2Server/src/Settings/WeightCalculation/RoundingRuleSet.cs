@@ -77,7 +77,7 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
                 // Rules with any other SaveAction are left as they are.
                 switch (wrr.SaveAction)
                 {
-                    case K2.ModelBase.SaveActions.Update:
+                    case K2.ModelBase.SaveActions.Save:
                         SaveWeightRoundingRule(wrr);
                         break;
                     case K2.ModelBase.SaveActions.Delete:

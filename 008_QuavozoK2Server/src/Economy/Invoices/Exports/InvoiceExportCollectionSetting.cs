@@ -153,9 +153,9 @@ namespace Quavozo.K2.Server.Economy.Invoices.Exports
                 // after a failed delete the entry stays in the list, still marked Delete.
                 switch (se.SaveAction)
                 {
-                    case ModelBase.SaveActions.Skip:
+                    case ModelBase.SaveActions.Nothing:
                         break;
-                    case ModelBase.SaveActions.SaveAndUpdate:
+                    case ModelBase.SaveActions.Save:
                         SaveInvoiceExport(se);
                         break;
                     case ModelBase.SaveActions.Delete:
