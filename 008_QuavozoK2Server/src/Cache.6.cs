@@ -90,7 +90,7 @@ namespace Quavozo.K2.Server
                                 // therefore needs a case here, or its rows are silently dropped.
                                 switch (t)                                   
                                 {                                    
-                                    case RefreshDataMessage.DataTypes.Account:
+                                    case RefreshDataMessage.DataTypes.Accounts:
                                         // Account, Region, User, Currency, TaxRate, the
                                         // StateWindow types, the EconomicUnit types,
                                         // AccountsReceivableGroup and Image are the only types
@@ -98,38 +98,38 @@ namespace Quavozo.K2.Server
                                         // row alone.
                                         container.Items.Add(new Account(row, container.OFF_Id));
                                         break;
-                                    case RefreshDataMessage.DataTypes.Customer:
+                                    case RefreshDataMessage.DataTypes.Customers:
                                         container.Items.Add(new Customer(row));
                                         break;
                                     case RefreshDataMessage.DataTypes.CustomerOpeningHours:
                                         container.Items.Add(new CustomerOpeningHours(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.CustomerPriceListAccess:
+                                    case RefreshDataMessage.DataTypes.CustomerPriceListAccesses:
                                         container.Items.Add(new CustomerPriceListAccess(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.CustomerProject:
+                                    case RefreshDataMessage.DataTypes.CustomerProjects:
                                         container.Items.Add(new CustomerProject(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.CustomerReference:
+                                    case RefreshDataMessage.DataTypes.CustomerReferences:
                                         container.Items.Add(new CustomerReference(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.CustomerReferenceType:
+                                    case RefreshDataMessage.DataTypes.ProjectNumbers:
                                         // The class name does not match the data type name here.
                                         // CustomerReferenceType rows are built as ProjectNumber
                                         // objects, so code that reads this container must expect
                                         // ProjectNumber items.
                                         container.Items.Add(new ProjectNumber(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.NotificationPreference:
+                                    case RefreshDataMessage.DataTypes.NotificationPreferences:
                                         container.Items.Add(new NotificationPreference(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.ObjectSchedule:
+                                    case RefreshDataMessage.DataTypes.ObjectSchedules:
                                         container.Items.Add(new ObjectSchedule(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.ObjectScheduleBreak:
+                                    case RefreshDataMessage.DataTypes.ObjectScheduleBreaks:
                                         container.Items.Add(new ObjectScheduleBreak(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.Route:
+                                    case RefreshDataMessage.DataTypes.Routes:
                                         container.Items.Add(new Route(row));
                                         break;
                                     case RefreshDataMessage.DataTypes.Vehicle:
@@ -141,46 +141,46 @@ namespace Quavozo.K2.Server
                                     case RefreshDataMessage.DataTypes.Subcontractor:
                                         container.Items.Add(new Subcontractor(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.Hub:
+                                    case RefreshDataMessage.DataTypes.Hubs:
                                         container.Items.Add(new Hub(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.Container:
+                                    case RefreshDataMessage.DataTypes.Containers:
                                         container.Items.Add(new Container(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.InvoiceNumberOrder:
+                                    case RefreshDataMessage.DataTypes.InvoiceNumberOrders:
                                         container.Items.Add(new InvoiceNumberOrder(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.InvoicingMode:
+                                    case RefreshDataMessage.DataTypes.InvoicingModes:
                                         container.Items.Add(new InvoicingMode(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.PODTimeLimit:
+                                    case RefreshDataMessage.DataTypes.PodTimeLimits:
                                         container.Items.Add(new PodTimeLimit(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.MasterResourceType:
+                                    case RefreshDataMessage.DataTypes.MasterResourceTypes:
                                         container.Items.Add(new MasterResourceType(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.OCRNumberType:
+                                    case RefreshDataMessage.DataTypes.OCRNumberTypes:
                                         container.Items.Add(new OCRNumberType(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.AddressChainTimeSetting:
+                                    case RefreshDataMessage.DataTypes.AddressChainTimeSettings:
                                         container.Items.Add(new AddressChainTimeSetting(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.CommissionAccountingType:
+                                    case RefreshDataMessage.DataTypes.CommissionAccountingTypes:
                                         container.Items.Add(new CommissionAccountingType(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.ActiveDevice:
+                                    case RefreshDataMessage.DataTypes.ActiveDevices:
                                         container.Items.Add(new ActiveDevice(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.OrderSetting:
+                                    case RefreshDataMessage.DataTypes.OrderSettings:
                                         container.Items.Add(new OrderSetting(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.FormControl:
+                                    case RefreshDataMessage.DataTypes.FormControls:
                                         container.Items.Add(new FormControl(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.PODSetting:
+                                    case RefreshDataMessage.DataTypes.PodSettings:
                                         container.Items.Add(new PodSetting(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.BillAdditionImportColumns:
+                                    case RefreshDataMessage.DataTypes.BillAdditionImports:
                                         // BillAdditionImportColumns rows become BillAdditionImport
                                         // objects. The data type name and the class name differ.
                                         container.Items.Add(new BillAdditionImport(row));
@@ -188,371 +188,368 @@ namespace Quavozo.K2.Server
                                     case RefreshDataMessage.DataTypes.BillAdditionImportFormats:
                                         container.Items.Add(new BillAdditionImportFormat(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.PODColumnControl:
+                                    case RefreshDataMessage.DataTypes.PodColumnControls:
                                         container.Items.Add(new PodColumnControl(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.Report:
+                                    case RefreshDataMessage.DataTypes.Reports:
                                         container.Items.Add(new Report(row));
                                         break;
                                     
-                                    case RefreshDataMessage.DataTypes.PriceItemSetting:
+                                    case RefreshDataMessage.DataTypes.PriceItemSettings:
                                         container.Items.Add(new PriceItemSetting(row));
                                         break; 
                                     
-                                    case RefreshDataMessage.DataTypes.PriceItemColumnControl:
+                                    case RefreshDataMessage.DataTypes.PriceItemColumnControls:
                                         container.Items.Add(new PriceItemColumnControl(row));
                                         break; 
                                     
-                                    case RefreshDataMessage.DataTypes.PackageSetting:
+                                    case RefreshDataMessage.DataTypes.PackageSettings:
                                         container.Items.Add(new PackageSetting(row));
                                         break; 
-                                    case RefreshDataMessage.DataTypes.DangerousGoodsSetting:
+                                    case RefreshDataMessage.DataTypes.DangerousGoodsSettings:
                                         container.Items.Add(new DangerousGoodsSetting(row));
                                         break; 
-                                    case RefreshDataMessage.DataTypes.DangerousGoodsColumnControl:
+                                    case RefreshDataMessage.DataTypes.DangerousGoodsColumnControls:
                                         container.Items.Add(new DangerousGoodsColumnControl(row));
                                         break; 
-                                    case RefreshDataMessage.DataTypes.Region:                   
+                                    case RefreshDataMessage.DataTypes.Regions:                   
                                         container.Items.Add(new Region(row, container.OFF_Id));
                                         break; 
-                                    case RefreshDataMessage.DataTypes.PriceServiceType:
+                                    case RefreshDataMessage.DataTypes.ServiceTypes:
                                         container.Items.Add(new PriceServiceType(row));
                                         break; 
-                                    case RefreshDataMessage.DataTypes.User:
+                                    case RefreshDataMessage.DataTypes.ApplicationUsers:
                                         // The User data type maps to the ApplicationUser class.
                                         container.Items.Add(new ApplicationUser(row, container.OFF_Id));
                                         break;     
                                     
 
-                                    case RefreshDataMessage.DataTypes.Trail:
+                                    case RefreshDataMessage.DataTypes.Trails:
                                         container.Items.Add(new Trail(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.Payer:
+                                    case RefreshDataMessage.DataTypes.Payers:
                                         container.Items.Add(new Payer(row));
                                         break;
-                                     case RefreshDataMessage.DataTypes.DeliveryOption:
+                                     case RefreshDataMessage.DataTypes.DeliveryOptions:
                                         container.Items.Add(new DeliveryOption(row));
                                         break;
                                         
-                                       case RefreshDataMessage.DataTypes.QuerySet:
+                                       case RefreshDataMessage.DataTypes.QuerySets:
                                         container.Items.Add(new QuerySet(row));
                                         break;
                                         
-                                        case RefreshDataMessage.DataTypes.AccountingProject:
+                                        case RefreshDataMessage.DataTypes.AccountingProjects:
                                         container.Items.Add(new AccountingProject(row));
                                         break;
                                         
-                                        case RefreshDataMessage.DataTypes.DamageReason:
+                                        case RefreshDataMessage.DataTypes.DamageReasons:
                                         container.Items.Add(new DamageReason(row));
                                         break;
                                         
-                                        case RefreshDataMessage.DataTypes.DamageTypeEvent:
+                                        case RefreshDataMessage.DataTypes.DamageTypeEvents:
                                         container.Items.Add(new DamageTypeEvent(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.DamageEvent:
+                                    case RefreshDataMessage.DataTypes.DamageEvents:
                                         container.Items.Add(new DamageEvent(row));
                                         break;
-                                    case RefreshDataMessage.DataTypes.DamageType:
+                                    case RefreshDataMessage.DataTypes.DamageTypes:
                                         container.Items.Add(new DamageType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Holiday:
+                                        case RefreshDataMessage.DataTypes.Holidays:
                                         container.Items.Add(new Holiday(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.GISProvider:
+                                        case RefreshDataMessage.DataTypes.GisProviders:
                                         container.Items.Add(new GISProvider(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.RouteGroup:
+                                        case RefreshDataMessage.DataTypes.RouteGroups:
                                         container.Items.Add(new RouteGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceVehicleType:
+                                        case RefreshDataMessage.DataTypes.PriceVehicleTypes:
                                         container.Items.Add(new PriceVehicleType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Country:
+                                        case RefreshDataMessage.DataTypes.Countries:
                                         container.Items.Add(new Country(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ServiceList:
+                                        case RefreshDataMessage.DataTypes.ServiceLists:
                                         container.Items.Add(new ServiceList(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceList:
+                                        case RefreshDataMessage.DataTypes.PriceLists:
                                         container.Items.Add(new PriceList(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PODType:
+                                        case RefreshDataMessage.DataTypes.PodTypes:
                                         container.Items.Add(new PodType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceCollectionCalculation:
+                                        case RefreshDataMessage.DataTypes.PriceCollectionCalculations:
                                         container.Items.Add(new PriceCollectionCalculation(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Currency:
+                                        case RefreshDataMessage.DataTypes.Currencies:
                                         container.Items.Add(new Currency(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceZone:
+                                        case RefreshDataMessage.DataTypes.PriceZones:
                                         container.Items.Add(new PriceZone(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.DeliveryInvoiceStatus:
+                                        case RefreshDataMessage.DataTypes.DeliveryInvoiceStatuses:
                                         container.Items.Add(new DeliveryInvoiceStatus(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.DeliveryCreateType:
+                                        case RefreshDataMessage.DataTypes.DeliveryCreateTypes:
                                         container.Items.Add(new DeliveryCreateType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CapacityType:
+                                        case RefreshDataMessage.DataTypes.CapacityTypes:
                                         container.Items.Add(new CapacityType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.LooseItemType:
+                                        case RefreshDataMessage.DataTypes.LooseItemTypes:
                                         container.Items.Add(new LooseItemType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.BankAccount:
+                                        case RefreshDataMessage.DataTypes.BankAccounts:
                                         container.Items.Add(new BankAccount(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.TaxRate:
+                                        case RefreshDataMessage.DataTypes.TaxRates:
                                         container.Items.Add(new TaxRate(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CorrectionCommentType:
+                                        case RefreshDataMessage.DataTypes.CorrectionCommentTypes:
                                         container.Items.Add(new CorrectionCommentType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Product:
+                                        case RefreshDataMessage.DataTypes.Products:
                                         container.Items.Add(new Product(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.GeoZone:
+                                        case RefreshDataMessage.DataTypes.GeoZones:
                                         container.Items.Add(new GeoZone(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceCollection:
+                                        case RefreshDataMessage.DataTypes.PriceCollections:
                                         container.Items.Add(new PriceCollection(row));
                                         break;
-                                         case RefreshDataMessage.DataTypes.OrderConsolidationType:
+                                         case RefreshDataMessage.DataTypes.OrderConsolidationTypes:
                                         container.Items.Add(new OrderConsolidationType(row));
                                         break;
-                                         case RefreshDataMessage.DataTypes.PriceZoneGeoZone:
+                                         case RefreshDataMessage.DataTypes.PriceZoneGeoZones:
                                         container.Items.Add(new PriceZoneGeoZone(row));
                                         break;
-                                         case RefreshDataMessage.DataTypes.PriceListServiceList:
+                                         case RefreshDataMessage.DataTypes.PriceListServiceLists:
                                         container.Items.Add(new PriceListServiceList(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceListServiceType:
+                                        case RefreshDataMessage.DataTypes.PriceListServiceTypes:
                                         container.Items.Add(new PriceListServiceType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.FileStorageFileType:
+                                        case RefreshDataMessage.DataTypes.FileStorageFileTypes:
                                         container.Items.Add(new FileStorageFileType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CustomerDeliveryOption:
+                                        case RefreshDataMessage.DataTypes.CustomerDeliveryOptions:
                                         container.Items.Add(new CustomerDeliveryOption(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.DriverMessageStatus:
+                                        case RefreshDataMessage.DataTypes.DriverMessageStatuses:
                                         container.Items.Add(new DriverMessageStatus(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceAddServiceType:
+                                        case RefreshDataMessage.DataTypes.PriceAddServiceTypes:
                                         container.Items.Add(new PriceAddServiceType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ShipmentSyncStatus:
+                                        case RefreshDataMessage.DataTypes.ShipmentSyncStatuses:
                                         container.Items.Add(new ShipmentSyncStatus(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ShipmentType:
+                                        case RefreshDataMessage.DataTypes.ShipmentTypes:
                                         container.Items.Add(new ShipmentType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Status:
+                                        case RefreshDataMessage.DataTypes.Statuses:
                                         container.Items.Add(new Status(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.VehicleType:
+                                        case RefreshDataMessage.DataTypes.VehicleTypes:
                                         container.Items.Add(new VehicleType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ZoneDirectionCode:
+                                        case RefreshDataMessage.DataTypes.ZoneDirectionCodes:
                                         container.Items.Add(new ZoneDirectionCode(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.GeoZoneCollection:
+                                        case RefreshDataMessage.DataTypes.GeoZoneCollections:
                                         container.Items.Add(new GeoZoneCollection(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceZoneCollection:
+                                        case RefreshDataMessage.DataTypes.PriceZoneCollections:
                                         container.Items.Add(new PriceZoneCollection(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ReportObject:
+                                        case RefreshDataMessage.DataTypes.ReportObjects:
                                         container.Items.Add(new ReportObject(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.StateWindowSetting:
+                                        case RefreshDataMessage.DataTypes.StateWindowSettings:
                                         // StateWindowSetting maps to the plural class
                                         // StateWindowSettings, and it takes the office id from the
                                         // header.
                                         container.Items.Add(new StateWindowSettings(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.StateWindowFilter:
+                                        case RefreshDataMessage.DataTypes.StateWindowFilters:
                                         container.Items.Add(new StateWindowFilter(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.StateWindowColumn:
+                                        case RefreshDataMessage.DataTypes.StateWindowColumns:
                                         container.Items.Add(new StateWindowColumn(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.AddressPositionAccuracy:
+                                        case RefreshDataMessage.DataTypes.AddressPositionAccuracies:
                                         container.Items.Add(new AddressPositionAccuracy(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.DeliveryLifeCycle:
+                                        case RefreshDataMessage.DataTypes.DeliveryLifeCycles:
                                         container.Items.Add(new DeliveryLifeCycle(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.DeliveryStatusInformation:
+                                        case RefreshDataMessage.DataTypes.DeliveryStatusInformations:
                                         container.Items.Add(new DeliveryStatusInformation(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ExternalDataTransfer:
+                                        case RefreshDataMessage.DataTypes.ExternalDataTransfers:
                                         container.Items.Add(new ExternalDataTransfer(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.UserOfficeSetting:
+                                        case RefreshDataMessage.DataTypes.UserOfficeSettings:
                                         container.Items.Add(new UserOfficeSetting(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.EconomicUnit1:
+                                        case RefreshDataMessage.DataTypes.EconomicUnit1s:
                                         container.Items.Add(new EconomicUnit1(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.EconomicUnit2:
+                                        case RefreshDataMessage.DataTypes.EconomicUnit2s:
                                         container.Items.Add(new EconomicUnit2(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.EconomicUnit3:
+                                        case RefreshDataMessage.DataTypes.EconomicUnit3s:
                                         container.Items.Add(new EconomicUnit3(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.EconomicUnit4:
+                                        case RefreshDataMessage.DataTypes.EconomicUnit4s:
                                         container.Items.Add(new EconomicUnit4(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.EconomicUnit5:
+                                        case RefreshDataMessage.DataTypes.EconomicUnit5s:
                                         container.Items.Add(new EconomicUnit5(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Form:
+                                        case RefreshDataMessage.DataTypes.Forms:
                                         container.Items.Add(new Form(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Bank:
+                                        case RefreshDataMessage.DataTypes.Banks:
                                         container.Items.Add(new Bank(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CustomerCategory:
+                                        case RefreshDataMessage.DataTypes.CustomerCategories:
                                         container.Items.Add(new CustomerCategory(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InterCompanyCode:
+                                        case RefreshDataMessage.DataTypes.InterCompanyCodes:
                                         container.Items.Add(new InterCompanyCode(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.MessageGroup:
+                                        case RefreshDataMessage.DataTypes.MessageGroups:
                                         container.Items.Add(new MessageGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CostPoolOrderConsolidationType:
+                                        case RefreshDataMessage.DataTypes.CustomerCostPools:
                                         // CostPoolOrderConsolidationType rows are built as
                                         // CustomerCostPool objects, so code that reads this
                                         // container must expect CustomerCostPool items.
                                         container.Items.Add(new CustomerCostPool(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CustomerStatisticalGroup:
+                                        case RefreshDataMessage.DataTypes.CustomerStatisticalGroups:
                                         container.Items.Add(new CustomerStatisticalGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.WeightCalculation:
+                                        case RefreshDataMessage.DataTypes.WeightCalculations:
                                         container.Items.Add(new WeightCalculation(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ServiceTimeGroup:
+                                        case RefreshDataMessage.DataTypes.ServiceTimeGroups:
                                         container.Items.Add(new ServiceTimeGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PackageIdCalculation:
+                                        case RefreshDataMessage.DataTypes.PackageIdCalculations:
                                         container.Items.Add(new PackageIdCalculation(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PackageIdExtension:
+                                        case RefreshDataMessage.DataTypes.PackageIdExtensions:
                                         container.Items.Add(new PackageIdExtension(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.FuelExtraGroup:
+                                        case RefreshDataMessage.DataTypes.FuelExtraGroups:
                                         container.Items.Add(new FuelExtraGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CurrencyExtraGroup:
+                                        case RefreshDataMessage.DataTypes.CurrencyExtraGroups:
                                         container.Items.Add(new CurrencyExtraGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.RouteType:
+                                        case RefreshDataMessage.DataTypes.RouteTypes:
                                         container.Items.Add(new RouteType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InvoiceAdminFeeGroup:
+                                        case RefreshDataMessage.DataTypes.InvoiceAdminFeeGroups:
                                         container.Items.Add(new InvoiceAdminFeeGroup(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InvoicePaymentCondition:
+                                        case RefreshDataMessage.DataTypes.InvoicePaymentConditions:
                                         container.Items.Add(new InvoicePaymentCondition(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InvoiceInterestRate:
+                                        case RefreshDataMessage.DataTypes.InvoiceInterestRates:
                                         container.Items.Add(new InvoiceInterestRate(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.CustomerInvoiceInterval:
+                                        case RefreshDataMessage.DataTypes.CustomerInvoiceIntervals:
                                         container.Items.Add(new CustomerInvoiceInterval(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InvoiceTemplateScheme:
+                                        case RefreshDataMessage.DataTypes.InvoiceTemplateSchemes:
                                         container.Items.Add(new InvoiceTemplateScheme(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InvoiceType:
+                                        case RefreshDataMessage.DataTypes.InvoiceTypes:
                                         container.Items.Add(new InvoiceType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InvoiceExportCollectionSetting:
+                                        case RefreshDataMessage.DataTypes.InvoiceExportCollectionSettings:
                                         container.Items.Add(new InvoiceExportCollectionSetting(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Supplier:
+                                        case RefreshDataMessage.DataTypes.Suppliers:
                                         container.Items.Add(new Supplier(row));
                                         break;
                                         
-                                        case RefreshDataMessage.DataTypes.CompactCustomerInfo:
+                                        case RefreshDataMessage.DataTypes.CompactCustomers:
                                         // CompactCustomerInfo rows become CompactCustomer objects.
                                         container.Items.Add(new CompactCustomer(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.AccountsReceivableGroup:
+                                        case RefreshDataMessage.DataTypes.AccountsReceivableGroups:
                                         container.Items.Add(new AccountsReceivableGroup(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.InternetOrderSetting:
+                                        case RefreshDataMessage.DataTypes.InternetOrderSettings:
                                         container.Items.Add(new InternetOrderSetting(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.WebStyleSheet:
+                                        case RefreshDataMessage.DataTypes.WebStyleSheets:
                                         container.Items.Add(new WebStyleSheet(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Image:
+                                        case RefreshDataMessage.DataTypes.Images:
                                         container.Items.Add(new Image(row, container.OFF_Id));
                                         break;
-                                        case RefreshDataMessage.DataTypes.PriceRoundingType:
+                                        case RefreshDataMessage.DataTypes.PriceRoundingTypes:
                                         container.Items.Add(new PriceRoundingType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.AddressSetting:
+                                        case RefreshDataMessage.DataTypes.AddressSettings:
                                         container.Items.Add(new AddressSetting(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ResourcePriceAccess:
+                                        case RefreshDataMessage.DataTypes.ResourcePriceAccesses:
                                         container.Items.Add(new ResourcePriceAccess(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.SupplierBillExportCollectionSetting:
+                                        case RefreshDataMessage.DataTypes.SupplierBillExportCollectionSettings:
                                         container.Items.Add(new SupplierBillExportCollectionSetting(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.BillAdditionType:
+                                        case RefreshDataMessage.DataTypes.BillAdditionTypes:
                                         container.Items.Add(new BillAdditionType(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.ConsignmentCostSplit:
+                                        case RefreshDataMessage.DataTypes.ConsignmentCostSplits:
                                         container.Items.Add(new ConsignmentCostSplit(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.Payment:
+                                        case RefreshDataMessage.DataTypes.PaymentImporters:
                                         // The Payment data type builds PaymentImporter objects.
                                         // This is a separate case from PaymentImport further down,
                                         // which builds PaymentImport objects.
                                         container.Items.Add(new PaymentImporter(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.OrderReceptionRule:
+                                        case RefreshDataMessage.DataTypes.OrderReceptionRules:
                                         container.Items.Add(new OrderReceptionRule(row));
                                        break;
                                        case RefreshDataMessage.DataTypes.InvoiceNumberSeries:
                                         container.Items.Add(new InvoiceNumberSeries(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.MeterialSitePriceCollectionCalculation:
-                                        // The enum member is spelled "MeterialSite…" while the
-                                        // class is "MaterialSite…". Both spellings must stay as
-                                        // they are for the case to match and compile.
+                                       case RefreshDataMessage.DataTypes.MaterialSitePriceCollectionCalculations:
                                         container.Items.Add(new MaterialSitePriceCollectionCalculation(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.SalesLedgerExportTransform:
+                                       case RefreshDataMessage.DataTypes.SalesLedgerExportTransforms:
                                         container.Items.Add(new SalesLedgerExportTransform(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PackageColumnControl:
+                                       case RefreshDataMessage.DataTypes.PackageColumnControls:
                                         container.Items.Add(new PackageColumnControl(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PackageColumnControlSetting:
+                                       case RefreshDataMessage.DataTypes.PackageColumnControlSettings:
                                         container.Items.Add(new PackageColumnControlSetting(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PaymentImport:
+                                       case RefreshDataMessage.DataTypes.PaymentImports:
                                         container.Items.Add(new PaymentImport(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.SupplierBillExport:
+                                       case RefreshDataMessage.DataTypes.SupplierBillExports:
                                         container.Items.Add(new SupplierBillExport(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.CarrierInterval:
+                                       case RefreshDataMessage.DataTypes.SupplierBillIntervals:
                                         // The Carrier data types build SupplierBill classes:
                                         // CarrierInterval makes SupplierBillInterval,
                                         // CarrierPeriodType makes SupplierBillPeriodType, and
                                         // CarrierExportTypes makes SupplierBillExportType.
                                         container.Items.Add(new SupplierBillInterval(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.CarrierPeriodType:
+                                       case RefreshDataMessage.DataTypes.SupplierBillPeriodTypes:
                                         container.Items.Add(new SupplierBillPeriodType(row));
                                        break;
                                        case RefreshDataMessage.DataTypes.InvoiceExportMethods:
@@ -560,52 +557,52 @@ namespace Quavozo.K2.Server
                                         // singular class InvoiceExportMethod.
                                         container.Items.Add(new InvoiceExportMethod(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.CarrierExportTypes:
+                                       case RefreshDataMessage.DataTypes.SupplierBillExportTypes:
                                         container.Items.Add(new SupplierBillExportType(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.RoundingRuleSet:
+                                       case RefreshDataMessage.DataTypes.RoundingRuleSets:
                                         container.Items.Add(new RoundingRuleSet(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.LengthRuleSet:
+                                       case RefreshDataMessage.DataTypes.LengthRuleSets:
                                         container.Items.Add(new LengthRuleSet(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.InvoiceItem:
+                                       case RefreshDataMessage.DataTypes.InvoiceItems:
                                         container.Items.Add(new InvoiceItem(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PaymentOccasion:
+                                       case RefreshDataMessage.DataTypes.PaymentOccasions:
                                         container.Items.Add(new PaymentOccasion(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.SupplierBillPeriod:
+                                       case RefreshDataMessage.DataTypes.SupplierBillPeriods:
                                         container.Items.Add(new SupplierBillPeriod(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.InvoiceExport:
+                                       case RefreshDataMessage.DataTypes.InvoiceExports:
                                         container.Items.Add(new InvoiceExport(row));
                                         break;
-                                        case RefreshDataMessage.DataTypes.NotificationStatus:
+                                        case RefreshDataMessage.DataTypes.NotificationStatuss:
                                         container.Items.Add(new NotificationStatus(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.Terminology:
+                                       case RefreshDataMessage.DataTypes.Terminologies:
                                         container.Items.Add(new Terminology(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.BinaryDataProgram:
+                                       case RefreshDataMessage.DataTypes.BinaryDataPrograms:
                                         container.Items.Add(new BinaryDataProgram(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PodtypeSpawn:
+                                       case RefreshDataMessage.DataTypes.PodTypeSpawns:
                                         // The data type names use "Podtype" while the classes use
                                         // "PodType". The two casings are different identifiers and
                                         // both are needed.
                                         container.Items.Add(new PodTypeSpawn(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PodtypeSpawnPackageCopyMode:
+                                       case RefreshDataMessage.DataTypes.PodTypeSpawnPackageCopyModes:
                                         container.Items.Add(new PodTypeSpawnPackageCopyMode(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.PodtypeSpawnType:
+                                       case RefreshDataMessage.DataTypes.PodTypeSpawnTypes:
                                         container.Items.Add(new PodTypeSpawnType(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.RoutingAttribute:
+                                       case RefreshDataMessage.DataTypes.RoutingAttributes:
                                         container.Items.Add(new RoutingAttribute(row));
                                        break;
-                                       case RefreshDataMessage.DataTypes.CustomerImportSetting:
+                                       case RefreshDataMessage.DataTypes.CustomerImportSettings:
                                         container.Items.Add(new CustomerImportSetting(row));
                                        break;
                                 }

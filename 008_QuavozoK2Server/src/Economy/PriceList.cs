@@ -411,7 +411,7 @@ namespace Quavozo.K2.Server.Economy
             }
             // Only InsertOrUpdate is handled here. Calculations marked Delete or Select are passed
             // over, and PCC_Id is kept even if the item came from another list.
-            foreach (PriceCollectionCalculation o in mod.PriceCollectionCalculations)
+            foreach (Model.PriceCollectionCalculation o in mod.PriceCollectionCalculations)
             {
                 ModelBase.SaveActions action = o.SaveAction;
                 if(action == ModelBase.SaveActions.Save)

@@ -2807,7 +2807,7 @@ namespace Quavozo.K2.Server.Orders
 				}
 				case "CREDITINGCORRECTION":
 				{
-					var mod = new CreditingCorrection();
+					var mod = new Model.Order.CreditingCorrection();
 					mod.Load(dr);
 					del.CreditingCorrections.Add(mod);
 					break;
@@ -2879,7 +2879,7 @@ namespace Quavozo.K2.Server.Orders
 				}
 				case "OBJECTSCHEDULE":
 				{
-					var mod = new ObjectSchedule();
+					var mod = new Model.Order.ObjectSchedule();
 					mod.Load(dr);
 					del.Schedule = mod;
 					break;

@@ -54,9 +54,9 @@ namespace Quavozo.K2.Server.Orders
             {
                 // These strings form the contract with k2_search_employees. They must match the
                 // procedure's mode names, not the enum's names.
-                case ModelSearch.EmployeeSearchModes.NAME: EMP_SearchMode = "NAME"; break;
-                case ModelSearch.EmployeeSearchModes.FIRSTNAME: EMP_SearchMode = "FIRSTNAME"; break;
-                case ModelSearch.EmployeeSearchModes.LASTNAME: EMP_SearchMode = "LASTNAME"; break;
+                case ModelSearch.EmployeeSearchModes.Name: EMP_SearchMode = "NAME"; break;
+                case ModelSearch.EmployeeSearchModes.FirstName: EMP_SearchMode = "FIRSTNAME"; break;
+                case ModelSearch.EmployeeSearchModes.LastName: EMP_SearchMode = "LASTNAME"; break;
             }
 
             return ExecuteDataSet("k2_search_employees", new object[]{
@@ -82,7 +82,7 @@ namespace Quavozo.K2.Server.Orders
             // Only NAME is mapped. Every other mode value is sent as null.
             string SCO_SearchMode = null;
 
-            if (SearchMode == ModelSearch.ServiceCompanySearchModes.NAME)
+            if (SearchMode == ModelSearch.ServiceCompanySearchModes.Name)
             {
                 SCO_SearchMode = "NAME";
             }
@@ -110,8 +110,8 @@ namespace Quavozo.K2.Server.Orders
 
             switch (SearchMode)
             {
-                case ModelSearch.TripSearchModes.CODE: TRI_SearchMode = "CODE"; break;
-                case ModelSearch.TripSearchModes.NAME: TRI_SearchMode = "NAME"; break;
+                case ModelSearch.TripSearchModes.Code: TRI_SearchMode = "CODE"; break;
+                case ModelSearch.TripSearchModes.Name: TRI_SearchMode = "NAME"; break;
             }
 
             // DateFrom and DateTo are nullable, so either may be sent as null to leave that side
@@ -150,107 +150,107 @@ namespace Quavozo.K2.Server.Orders
             // support in k2_search_order_data_structure.
             switch (SearchMode)
             {
-                case ModelSearch.DeliverySearchModes.CUSTOMERID:
+                case ModelSearch.DeliverySearchModes.CustomerId:
                     DEL_SearchMode = "CUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DELIVERYID:
+                case ModelSearch.DeliverySearchModes.DeliveryId:
                     DEL_SearchMode = "DELIVERYID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SHIPMENTID:
+                case ModelSearch.DeliverySearchModes.ShipmentId:
                     DEL_SearchMode = "SHIPMENTID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PACKAGEID:
+                case ModelSearch.DeliverySearchModes.PackageId:
                     DEL_SearchMode = "PACKAGEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FREIGHTBILL:
+                case ModelSearch.DeliverySearchModes.FreightBill:
                     DEL_SearchMode = "FREIGHTBILL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SERVICECOMPANYID:
+                case ModelSearch.DeliverySearchModes.ServiceCompanyId:
                     DEL_SearchMode = "SERVICECOMPANYID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.RECEIVEDBYEMPLOYEEID:
+                case ModelSearch.DeliverySearchModes.ReceivedByEmployeeId:
                     DEL_SearchMode = "RECEIVEDBYEMPLOYEEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DISPATCHEDBYEMPLOYEEID:
+                case ModelSearch.DeliverySearchModes.DispatchedByEmployeeId:
                     DEL_SearchMode = "DISPATCHEDBYEMPLOYEEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SCHEDULEDDELIVERIESBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.ScheduledDeliveriesByCustomerId:
                     DEL_SearchMode = "SCHEDULEDDELIVERIESBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SCHEDULEDDELIVERIESALL:
+                case ModelSearch.DeliverySearchModes.ScheduledDeliveriesAll:
                     DEL_SearchMode = "SCHEDULEDDELIVERIESALL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SCHEDULEDDELIVERIESCHILDREN:
+                case ModelSearch.DeliverySearchModes.ScheduledDeliveriesChildren:
                     DEL_SearchMode = "SCHEDULEDDELIVERIESCHILDREN";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PROJECTNUMBER:
+                case ModelSearch.DeliverySearchModes.ProjectNumber:
                     DEL_SearchMode = "PROJECTNUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CUSTOMERPROJECT:
+                case ModelSearch.DeliverySearchModes.CustomerProject:
                     DEL_SearchMode = "CUSTOMERPROJECT";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DRIVERNUMBER:
+                case ModelSearch.DeliverySearchModes.DriverNumber:
                     DEL_SearchMode = "DRIVERNUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.VEHICLENUMBER:
+                case ModelSearch.DeliverySearchModes.VehicleNumber:
                     DEL_SearchMode = "VEHICLENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.WITHOUTRESOURCE:
+                case ModelSearch.DeliverySearchModes.WithoutResource:
                     DEL_SearchMode = "WITHOUTRESOURCE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOBEINVOICEDBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.ToBeInvoicedByCustomerId:
                     DEL_SearchMode = "TOBEINVOICEDBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOBEINVOICEDALL:
+                case ModelSearch.DeliverySearchModes.ToBeInvoicedAll:
                     DEL_SearchMode = "TOBEINVOICEDALL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.INVOICENUMBER:
+                case ModelSearch.DeliverySearchModes.InvoiceNumber:
                     DEL_SearchMode = "INVOICENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CORRECTIONSUGGESTIONS:
+                case ModelSearch.DeliverySearchModes.CorrectionSuggestions:
                     DEL_SearchMode = "CORRECTIONSUGGESTIONS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.ZEROPRICETOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.ZeroPriceToBeInvoiced:
                     DEL_SearchMode = "ZEROPRICETOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.KILOMETERPRICETOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.KilometerPriceToBeInvoiced:
                     DEL_SearchMode = "KILOMETERPRICETOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.NOTTOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.NotToBeInvoiced:
                     DEL_SearchMode = "NOTTOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FROMADDRESSBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.FromAddressByCustomerId:
                     DEL_SearchMode = "FROMADDRESSBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOADDRESSBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.ToAddressByCustomerId:
                     DEL_SearchMode = "TOADDRESSBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FROMADDRESS:
+                case ModelSearch.DeliverySearchModes.FromAddress:
                     DEL_SearchMode = "FROMADDRESS";
                     break;
 
@@ -258,7 +258,7 @@ namespace Quavozo.K2.Server.Orders
                 // ZipCodeFrom "1000" and ZipCodeTo "1999". Only trailing '%' is trimmed, and only
                 // from the upper bound. Without a dash both bounds stay empty and KeyWord alone is
                 // used. KeyWord must not be null in this mode, because Contains is called on it.
-                case ModelSearch.DeliverySearchModes.FROMZIPCODE:
+                case ModelSearch.DeliverySearchModes.FromAddressZipCode:
                     if (KeyWord.Contains("-"))
                     {
                         ZipCodeFrom = KeyWord.Substring(0, KeyWord.IndexOf('-'));
@@ -270,16 +270,16 @@ namespace Quavozo.K2.Server.Orders
                     DEL_SearchMode = "FROMZIPCODE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FROMCITY:
+                case ModelSearch.DeliverySearchModes.FromAddressCity:
                     DEL_SearchMode = "FROMCITY";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOADDRESS:
+                case ModelSearch.DeliverySearchModes.ToAddress:
                     DEL_SearchMode = "TOADDRESS";
                     break;
 
                 // Same range split as FROMZIPCODE, applied to the destination zip code.
-                case ModelSearch.DeliverySearchModes.TOZIPCODE:
+                case ModelSearch.DeliverySearchModes.ToAddressZipCode:
                     if (KeyWord.Contains("-"))
                     {
                         ZipCodeFrom = KeyWord.Substring(0, KeyWord.IndexOf('-'));
@@ -288,111 +288,111 @@ namespace Quavozo.K2.Server.Orders
                     DEL_SearchMode = "TOZIPCODE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOCITY:
+                case ModelSearch.DeliverySearchModes.ToAddressCity:
                     DEL_SearchMode = "TOCITY";
                     break;
 
-                case ModelSearch.DeliverySearchModes.ALLDELIVERIES:
+                case ModelSearch.DeliverySearchModes.AllDeliveries:
                     DEL_SearchMode = "ALLDELIVERIES";
                     break;
 
-                case ModelSearch.DeliverySearchModes.NOPRICETOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.NoPriceToBeInvoiced:
                     DEL_SearchMode = "NOPRICETOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SENDERSREFERENCENUMBER:
+                case ModelSearch.DeliverySearchModes.SendersReferenceNumber:
                     DEL_SearchMode = "SENDERSREFERENCENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.RECEIVERSREFERENCENUMBER:
+                case ModelSearch.DeliverySearchModes.ReceiversReferenceNumber:
                     DEL_SearchMode = "RECEIVERSREFERENCENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.COLLECTIONFREIGHT:
+                case ModelSearch.DeliverySearchModes.CollectionFreight:
                     DEL_SearchMode = "COLLECTIONFREIGHT";
                     break;
 
-                case ModelSearch.DeliverySearchModes.NOPOD:
+                case ModelSearch.DeliverySearchModes.NoPOD:
                     DEL_SearchMode = "NOPOD";
                     break;
 
-                case ModelSearch.DeliverySearchModes.COLLECTIONFREIGHTCHILDREN:
+                case ModelSearch.DeliverySearchModes.CollectionFreightChildren:
                     DEL_SearchMode = "COLLECTIONFREIGHTCHILDREN";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CONTAINERID:
+                case ModelSearch.DeliverySearchModes.ContainerId:
                     DEL_SearchMode = "CONTAINERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CONSIGNMENTS:
+                case ModelSearch.DeliverySearchModes.Consignments:
                     DEL_SearchMode = "CONSIGNMENTS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CONSIGNMENTCHILDREN:
+                case ModelSearch.DeliverySearchModes.ConsignmentChildren:
                     DEL_SearchMode = "CONSIGNMENTCHILDREN";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGES:
+                case ModelSearch.DeliverySearchModes.MissedPackages:
                     DEL_SearchMode = "MISSEDPACKAGES";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGESCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.MissedPackagesCustomerId:
                     DEL_SearchMode = "MISSEDPACKAGESCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGESPACKAGEID:
+                case ModelSearch.DeliverySearchModes.MissedPackagesPackageId:
                     DEL_SearchMode = "MISSEDPACKAGESPACKAGEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGESFREIGHTBILL:
+                case ModelSearch.DeliverySearchModes.MissedPackagesFreightBill:
                     DEL_SearchMode = "MISSEDPACKAGESFREIGHTBILL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSCODE:
+                case ModelSearch.DeliverySearchModes.PriceItemsCode:
                     DEL_SearchMode = "PRICEITEMSCODE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID1:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId1:
                     DEL_SearchMode = "PRICEITEMSEXTRAID1";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID2:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId2:
                     DEL_SearchMode = "PRICEITEMSEXTRAID2";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID3:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId3:
                     DEL_SearchMode = "PRICEITEMSEXTRAID3";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID4:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId4:
                     DEL_SearchMode = "PRICEITEMSEXTRAID4";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID5:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId5:
                     DEL_SearchMode = "PRICEITEMSEXTRAID5";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID6:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId6:
                     DEL_SearchMode = "PRICEITEMSEXTRAID6";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID7:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId7:
                     DEL_SearchMode = "PRICEITEMSEXTRAID7";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID8:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId8:
                     DEL_SearchMode = "PRICEITEMSEXTRAID8";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTERNALID:
+                case ModelSearch.DeliverySearchModes.ExternalId:
                     DEL_SearchMode = "EXTERNALID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TRAIL:
+                case ModelSearch.DeliverySearchModes.Trail:
                     DEL_SearchMode = "TRAIL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.COMPLETEDCORRECTIONS:
+                case ModelSearch.DeliverySearchModes.CompletedCorrections:
                     DEL_SearchMode = "COMPLETEDCORRECTIONS";
                     break;
             }
@@ -433,121 +433,121 @@ namespace Quavozo.K2.Server.Orders
 
             switch (SearchMode)
             {
-                case ModelSearch.DeliverySearchModes.CUSTOMERID:
+                case ModelSearch.DeliverySearchModes.CustomerId:
                     DEL_SearchMode = "CUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DELIVERYID:
+                case ModelSearch.DeliverySearchModes.DeliveryId:
                     DEL_SearchMode = "DELIVERYID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SHIPMENTID:
+                case ModelSearch.DeliverySearchModes.ShipmentId:
                     DEL_SearchMode = "SHIPMENTID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PACKAGEID:
+                case ModelSearch.DeliverySearchModes.PackageId:
                     DEL_SearchMode = "PACKAGEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FREIGHTBILL:
+                case ModelSearch.DeliverySearchModes.FreightBill:
                     DEL_SearchMode = "FREIGHTBILL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SERVICECOMPANYID:
+                case ModelSearch.DeliverySearchModes.ServiceCompanyId:
                     DEL_SearchMode = "SERVICECOMPANYID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TRIPID:
+                case ModelSearch.DeliverySearchModes.TripId:
                     DEL_SearchMode = "TRIPID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CUSTOMERSTATISTICALGROUPID:
+                case ModelSearch.DeliverySearchModes.CustomerStatisticalGroupId:
                     DEL_SearchMode = "CUSTOMERSTATISTICALGROUPID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.RECEIVEDBYEMPLOYEEID:
+                case ModelSearch.DeliverySearchModes.ReceivedByEmployeeId:
                     DEL_SearchMode = "RECEIVEDBYEMPLOYEEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DISPATCHEDBYEMPLOYEEID:
+                case ModelSearch.DeliverySearchModes.DispatchedByEmployeeId:
                     DEL_SearchMode = "DISPATCHEDBYEMPLOYEEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SCHEDULEDDELIVERIESBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.ScheduledDeliveriesByCustomerId:
                     DEL_SearchMode = "SCHEDULEDDELIVERIESBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SCHEDULEDDELIVERIESALL:
+                case ModelSearch.DeliverySearchModes.ScheduledDeliveriesAll:
                     DEL_SearchMode = "SCHEDULEDDELIVERIESALL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SCHEDULEDDELIVERIESCHILDREN:
+                case ModelSearch.DeliverySearchModes.ScheduledDeliveriesChildren:
                     DEL_SearchMode = "SCHEDULEDDELIVERIESCHILDREN";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PROJECTNUMBER:
+                case ModelSearch.DeliverySearchModes.ProjectNumber:
                     DEL_SearchMode = "PROJECTNUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CUSTOMERPROJECT:
+                case ModelSearch.DeliverySearchModes.CustomerProject:
                     DEL_SearchMode = "CUSTOMERPROJECT";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DRIVERNUMBER:
+                case ModelSearch.DeliverySearchModes.DriverNumber:
                     DEL_SearchMode = "DRIVERNUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.VEHICLENUMBER:
+                case ModelSearch.DeliverySearchModes.VehicleNumber:
                     DEL_SearchMode = "VEHICLENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.WITHOUTRESOURCE:
+                case ModelSearch.DeliverySearchModes.WithoutResource:
                     DEL_SearchMode = "WITHOUTRESOURCE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOBEINVOICEDBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.ToBeInvoicedByCustomerId:
                     DEL_SearchMode = "TOBEINVOICEDBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOBEINVOICEDALL:
+                case ModelSearch.DeliverySearchModes.ToBeInvoicedAll:
                     DEL_SearchMode = "TOBEINVOICEDALL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.INVOICENUMBER:
+                case ModelSearch.DeliverySearchModes.InvoiceNumber:
                     DEL_SearchMode = "INVOICENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CORRECTIONSUGGESTIONS:
+                case ModelSearch.DeliverySearchModes.CorrectionSuggestions:
                     DEL_SearchMode = "CORRECTIONSUGGESTIONS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.ZEROPRICETOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.ZeroPriceToBeInvoiced:
                     DEL_SearchMode = "ZEROPRICETOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.KILOMETERPRICETOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.KilometerPriceToBeInvoiced:
                     DEL_SearchMode = "KILOMETERPRICETOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.NOTTOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.NotToBeInvoiced:
                     DEL_SearchMode = "NOTTOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FROMADDRESSBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.FromAddressByCustomerId:
                     DEL_SearchMode = "FROMADDRESSBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOADDRESSBYCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.ToAddressByCustomerId:
                     DEL_SearchMode = "TOADDRESSBYCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FROMADDRESS:
+                case ModelSearch.DeliverySearchModes.FromAddress:
                     DEL_SearchMode = "FROMADDRESS";
                     break;
 
                 // A keyword such as "1000-1999%" is split into "1000" and "1999". Without a dash,
                 // both zip bounds stay empty. KeyWord must be non-null in this mode.
-                case ModelSearch.DeliverySearchModes.FROMZIPCODE:
+                case ModelSearch.DeliverySearchModes.FromAddressZipCode:
                     if (KeyWord.Contains("-"))
                     {
                         ZipCodeFrom = KeyWord.Substring(0, KeyWord.IndexOf('-'));
@@ -556,17 +556,17 @@ namespace Quavozo.K2.Server.Orders
                     DEL_SearchMode = "FROMZIPCODE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.FROMCITY:
+                case ModelSearch.DeliverySearchModes.FromAddressCity:
                     DEL_SearchMode = "FROMCITY";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOADDRESS:
+                case ModelSearch.DeliverySearchModes.ToAddress:
                     DEL_SearchMode = "TOADDRESS";
                     break;
 
                 // Same range split for the destination zip code. Only a trailing '%' is trimmed,
                 // and only from the upper bound.
-                case ModelSearch.DeliverySearchModes.TOZIPCODE:
+                case ModelSearch.DeliverySearchModes.ToAddressZipCode:
                     if (KeyWord.Contains("-"))
                     {
                         ZipCodeFrom = KeyWord.Substring(0, KeyWord.IndexOf('-'));
@@ -575,147 +575,147 @@ namespace Quavozo.K2.Server.Orders
                     DEL_SearchMode = "TOZIPCODE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TOCITY:
+                case ModelSearch.DeliverySearchModes.ToAddressCity:
                     DEL_SearchMode = "TOCITY";
                     break;
 
-                case ModelSearch.DeliverySearchModes.ALLDELIVERIES:
+                case ModelSearch.DeliverySearchModes.AllDeliveries:
                     DEL_SearchMode = "ALLDELIVERIES";
                     break;
 
-                case ModelSearch.DeliverySearchModes.NOPRICETOBEINVOICED:
+                case ModelSearch.DeliverySearchModes.NoPriceToBeInvoiced:
                     DEL_SearchMode = "NOPRICETOBEINVOICED";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SENDERSREFERENCENUMBER:
+                case ModelSearch.DeliverySearchModes.SendersReferenceNumber:
                     DEL_SearchMode = "SENDERSREFERENCENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.RECEIVERSREFERENCENUMBER:
+                case ModelSearch.DeliverySearchModes.ReceiversReferenceNumber:
                     DEL_SearchMode = "RECEIVERSREFERENCENUMBER";
                     break;
 
-                case ModelSearch.DeliverySearchModes.COLLECTIONFREIGHT:
+                case ModelSearch.DeliverySearchModes.CollectionFreight:
                     DEL_SearchMode = "COLLECTIONFREIGHT";
                     break;
 
-                case ModelSearch.DeliverySearchModes.NOPOD:
+                case ModelSearch.DeliverySearchModes.NoPOD:
                     DEL_SearchMode = "NOPOD";
                     break;
 
-                case ModelSearch.DeliverySearchModes.COLLECTIONFREIGHTCHILDREN:
+                case ModelSearch.DeliverySearchModes.CollectionFreightChildren:
                     DEL_SearchMode = "COLLECTIONFREIGHTCHILDREN";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CONTAINERID:
+                case ModelSearch.DeliverySearchModes.ContainerId:
                     DEL_SearchMode = "CONTAINERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CONSIGNMENTS:
+                case ModelSearch.DeliverySearchModes.Consignments:
                     DEL_SearchMode = "CONSIGNMENTS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.CONSIGNMENTCHILDREN:
+                case ModelSearch.DeliverySearchModes.ConsignmentChildren:
                     DEL_SearchMode = "CONSIGNMENTCHILDREN";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGES:
+                case ModelSearch.DeliverySearchModes.MissedPackages:
                     DEL_SearchMode = "MISSEDPACKAGES";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGESCUSTOMERID:
+                case ModelSearch.DeliverySearchModes.MissedPackagesCustomerId:
                     DEL_SearchMode = "MISSEDPACKAGESCUSTOMERID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGESPACKAGEID:
+                case ModelSearch.DeliverySearchModes.MissedPackagesPackageId:
                     DEL_SearchMode = "MISSEDPACKAGESPACKAGEID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.MISSEDPACKAGESFREIGHTBILL:
+                case ModelSearch.DeliverySearchModes.MissedPackagesFreightBill:
                     DEL_SearchMode = "MISSEDPACKAGESFREIGHTBILL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSCODE:
+                case ModelSearch.DeliverySearchModes.PriceItemsCode:
                     DEL_SearchMode = "PRICEITEMSCODE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID1:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId1:
                     DEL_SearchMode = "PRICEITEMSEXTRAID1";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID2:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId2:
                     DEL_SearchMode = "PRICEITEMSEXTRAID2";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID3:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId3:
                     DEL_SearchMode = "PRICEITEMSEXTRAID3";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID4:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId4:
                     DEL_SearchMode = "PRICEITEMSEXTRAID4";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID5:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId5:
                     DEL_SearchMode = "PRICEITEMSEXTRAID5";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID6:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId6:
                     DEL_SearchMode = "PRICEITEMSEXTRAID6";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID7:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId7:
                     DEL_SearchMode = "PRICEITEMSEXTRAID7";
                     break;
 
-                case ModelSearch.DeliverySearchModes.PRICEITEMSEXTRAID8:
+                case ModelSearch.DeliverySearchModes.PriceItemsExtraId8:
                     DEL_SearchMode = "PRICEITEMSEXTRAID8";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTERNALID:
+                case ModelSearch.DeliverySearchModes.ExternalId:
                     DEL_SearchMode = "EXTERNALID";
                     break;
 
-                case ModelSearch.DeliverySearchModes.TRAIL:
+                case ModelSearch.DeliverySearchModes.Trail:
                     DEL_SearchMode = "TRAIL";
                     break;
 
-                case ModelSearch.DeliverySearchModes.SERVICETYPE:
+                case ModelSearch.DeliverySearchModes.ServiceType:
                     DEL_SearchMode = "SERVICETYPE";
                     break;
 
-                case ModelSearch.DeliverySearchModes.OPTION:
+                case ModelSearch.DeliverySearchModes.Option:
                     DEL_SearchMode = "OPTION";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTRASEXISTS:
+                case ModelSearch.DeliverySearchModes.ExtrasExists:
                     DEL_SearchMode = "EXTRASEXISTS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.DIRECTEXPENSESEXISTS:
+                case ModelSearch.DeliverySearchModes.DirectExpensesExists:
                     DEL_SearchMode = "DIRECTEXPENSESEXISTS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.COMPLETEDCORRECTIONS:
+                case ModelSearch.DeliverySearchModes.CompletedCorrections:
                     DEL_SearchMode = "COMPLETEDCORRECTIONS";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTRAID1:
+                case ModelSearch.DeliverySearchModes.ExtraId1:
                     DEL_SearchMode = "EXTRAID1";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTRAID2:
+                case ModelSearch.DeliverySearchModes.ExtraId2:
                     DEL_SearchMode = "EXTRAID2";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTRAID3:
+                case ModelSearch.DeliverySearchModes.ExtraId3:
                     DEL_SearchMode = "EXTRAID3";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTRAID4:
+                case ModelSearch.DeliverySearchModes.ExtraId4:
                     DEL_SearchMode = "EXTRAID4";
                     break;
 
-                case ModelSearch.DeliverySearchModes.EXTRAID5:
+                case ModelSearch.DeliverySearchModes.ExtraId5:
                     DEL_SearchMode = "EXTRAID5";
                     break;
             }

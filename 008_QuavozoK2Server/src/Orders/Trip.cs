@@ -24,11 +24,11 @@ namespace Quavozo.K2.Server.Orders
                     SearchTypeResult = "ALL";
                     break;
 
-                case Quavozo.K2.Model.Orders.Trip.TripSearchModes.Trip:
+                case Quavozo.K2.Model.Orders.Trip.TripSearchModes.Name:
                     SearchTypeResult = "NAME";
                     break;
 
-                case Quavozo.K2.Model.Orders.Trip.TripSearchModes.TripNumber:
+                case Quavozo.K2.Model.Orders.Trip.TripSearchModes.Code:
                     SearchTypeResult = "CODE";
                     break;
             }

@@ -155,7 +155,7 @@ namespace Quavozo.K2.Server.Registers
 		{
 			// Empty string, treat it as ok
 			if (CUS_CustomerNumber.Equals(string.Empty))
-				return Model.Registers.Customer.CustomerNumberResults.OK;
+				return Model.Registers.Customer.CustomerNumberResults.FreeToUse;
 
 			// The check result comes back through the output parameter "Result", not as a row or
 			// scalar.

@@ -251,15 +251,15 @@ namespace Quavozo.K2.Server.Registers
 
             switch (SearchType)
             {
-                case Model.Registers.Supplier.SupplierSearchModes.ALL:
+                case Model.Registers.Supplier.SupplierSearchModes.All:
                     searchMode = "ALL";
                     break;
 
-                case Model.Registers.Supplier.SupplierSearchModes.NAME:
+                case Model.Registers.Supplier.SupplierSearchModes.Name:
                     searchMode = "NAME";
                     break;
 
-                case Model.Registers.Supplier.SupplierSearchModes.REFERENCE:
+                case Model.Registers.Supplier.SupplierSearchModes.Reference:
                     searchMode = "REFERENCE";
                     break;
             }
@@ -356,34 +356,34 @@ namespace Quavozo.K2.Server.Registers
         /// Mode names are sent as upper-case text equal to the enum names; a mode not listed leaves
         /// SearchMode null.
         /// </summary>
-        public DataSet GetAllEmployees(int OFF_Id, int SUP_Id, string SearchText, Employee.EmployeeSearchModes SearchMode, bool ShowInactive)
+        public DataSet GetAllEmployees(int OFF_Id, int SUP_Id, string SearchText, Model.Registers.Employees.Employee.EmployeeSearchModes SearchMode, bool ShowInactive)
         {
             string searchMode = null;
 
             switch (SearchMode)
             {
-                case Employee.EmployeeSearchModes.CALLNO:
+                case Model.Registers.Employees.Employee.EmployeeSearchModes.CallNumber:
                     searchMode = "CALLNO";
                     break;
 
-                case Employee.EmployeeSearchModes.EMPNO:
+                case Model.Registers.Employees.Employee.EmployeeSearchModes.EmployeeNo:
                     searchMode = "EMPNO";
                     break;
 
-                case Employee.EmployeeSearchModes.FIRSTNAME:
+                case Model.Registers.Employees.Employee.EmployeeSearchModes.FirstName:
                     searchMode = "FIRSTNAME";
                     break;
 
-                case Employee.EmployeeSearchModes.LASTNAME:
+                case Model.Registers.Employees.Employee.EmployeeSearchModes.LastName:
                     searchMode = "LASTNAME";
                     break;
 
-                case Employee.EmployeeSearchModes.PERSONALNO:
+                case Model.Registers.Employees.Employee.EmployeeSearchModes.PersonalNumber:
                     searchMode = "PERSONALNO";
                     break;
 
 
-                case Employee.EmployeeSearchModes.ALL:
+                case Model.Registers.Employees.Employee.EmployeeSearchModes.All:
                     searchMode = "ALL";
                     break;
             }
@@ -425,25 +425,25 @@ namespace Quavozo.K2.Server.Registers
 
             switch (SearchMode)
             {
-                case Model.Registers.Vehicle.VehicleSearchTypes.NAME:
+                case Model.Registers.Vehicle.VehicleSearchTypes.Name:
                     searchMode = "NAME";
                     break;
 
-                case Model.Registers.Vehicle.VehicleSearchTypes.NUMBER:
+                case Model.Registers.Vehicle.VehicleSearchTypes.Number:
                     searchMode = "NUMBER";
                     break;
 
-                case Model.Registers.Vehicle.VehicleSearchTypes.BRAND:
+                case Model.Registers.Vehicle.VehicleSearchTypes.Brand:
                     searchMode = "BRAND";
                     break;
 
-                case Model.Registers.Vehicle.VehicleSearchTypes.MODEL:
+                case Model.Registers.Vehicle.VehicleSearchTypes.Model:
                     searchMode = "MODEL";
                     break;
 
                 // The licence plate mode is sent as "REGNO", the only mode whose text differs from
                 // its enum name.
-                case Model.Registers.Vehicle.VehicleSearchTypes.LICENSEPLATENO:
+                case Model.Registers.Vehicle.VehicleSearchTypes.RegNo:
                     searchMode = "REGNO";
                     break;
             } 

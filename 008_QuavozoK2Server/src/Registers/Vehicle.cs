@@ -7,7 +7,6 @@ namespace Quavozo.K2.Server.Registers
     using Quavozo.Utility;
 
     using Quavozo.K2.Model;
-    using Quavozo.K2.Server;
 
 
 
@@ -529,7 +528,7 @@ namespace Quavozo.K2.Server.Registers
 
             // Working sessions are saved here, but LoadDataSet never fills them; they are read
             // through GetWorkingSessions.
-            foreach (WorkingSession item in mod.WorkingSessions)
+            foreach (Model.WorkingSession item in mod.WorkingSessions)
             {
                 item.WSE_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
@@ -661,7 +660,7 @@ namespace Quavozo.K2.Server.Registers
         /// <param name="OFF_Id">Organisation Entity Identity</param>
         /// <param name="VHC_Id">Vehicle Identity</param>
         /// <returns>A list of WorkingSessions</returns>
-        public List<WorkingSession> GetWorkingSessions(int OFF_Id, int VHC_Id, DateTime StartDate, DateTime StopDate)
+        public List<Model.WorkingSession> GetWorkingSessions(int OFF_Id, int VHC_Id, DateTime StartDate, DateTime StopDate)
         {
             // The dates are passed through unchanged, and only the first table is mapped.
             DataSet dataSet = this.ExecuteDataSet("k2_vhc_get_vehicle_working_sessions",
@@ -674,11 +673,11 @@ namespace Quavozo.K2.Server.Registers
                 "StopDate",
                 StopDate);
 
-            List<WorkingSession> returnList = new List<WorkingSession>();
+            List<Model.WorkingSession> returnList = new List<Model.WorkingSession>();
 
             foreach (DataRow dataRow in dataSet.Tables[0].Rows)
             {
-                WorkingSession item = new WorkingSession();
+                Model.WorkingSession item = new Model.WorkingSession();
                 item.Load(dataRow);
                 returnList.Add(item);
             }

@@ -7,7 +7,6 @@ namespace Quavozo.K2.Server.Registers
     using Quavozo.Utility;
 
     using Quavozo.K2.Model;
-    using Quavozo.K2.Server;
 
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace Quavozo.K2.Server.Settings {
         /// handle both null and an empty list. All filters go unchanged to the procedure, which
         /// decides what a null or empty filter means.
         /// </summary>
-        public List<MessageProxyLog> Search(int OFF_Id, DateTime from, DateTime to, string MPL_Sender, string MPL_Receiver, string contains, bool errorsOnly) {
+        public List<Model.MessageProxyLog> Search(int OFF_Id, DateTime from, DateTime to, string MPL_Sender, string MPL_Receiver, string contains, bool errorsOnly) {
             DataSet ds = ExecuteDataSet("k2_mpl_search",
                     "OFF_Id", OFF_Id,
                     "From", from,
@@ -25,10 +25,10 @@ namespace Quavozo.K2.Server.Settings {
 
             if (Util.DataSetNothing(ds)) return null;
 
-            List<MessageProxyLog> returnList = new List<MessageProxyLog>();
+            List<Model.MessageProxyLog> returnList = new List<Model.MessageProxyLog>();
 
             foreach (DataRow dr in ds.Tables[0].Rows) {
-                MessageProxyLog mpl = new MessageProxyLog();
+                Model.MessageProxyLog mpl = new Model.MessageProxyLog();
                 mpl.Load(dr);
                 returnList.Add(mpl);
             }

@@ -584,10 +584,10 @@ namespace Quavozo.K2.Server.Settings
                 case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityName:
                     modeAsString = "CITYNAME";
                     break;
-                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.UserDefinedCities:
+                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityIsUserData:
                     modeAsString = "CITYISUSERDATA";
                     break;
-                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.UserDefinedDistances:
+                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityHasUserDistances:
                     modeAsString = "CITYHASUSERDISTANCES";
                     break;
                 default:

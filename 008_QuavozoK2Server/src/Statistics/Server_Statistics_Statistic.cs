@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Quavozo.K2.Model;
-using Quavozo.K2.Model.Statistics;
 using Quavozo.K2.Server.Statistics;
 using Quavozo.Utility;
 

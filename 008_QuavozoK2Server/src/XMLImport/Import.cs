@@ -25,7 +25,7 @@ namespace Quavozo.K2.Server.XMLImport
         private int? _DTT_Id;
 
 
-        private Dictionary<int, DynamicTerminology> _terminology = new Dictionary<int, DynamicTerminology>();
+        private Dictionary<int, Utility.Terminology.DynamicTerminology> _terminology = new Dictionary<int, Utility.Terminology.DynamicTerminology>();
 
         /// <summary>
         /// One link in a deleteCascades chain, written as "Table=join condition". The first link's
@@ -496,7 +496,7 @@ namespace Quavozo.K2.Server.XMLImport
         {
             if (!_terminology.ContainsKey(DTT_Id))
             {
-                _terminology[DTT_Id] = new DynamicTerminology(OFF_Id, DTT_Id, this);
+                _terminology[DTT_Id] = new Utility.Terminology.DynamicTerminology(OFF_Id, DTT_Id, this);
                 _terminology[DTT_Id].LoadTerminologyAndWait();
             }
 

@@ -67,7 +67,7 @@ namespace Quavozo.K2.Server.Economy.Invoices
         public int GetOpenOrCreateInvoicePeriod(int OFF_Id, int USR_Id, int REG_Id, DateTime INP_InvoiceFromDate, DateTime INP_InvoiceUntilDate)
         {
             DataSet ds = ExecuteDataSet("k2_inv_get_open_or_create_invoice_period", "OFF_Id",  OFF_Id, "USR_Id",
-                                                      USR_Id, "IPT_Id", (int)InvoicePeriodType.ProJustiNummer, "REG_Id", NullIfZeroOrEmpty(REG_Id),
+                                                      USR_Id, "IPT_Id", (int)Model.Tables.IPT_InvoicePeriodType.Certificate, "REG_Id", NullIfZeroOrEmpty(REG_Id),
                                                       "INP_InvoiceFromDate", INP_InvoiceFromDate, "INP_InvoiceUntilDate", INP_InvoiceUntilDate);
             // An empty result returns 0, so callers must treat 0 as no period. Otherwise the
             // INP_Id of the first row is returned.

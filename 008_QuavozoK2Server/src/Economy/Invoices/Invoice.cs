@@ -46,31 +46,31 @@ namespace Quavozo.K2.Server.Economy.Invoices
 			mode = null;
 			switch (SearchMode)
 			{
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodCompanyCode:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.CustomerCode:
 					mode = "CUSCODE";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodCompanyName:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.CustomerName:
 					mode = "CUSNAME";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodInvPNo:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.INP_Id:
 					mode = "INPID";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodInvoiceNumber:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.InvoiceNo:
 					mode = "INVNO";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodDeliveryNumber:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.DEL_Id:
 					mode = "DELID";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodTransportOrderNumber:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.FreightBillNo:
 					mode = "FREIGHTBILL";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodNoInterest:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.NoInterest:
 					mode = "NOINTEREST";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodNoReminder:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.NoReminder:
 					mode = "NOREMINDER";
 					break;
-				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.IPeriodOwnPeriodNumber:
+				case Quavozo.K2.Model.Economy.Invoices.Invoice.SearchModes.PeriodNo:
 					mode = "PERIODNO";
 					break;
 			}

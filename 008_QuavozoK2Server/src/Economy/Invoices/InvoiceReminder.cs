@@ -94,16 +94,16 @@ namespace Quavozo.K2.Server.Economy.Invoices
                 case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.CustomerName:
                     searchMode = "CUSNAME";
                     break;
-                case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.PickupOrderId:
+                case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.IRO_Id:
                     searchMode = "IROID";
                     break;
                 case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.InvoiceNo:
                     searchMode = "INVNO";
                     break;
-                case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.DeliveryId:
+                case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.DEL_Id:
                     searchMode = "DELID";
                     break;
-                case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.FreightBill:
+                case K2.Model.Economy.Invoices.InvoiceReminder.SearchModes.FreightBillNo:
                     searchMode = "FREIGHTBILL";
                     break;
             }

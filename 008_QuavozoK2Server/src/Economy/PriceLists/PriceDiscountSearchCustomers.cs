@@ -52,13 +52,13 @@ namespace Quavozo.K2.Server.Economy.PriceLists
                 case SearchModes.CustomerCode:
                     tSearchMode = "CUSTOMERCODE";
                     break;
-                case SearchModes.CustomerName:
+                case SearchModes.Name:
                     tSearchMode = "NAME";
                     break;
-                case SearchModes.CustomerAddress:
+                case SearchModes.Street:
                     tSearchMode = "STREET";
                     break;
-                case SearchModes.CustomerOrganizationNumber:
+                case SearchModes.OrganisationNumber:
                     tSearchMode = "ORGANISATIONNUMBER";
                     break;
                 default:

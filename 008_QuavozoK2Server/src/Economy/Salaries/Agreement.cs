@@ -208,19 +208,19 @@ namespace Quavozo.K2.Server.Economy.Salaries
             // does not change that text.
             switch (SearchMode)
             {
-                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.CallNo:
+                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.CallNumber:
                     Mode = "CALLNO";
                     break;
-                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.EmpNo:
+                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.EmployeeNo:
                     Mode = "EMPNO";
                     break;
-                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.FistName:
+                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.FirstName:
                     Mode = "FIRSTNAME";
                     break;
                 case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.LastName:
                     Mode = "LASTNAME";
                     break;
-                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.PersonalNo:
+                case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.PersonalNumber:
                     Mode = "PERSONALNO";
                     break;
                 case Quavozo.K2.Model.Registers.Employees.Employee.EmployeeSearchModes.All:

@@ -19,18 +19,18 @@ namespace Quavozo.K2.Server.Economy.Salaries {
 			// receives a null search mode.
 			string modeText = null;
 			switch (SearchMode) {
-				case Model.Economy.Salaries.Salary.SearchModes.FirstName:
+				case Model.Economy.Salaries.Salary.SearchModes.EmpFirstName:
 					modeText = "EMPFIRSTNAME"; 
 					break;
-				case Model.Economy.Salaries.Salary.SearchModes.LastName:
+				case Model.Economy.Salaries.Salary.SearchModes.EmpLastName:
 					modeText = "EMPLASTNAME"; 
 					break;
-				case Model.Economy.Salaries.Salary.SearchModes.SapId:
+				case Model.Economy.Salaries.Salary.SearchModes.SAP_Id:
 					modeText = "SAPID"; 
 					break;
 				// The AllInDateSpan mode is the one that relies on DateFrom and DateTo rather than
 				// on SearchKey.
-				case Model.Economy.Salaries.Salary.SearchModes.AllInDateSpan:
+				case Model.Economy.Salaries.Salary.SearchModes.AllInDatespan:
 					modeText = "ALLINDATESPAN"; 
 					break;
 			}

@@ -59,7 +59,7 @@ namespace Quavozo.K2.Server.Economy.SupplierBills
             // Any mode other than AllActive or DateRange sends an empty string. The dates are
             // passed whatever the mode.
             var b = (mode == Quavozo.K2.Model.Economy.SupplierBills.ResourceLoan.SearchMode.AllActive ? "ALLACTIVE" :
-                (mode == Quavozo.K2.Model.Economy.SupplierBills.ResourceLoan.SearchMode.DateRange ? "DATE" : ""));
+                (mode == Quavozo.K2.Model.Economy.SupplierBills.ResourceLoan.SearchMode.Date ? "DATE" : ""));
 
             return ExecuteDataSet("k2_rlo_get_all", "OFF_Id", OFF_Id, "SearchMode", b,
                 "DateFrom", fromDate, "DateTo", untilDate);
