@@ -274,7 +274,7 @@ namespace Quavozo.K2.Server.Dispatching.ShipmentLists
             return ExecuteNonQuery("k2_sw_list_add_assignment_list_shipments",
                 "OFF_Id", OFF_Id,
                 "ALI_Id", ALI_Id,
-                "OfficeIdAndIds=tableType:OfficeIdAndId", dt);
+                "OfficeIdAndIds=tabletype:OfficeIdAndId", dt);
         }
 
         /// <summary>
