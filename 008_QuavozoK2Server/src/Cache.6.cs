@@ -114,10 +114,6 @@ namespace Quavozo.K2.Server
                                         container.Items.Add(new CustomerReference(row));
                                         break;
                                     case RefreshDataMessage.DataTypes.ProjectNumbers:
-                                        // The class name does not match the data type name here.
-                                        // CustomerReferenceType rows are built as ProjectNumber
-                                        // objects, so code that reads this container must expect
-                                        // ProjectNumber items.
                                         container.Items.Add(new ProjectNumber(row));
                                         break;
                                     case RefreshDataMessage.DataTypes.NotificationPreferences:
@@ -181,8 +177,6 @@ namespace Quavozo.K2.Server
                                         container.Items.Add(new PodSetting(row));
                                         break;
                                     case RefreshDataMessage.DataTypes.BillAdditionImports:
-                                        // BillAdditionImportColumns rows become BillAdditionImport
-                                        // objects. The data type name and the class name differ.
                                         container.Items.Add(new BillAdditionImport(row));
                                         break;
                                     case RefreshDataMessage.DataTypes.BillAdditionImportFormats:
@@ -219,7 +213,6 @@ namespace Quavozo.K2.Server
                                         container.Items.Add(new PriceServiceType(row));
                                         break; 
                                     case RefreshDataMessage.DataTypes.ApplicationUsers:
-                                        // The User data type maps to the ApplicationUser class.
                                         container.Items.Add(new ApplicationUser(row, container.OFF_Id));
                                         break;     
                                     
@@ -424,9 +417,6 @@ namespace Quavozo.K2.Server
                                         container.Items.Add(new MessageGroup(row));
                                         break;
                                         case RefreshDataMessage.DataTypes.CustomerCostPools:
-                                        // CostPoolOrderConsolidationType rows are built as
-                                        // CustomerCostPool objects, so code that reads this
-                                        // container must expect CustomerCostPool items.
                                         container.Items.Add(new CustomerCostPool(row));
                                         break;
                                         case RefreshDataMessage.DataTypes.CustomerStatisticalGroups:
@@ -479,7 +469,6 @@ namespace Quavozo.K2.Server
                                         break;
                                         
                                         case RefreshDataMessage.DataTypes.CompactCustomers:
-                                        // CompactCustomerInfo rows become CompactCustomer objects.
                                         container.Items.Add(new CompactCustomer(row));
                                         break;
                                         case RefreshDataMessage.DataTypes.AccountsReceivableGroups:
@@ -513,9 +502,6 @@ namespace Quavozo.K2.Server
                                         container.Items.Add(new ConsignmentCostSplit(row));
                                         break;
                                         case RefreshDataMessage.DataTypes.PaymentImporters:
-                                        // The Payment data type builds PaymentImporter objects.
-                                        // This is a separate case from PaymentImport further down,
-                                        // which builds PaymentImport objects.
                                         container.Items.Add(new PaymentImporter(row));
                                         break;
                                         case RefreshDataMessage.DataTypes.OrderReceptionRules:
@@ -543,10 +529,6 @@ namespace Quavozo.K2.Server
                                         container.Items.Add(new SupplierBillExport(row));
                                        break;
                                        case RefreshDataMessage.DataTypes.SupplierBillIntervals:
-                                        // The Carrier data types build SupplierBill classes:
-                                        // CarrierInterval makes SupplierBillInterval,
-                                        // CarrierPeriodType makes SupplierBillPeriodType, and
-                                        // CarrierExportTypes makes SupplierBillExportType.
                                         container.Items.Add(new SupplierBillInterval(row));
                                        break;
                                        case RefreshDataMessage.DataTypes.SupplierBillPeriodTypes:

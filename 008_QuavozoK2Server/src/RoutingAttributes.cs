@@ -6,7 +6,7 @@ namespace Quavozo.K2.Server
 	public class RoutingAttributes : DatabaseAccess
 	{
 		/// <summary>
-		/// Items with a save action other than Modify or Delete are skipped. Rows are processed one
+		/// Items with a save action other than Save or Delete are skipped. Rows are processed one
 		/// at a time with no transaction, so a failure partway leaves earlier items saved.
 		/// </summary>
 		public void Save(List<RoutingAttribute> models)

@@ -235,7 +235,7 @@ namespace Quavozo.K2.Server.Economy
             foreach (Model.CurrencyRate modDate in mod._rates)
             {
                 modDate.CRA_CUR_Id_From = mod.CUR_Id;
-                // Only Edit and Delete act. Rates with any other SaveAction are left as they are.
+                // Only Save and Delete act. Rates with any other SaveAction are left as they are.
                 switch (modDate.SaveAction)
                 {
                     case ModelBase.SaveActions.Save:

@@ -163,7 +163,7 @@ namespace Quavozo.K2.Server.Economy
             foreach(GeoZoneZipCode z in mod.GeoZoneZipCodes)
             {
                 z.GZZ_GZO_Id = mod.GZO_Id;
-                // Only Changed and Deleted rows cause a database call. Rows with any other
+                // Only Save and Delete rows cause a database call. Rows with any other
                 // SaveAction are left as they are.
                 switch(z.SaveAction)
                 {

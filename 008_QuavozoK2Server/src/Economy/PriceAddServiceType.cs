@@ -138,7 +138,7 @@ namespace Quavozo.K2.Server.Economy
             {
                     // Every link row is given the parent id, including rows that are not written.
                     priceServicePsa.PSA_PAT_Id = mod.PAT_Id;
-                    // Only Insert and Delete are acted on. Items with any other SaveAction are
+                    // Only Save and Delete are acted on. Items with any other SaveAction are
                     // left as they are.
                     switch (priceServicePsa.SaveAction)
                 {

@@ -182,7 +182,7 @@ namespace Quavozo.K2.Server.Economy
                 "PCC_ManualSelection",mod.PCC_ManualSelection
 
             );
-            // Only Insert and Delete reach the database. Sub items with any other SaveAction are
+            // Only Save and Delete reach the database. Sub items with any other SaveAction are
             // left untouched.
             foreach (PriceCollectionCalculationSubItem priceCollectionCalculationSubItem in mod.PriceCollectionCalculationSubItems )
             {

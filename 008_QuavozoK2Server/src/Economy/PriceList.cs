@@ -188,7 +188,7 @@ namespace Quavozo.K2.Server.Economy
         /// <summary>
         /// Writes the list first, then its children. Each child is written under the id just
         /// returned, so parents must be saved before their children. After each write or delete the
-        /// item's SaveAction goes back to Select, so a second Save does not repeat it.
+        /// item's SaveAction goes back to Nothing, so a second Save does not repeat it.
         /// </summary>
         public void Save(Model.PriceList mod)
         {
@@ -290,7 +290,7 @@ namespace Quavozo.K2.Server.Economy
                 }
             }
             // The products and collections of a service type are written only when the type itself
-            // is marked InsertOrUpdate. Pending child changes under a type left at Select or
+            // is marked Save. Pending child changes under a type left at Nothing or
             // marked Delete are not sent.
             foreach (PriceListServiceType o in mod.PriceListServiceTypes)
             {
@@ -368,7 +368,7 @@ namespace Quavozo.K2.Server.Economy
                                         "PCO_MinimumDistance", o2.PCO_MinimumDistance,
                                         "PCO_MaximumDistance", o2.PCO_MaximumDistance);
                                     // Calculations are written only as part of a collection marked
-                                    // InsertOrUpdate.
+                                    // Save.
                                     foreach (PriceCollectionMemberCalculation o3 in o2.PriceCollectionMemberCalculations)
                                     {
                                         // Unlike the other levels, the id is reset before the
@@ -409,7 +409,7 @@ namespace Quavozo.K2.Server.Economy
                         break;
                 }
             }
-            // Only InsertOrUpdate is handled here. Calculations marked Delete or Select are passed
+            // Only Save is handled here. Calculations marked Delete or Nothing are passed
             // over, and PCC_Id is kept even if the item came from another list.
             foreach (Model.PriceCollectionCalculation o in mod.PriceCollectionCalculations)
             {

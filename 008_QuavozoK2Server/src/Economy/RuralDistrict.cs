@@ -164,7 +164,7 @@ namespace Quavozo.K2.Server.Economy
             {
                 record.RDG_RDI_Id = mod.RDI_Id;
 
-                // Only New and Delete rows are written. Rows with any other SaveAction are
+                // Only Save and Delete rows are written. Rows with any other SaveAction are
                 // skipped, so changes to existing rows are not sent.
                 switch (record.SaveAction)
                 {
@@ -185,7 +185,7 @@ namespace Quavozo.K2.Server.Economy
             {
                 record.RDZ_RDI_Id = mod.RDI_Id;
 
-                // The same New/Delete handling as for the geo zones above.
+                // The same Save/Delete handling as for the geo zones above.
                 switch (record.SaveAction)
                 {
                     case K2.Model.ModelBase.SaveActions.Save:

@@ -166,8 +166,8 @@ namespace Quavozo.K2.Server.Economy
         #region ServiceTimes
 
         /// <summary>
-        /// Only ToInsert and ToDelete do anything; any other SaveAction leaves the model and its
-        /// links untouched. Links are only written under ToInsert.
+        /// Only Save and Delete do anything; any other SaveAction leaves the model and its
+        /// links untouched. Links are only written under Save.
         /// </summary>
         public void SavePriceServiceTime(PriceServiceTime model)
         {
@@ -412,7 +412,7 @@ namespace Quavozo.K2.Server.Economy
                                              "PVT_AvailInternet", mod.PVT_AvailInternet,
                                             });
 
-            // A link whose SaveAction is neither ToInsert nor ToDelete is only re-pointed at this
+            // A link whose SaveAction is neither Save nor Delete is only re-pointed at this
             // vehicle type and is not written.
             foreach (PriceServiceVehicle m0 in mod.PriceServiceVehicles)
             {

@@ -118,7 +118,7 @@ namespace Quavozo.K2.Server.Economy
 
       foreach (var tzc in mod.TariffZoneCombinations)
       {
-        // Only Update and Delete reach the database; any other save action leaves the combination
+        // Only Save and Delete reach the database; any other save action leaves the combination
         // as it is.
         switch (tzc.SaveAction)
         {

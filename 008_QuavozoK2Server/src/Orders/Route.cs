@@ -161,7 +161,7 @@ namespace Quavozo.K2.Server.Orders
         /// <summary>
         /// The header is saved first because every child row needs the ROU_Id it returns; a new
         /// route comes back with its assigned id. The (int) cast throws if the procedure returns no
-        /// value. For child rows, only New and Delete reach the database.
+        /// value. For child rows, only Save and Delete reach the database.
         /// </summary>
         public void Save(Quavozo.K2.Model.Route mod)
         {

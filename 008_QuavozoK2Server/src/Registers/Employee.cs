@@ -302,7 +302,7 @@ namespace Quavozo.K2.Server.Registers
             {
                 ws.WSE_EMP_Id = mod.EMP_Id;
                 ws.WSE_EMP_OFF_Id = mod.OFF_Id;
-                // Only Update and Delete are handled. Sessions with any other save action are left
+                // Only Save and Delete are handled. Sessions with any other save action are left
                 // untouched.
                 switch (ws.SaveAction)
                 {
@@ -342,7 +342,7 @@ namespace Quavozo.K2.Server.Registers
                 }
             }
             // Devices are not restamped with this employee's id; each keeps the ACD_EMP_Id it
-            // already carries. As with sessions, only Update and Delete are acted on.
+            // already carries. As with sessions, only Save and Delete are acted on.
             foreach (var acd in mod.ActiveDevices)
             {
 

@@ -16,7 +16,7 @@ namespace Quavozo.K2.Server.Registers
         {
             foreach (Model.RegisterAttachment mod in models)
             {
-                // Only Insert and Delete are handled. Models with any other SaveAction are left
+                // Only Save and Delete are handled. Models with any other SaveAction are left
                 // untouched and not written.
                 switch (mod.SaveAction)
                 {

@@ -94,7 +94,7 @@ namespace Quavozo.K2.Server.Registers
             {
                 Model.OfficeResourcePricing orp = new Model.OfficeResourcePricing();
                 // A null ORP_Id marks an office with no pricing yet; only its office keys are set,
-                // leaving ORP_Id 0 so the save treats it as new when its action is Add.
+                // leaving ORP_Id 0 so the save treats it as new when its action is Save.
                 if (rowORP["ORP_Id"] != System.DBNull.Value)
                 {
                     orp.Load(rowORP);
@@ -140,7 +140,7 @@ namespace Quavozo.K2.Server.Registers
             foreach (OfficeResourcePricing orp in mod.OfficeResourcePricings)
             {
                 orp.ORP_RPS_Id = mod.RPS_Id;
-                // Only pricings marked Add are written; others keep their ids and still pass those
+                // Only pricings marked Save are written; others keep their ids and still pass those
                 // ids to their factors.
                 if (orp.SaveAction == Model.ModelBase.SaveActions.Save)
                 {
@@ -162,7 +162,7 @@ namespace Quavozo.K2.Server.Registers
                 foreach (ResourcePriceServiceTypeFactor rpt in orp.ResourcePriceServiceTypeFactors)
                 {
                     rpt.RPF_ORP_Id = orp.ORP_Id;
-                    // Only factors marked Add or Delete reach the database. A new factor takes the
+                    // Only factors marked Save or Delete reach the database. A new factor takes the
                     // pricing's ORP_OFF_Id and ORP_Id.
                     if (rpt.SaveAction == Model.ModelBase.SaveActions.Save)
                     {

@@ -109,7 +109,7 @@ namespace Quavozo.K2.Server.Settings {
                     "CGR_CreditFinalShipmentWithCompletePodOnly", mod.CGR_CreditFinalShipmentWithCompletePodOnly);
 
             // Every child gets the group's id before dispatch, including children marked Delete or
-            // None, so new children of a new group point at the right row.
+            // Nothing, so new children of a new group point at the right row.
             foreach (var csst in mod.ConsignmentGroupServiceTypes) {
                 csst.CGS_CGR_Id = mod.CGR_Id;
                 switch (csst.SaveAction) {

@@ -186,7 +186,7 @@ namespace Quavozo.K2.Server.Settings
                 // Stamped on every search column, even those with no save action, so the in-memory
                 // children all point at the current parent.
                 pcs.ISS_IOS_Id = mod.IOS_Id;
-                // Only Update and Delete reach the database; any other action leaves the stored
+                // Only Save and Delete reach the database; any other action leaves the stored
                 // row as it is.
                 switch (pcs.SaveAction)
                 {

@@ -415,7 +415,7 @@ namespace Quavozo.K2.Server.Settings
       foreach (OfficeReport itm in mod.OfficeReports)
       {
 
-        // Items marked NoChanges cause no database call, and an empty list causes none at all. The
+        // Items marked Nothing cause no database call, and an empty list causes none at all. The
         // SaveAction value itself is not sent; the procedure receives only the office, report and
         // ROB ids.
         if (itm.SaveAction != ModelBase.SaveActions.Nothing)

@@ -228,7 +228,7 @@ namespace Quavozo.K2.Server.Settings
                 // saved.
                 colMod.OCO_OCS_Id = mod.OCS_Id;
 
-                // Only Add and Delete reach the database. Columns with any other SaveAction are
+                // Only Save and Delete reach the database. Columns with any other SaveAction are
                 // not written.
                 switch (colMod.SaveAction)
                 {

@@ -164,7 +164,7 @@ namespace Quavozo.K2.Server.Settings
                 // Set on every column, whatever its save action, so columns that were not saved
                 // also carry the current parent id.
                 pcs.PCL_PSE_Id = mod.PSE_Id;
-                // Only Update and Delete write anything; any other save action leaves the column
+                // Only Save and Delete write anything; any other save action leaves the column
                 // in the database as it is.
                 switch (pcs.SaveAction)
                 {

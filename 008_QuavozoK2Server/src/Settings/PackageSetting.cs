@@ -169,7 +169,7 @@ namespace Quavozo.K2.Server.Settings
                 // layout are linked to the row that was just created, not to id 0.
                 col.PGO_PGS_Id = mod.PGS_Id;
 
-                // Only New and Delete reach the database; a column with any other save action goes
+                // Only Save and Delete reach the database; a column with any other save action goes
                 // through the loop without a call.
                 switch (col.SaveAction)
                 {

@@ -125,7 +125,7 @@ namespace Quavozo.K2.Server.Settings
                 // This is set on every column, even ones about to be deleted, so that new columns
                 // point at a layout inserted a moment earlier.
                 sub.PIO_PIS_Id = mod.PIS_Id;
-                // Only Update and Delete are acted on. Any other SaveAction leaves the column
+                // Only Save and Delete are acted on. Any other SaveAction leaves the column
                 // unsaved and its PIO_Id unchanged.
                 switch (sub.SaveAction)
                 {

@@ -220,7 +220,7 @@ namespace Quavozo.K2.Server.Settings
                 // POX_POT_Id 42.
                 spawnType.POX_POT_Id = mod.POT_Id;
 
-                // Only Add and Delete reach the database. Spawn types with any other SaveAction
+                // Only Save and Delete reach the database. Spawn types with any other SaveAction
                 // are not written.
                 switch (spawnType.SaveAction)
                 {

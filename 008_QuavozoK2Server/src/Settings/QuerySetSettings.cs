@@ -134,7 +134,7 @@ namespace Quavozo.K2.Server.Settings
                 // Each question is pointed at the saved set's id before it is written.
                 Query.QUE_QUS_Id = mod.QUS_Id;
 
-                // Only AddNew and Delete reach the database. Questions with any other save action
+                // Only Save and Delete reach the database. Questions with any other save action
                 // are left untouched here.
                 switch(Query.SaveAction)
                 {

@@ -126,7 +126,7 @@ namespace Quavozo.K2.Server.Economy.Invoices
             {
                 rate.FER_FEG_Id = mod.FEG_Id;
 
-                // Only Insert and Delete reach the database. Rates with any other SaveAction are
+                // Only Save and Delete reach the database. Rates with any other SaveAction are
                 // left untouched, but their rules are still processed below.
                 switch(rate.SaveAction)
                 {

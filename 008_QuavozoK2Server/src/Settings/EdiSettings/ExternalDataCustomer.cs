@@ -87,7 +87,7 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         }
 
         /// <summary>
-        /// Update saves and Delete removes. Any other SaveAction is ignored, and EDC_Id is kept
+        /// Save saves and Delete removes. Any other SaveAction is ignored, and EDC_Id is kept
         /// after a delete.
         /// </summary>
         public void Update(K2.ExternalDataCustomer mod)

@@ -52,7 +52,7 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         }
 
         /// <summary>
-        /// Applies the editor's pending change: Update saves and Delete removes by OFF_Id and
+        /// Applies the editor's pending change: Save saves and Delete removes by OFF_Id and
         /// EFF_Id. Any other SaveAction is ignored, and EFF_Id is kept after a delete.
         /// </summary>
         public void Update(K2.ExternalDataFormatTextField mod)

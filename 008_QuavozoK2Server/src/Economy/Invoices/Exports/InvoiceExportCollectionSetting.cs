@@ -149,7 +149,7 @@ namespace Quavozo.K2.Server.Economy.Invoices.Exports
             for (int i = mod.InvoiceExports.Count - 1; i >= 0; i--)
             {
                 var se = mod.InvoiceExports[i];
-                // Skip leaves the entry untouched. Only a Delete that succeeds removes the entry;
+                // Nothing leaves the entry untouched. Only a Delete that succeeds removes the entry;
                 // after a failed delete the entry stays in the list, still marked Delete.
                 switch (se.SaveAction)
                 {
