@@ -4,7 +4,7 @@ using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Quavozo.K2.Server;
-using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.K2.Api
 {

@@ -5,7 +5,7 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
 using Quavozo.K2.Server;
-using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.K2.Api
 {

@@ -16,11 +16,11 @@ namespace Quavozo.K2.Server.Registers
         {
             foreach (Model.RegisterAttachment mod in models)
             {
-                // Only Insert and Delete are handled. Models with any other SaveAction are left
+                // Only Save and Delete are handled. Models with any other SaveAction are left
                 // untouched and not written.
                 switch (mod.SaveAction)
                 {
-                    case SaveActions.Insert:
+                    case SaveActions.Save:
 
                         // The returned int id replaces REA_Id. The (object) cast lets ?? fall back
                         // to DBNull.Value, so a null byte array is sent as a database NULL.

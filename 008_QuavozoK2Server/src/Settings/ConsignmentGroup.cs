@@ -109,7 +109,7 @@ namespace Quavozo.K2.Server.Settings {
                     "CGR_CreditFinalShipmentWithCompletePodOnly", mod.CGR_CreditFinalShipmentWithCompletePodOnly);
 
             // Every child gets the group's id before dispatch, including children marked Delete or
-            // None, so new children of a new group point at the right row.
+            // Nothing, so new children of a new group point at the right row.
             foreach (var csst in mod.ConsignmentGroupServiceTypes) {
                 csst.CGS_CGR_Id = mod.CGR_Id;
                 switch (csst.SaveAction) {
@@ -133,7 +133,7 @@ namespace Quavozo.K2.Server.Settings {
                         // in the list, still marked Delete.
                         csst.CGS_Id = 0;
                         break;
-                    case Model.ModelBase.SaveActions.None:
+                    case Model.ModelBase.SaveActions.Nothing:
                         break;
 
                 }

@@ -169,11 +169,11 @@ namespace Quavozo.K2.Server.Settings
                 // layout are linked to the row that was just created, not to id 0.
                 col.PGO_PGS_Id = mod.PGS_Id;
 
-                // Only New and Delete reach the database; a column with any other save action goes
+                // Only Save and Delete reach the database; a column with any other save action goes
                 // through the loop without a call.
                 switch (col.SaveAction)
                 {
-                    case ModelBase.SaveActions.New:
+                    case ModelBase.SaveActions.Save:
                         // New columns are always stored as visible, whatever the model holds; the
                         // width and order come from the model.
                         col.PGO_Id = (int)ExecuteScalar("k2_pgs_save_column", new object[] { "OFF_Id", col.OFF_Id, "PGO_Id", col.PGO_Id, "PGO_PGC_Id", col.PGO_PGC_Id, "PGO_PGS_Id", col.PGO_PGS_Id, "PGO_Width", col.PGO_Width, "PGO_Order", col.PGO_Order, "PGO_Visible", true });
@@ -298,7 +298,7 @@ namespace Quavozo.K2.Server.Settings
 
                 switch (col.SaveAction)
                 {
-                    case ModelBase.SaveActions.New:
+                    case ModelBase.SaveActions.Save:
                         // Here the office comes from the parent setting, while a delete uses the
                         // column's own office.
                         col.SHO_Id = (int)ExecuteScalar("k2_shs_save_column", new object[] { "OFF_Id", mod.OFF_Id, "SHO_Id", col.SHO_Id, "SHO_SHC_Id", col.SHO_SHC_Id, "SHO_SHS_Id", col.SHO_SHS_Id, "SHO_Order", col.SHO_Order, "SHO_Width", col.SHO_Width });
@@ -584,10 +584,10 @@ namespace Quavozo.K2.Server.Settings
                 case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityName:
                     modeAsString = "CITYNAME";
                     break;
-                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.UserDefinedCities:
+                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityIsUserData:
                     modeAsString = "CITYISUSERDATA";
                     break;
-                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.UserDefinedDistances:
+                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityHasUserDistances:
                     modeAsString = "CITYHASUSERDISTANCES";
                     break;
                 default:

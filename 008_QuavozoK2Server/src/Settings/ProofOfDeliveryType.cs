@@ -220,11 +220,11 @@ namespace Quavozo.K2.Server.Settings
                 // POX_POT_Id 42.
                 spawnType.POX_POT_Id = mod.POT_Id;
 
-                // Only Add and Delete reach the database. Spawn types with any other SaveAction
+                // Only Save and Delete reach the database. Spawn types with any other SaveAction
                 // are not written.
                 switch (spawnType.SaveAction)
                 {
-                    case ModelBase.SaveActions.Add:
+                    case ModelBase.SaveActions.Save:
 
                         // POX_PST_Id alone goes through NullIfZeroOrEmpty; the other ids are sent
                         // as they are. The returned value must be an int and replaces POX_Id.
