@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Quavozo.K2.Server;
+using Quavozo.Utility.Database;
+using DatabaseAccess = Quavozo.Utility.Database.DatabaseAccess;
 using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.K2.Api
@@ -25,6 +28,11 @@ namespace Quavozo.K2.Api
         public const string ServerNamespace = "Quavozo.K2.Server";
 
         private readonly IniFileData _settings;
+
+        /// <summary>
+        /// One call at a time, so that the database errors recorded during a call are its own.
+        /// </summary>
+        private readonly object _callLock = new object();
 
         public Dispatcher(IniFileData settings)
         {
@@ -56,65 +64,68 @@ namespace Quavozo.K2.Api
                 return Error(400, "The body must be the parameter " + parameterType.Name + " as JSON");
             }
 
-            JObject parameter;
+            object[] arguments = new object[method.GetParameters().Length];
             try
             {
-                parameter = JObject.Parse(body);
+                JObject parameter = JObject.Parse(body);
                 parameter.ToObject(parameterType);
+                foreach (ParameterInfo argument in method.GetParameters())
+                {
+                    JProperty property = parameter.Properties().FirstOrDefault(p => string.Equals(p.Name, argument.Name, StringComparison.OrdinalIgnoreCase));
+                    if (property != null)
+                    {
+                        arguments[argument.Position] = property.Value.ToObject(argument.ParameterType);
+                    }
+                    else if (argument.HasDefaultValue)
+                    {
+                        arguments[argument.Position] = argument.DefaultValue;
+                    }
+                    else if (argument.ParameterType.IsValueType)
+                    {
+                        arguments[argument.Position] = Activator.CreateInstance(argument.ParameterType);
+                    }
+                }
             }
-            catch (JsonException e)
+            catch (Exception e) when (e is JsonException || e is ArgumentException || e is FormatException || e is InvalidCastException)
             {
                 return Error(400, "The body does not bind to " + parameterType.Name + ": " + e.Message);
             }
 
-            object[] arguments = new object[method.GetParameters().Length];
-            foreach (ParameterInfo argument in method.GetParameters())
+            lock (_callLock)
             {
-                JProperty property = parameter.Properties().FirstOrDefault(p => string.Equals(p.Name, argument.Name, StringComparison.OrdinalIgnoreCase));
-                if (property != null)
+                List<ExecutedCommandInformation> before = DatabaseAccess.ExecutedCommands;
+                try
                 {
-                    arguments[argument.Position] = property.Value.ToObject(argument.ParameterType);
+                    object component = method.IsStatic ? null : Activator.CreateInstance(method.DeclaringType);
+                    object result = method.Invoke(component, arguments);
+                    ExecutedCommandInformation failed = DatabaseAccess.ExecutedCommands
+                        .TakeWhile(c => before.Count == 0 || c != before[0])
+                        .FirstOrDefault(c => c.ErrorMessage != null);
+                    if (failed != null)
+                    {
+                        Console.Error.WriteLine(failed.ErrorMessage);
+                        return Error(500, "The database call failed: " + failed.ErrorMessage);
+                    }
+                    return new DispatchResult { StatusCode = 200, Json = JsonConvert.SerializeObject(result) };
                 }
-                else if (argument.HasDefaultValue)
+                catch (TargetInvocationException e)
                 {
-                    arguments[argument.Position] = argument.DefaultValue;
+                    Util.LogError(e.InnerException, parameterType.FullName);
+                    Console.Error.WriteLine(e.InnerException);
+                    return Error(500, e.InnerException.GetType().Name + ": " + e.InnerException.Message);
                 }
-                else if (argument.ParameterType.IsValueType)
-                {
-                    arguments[argument.Position] = Activator.CreateInstance(argument.ParameterType);
-                }
-            }
-
-            try
-            {
-                object component = method.IsStatic ? null : Activator.CreateInstance(method.DeclaringType);
-                object result = method.Invoke(component, arguments);
-                return new DispatchResult { StatusCode = 200, Json = JsonConvert.SerializeObject(result) };
-            }
-            catch (TargetInvocationException e)
-            {
-                Util.LogError(e.InnerException, parameterType.FullName);
-                return Error(500, e.InnerException.GetType().Name + ": " + e.InnerException.Message);
             }
         }
 
         private static Type FindType(string fullName)
         {
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type type = assembly.GetType(fullName, false);
-                if (type != null)
-                {
-                    return type;
-                }
-            }
-            return null;
+            return Assembly.Load(ParametersNamespace).GetType(fullName, false);
         }
 
         /// <summary>
         /// The component is the longest class name in the area's namespace that begins the name, and
-        /// the rest is a public method of it; of its overloads, the one whose arguments the
-        /// parameter's properties name wins.
+        /// the rest is a public method of it (an overload's parameter class ends in x, xx, ...); of
+        /// its overloads, the one whose arguments the parameter's properties name wins.
         /// </summary>
         private static MethodInfo FindMethod(string area, string componentAndMethod, string[] propertyNames)
         {
@@ -126,7 +137,7 @@ namespace Quavozo.K2.Api
             {
                 string methodName = componentAndMethod.Substring(component.Name.Length);
                 MethodInfo method = component.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
-                    .Where(m => m.Name == methodName)
+                    .Where(m => m.Name == methodName || m.Name == methodName.TrimEnd('x'))
                     .OrderByDescending(m => m.GetParameters().Count(a => propertyNames.Contains(a.Name, StringComparer.OrdinalIgnoreCase)))
                     .ThenBy(m => m.GetParameters().Length)
                     .FirstOrDefault();
