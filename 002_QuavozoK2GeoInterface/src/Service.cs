@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Quavozo.K2.GisProvider;
 using Quavozo.K2.GisProvider.Interfaces;
+using Provider = Quavozo.K2.GisProvider.Provider;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
 

@@ -1,3 +1,4 @@
+using Quavozo.K2.GisProvider.Interfaces;
 using Quavozo.K2.Model.Tables;
 using Quavozo.K2.ServerProxy.Gis;
 using Quavozo.Utility;

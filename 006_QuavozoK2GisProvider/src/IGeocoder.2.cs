@@ -7,7 +7,7 @@ namespace Quavozo.K2.GisProvider
     /// <summary>
     /// Converts between addresses and coordinates through a swappable geocoding engine.
     /// </summary>
-    public interface IGeocoder
+    public partial interface IGeocoder
     {
         int OFF_Id { get; set; }
 

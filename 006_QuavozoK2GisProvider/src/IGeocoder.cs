@@ -8,13 +8,8 @@ namespace Quavozo.K2.GisProvider
     /// Each map service provides its own geocoder. Service picks one by name and also hands it to
     /// the route calculator.
     /// </summary>
-    public interface IGeocoder
+    public partial interface IGeocoder
     {
-        int OFF_Id { get; set; }
-        Address GetCoordinateFromAddress(IAddress adr);
-        Address GetAddressFromCoordinate(ICoordinate coord);
-        List<Address> GetSuggestionsFromAddress(string str);
-        List<Address> GetSuggestionsFromAddress(IAddress adr);
         void LoadHttpDataIntoCache(string urlToCache, string httpData);
     }
 }

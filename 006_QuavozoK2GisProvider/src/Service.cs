@@ -347,6 +347,14 @@ namespace Quavozo.K2.GisProvider
             return (CoordinatePair)this._routeCalculator.CalculateDistanceAndTime(new CoordinatePair(start, end), parameters);
         }
 
+        /// <summary>
+        /// Distance and time between the two addresses with default routing parameters.
+        /// </summary>
+        public CoordinatePair GetTimeBetween(Address addressFrom, Address addressTo)
+        {
+            return GetDistanceAndTime(addressFrom, addressTo, new RoutingParameters());
+        }
+
         public Address GetCoordinateFromAddress(Address adr)
         {
             if (this._geocoder == null) return null;

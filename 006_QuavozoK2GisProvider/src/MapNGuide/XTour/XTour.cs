@@ -1,4 +1,3 @@
-using Quavozo.K2.GisProvider.MapNGuide.Routing;
 using Newtonsoft.Json;
 using System;
 

@@ -175,6 +175,13 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
 		}
 
         /// <summary>
+        /// Replies of this service are not read from an HTTP data cache, so nothing is stored.
+        /// </summary>
+        public void LoadHttpDataIntoCache(string urlToCache, string httpData)
+        {
+        }
+
+        /// <summary>
         /// Splits the address line into street and number; street text is accumulated with a
         /// trailing space that callers trim.
         /// </summary>

@@ -130,7 +130,7 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
                     route.Order = new List<Coordinate>(routeResponse.Result.RoutePath.Points.Length);
                     foreach(Quavozo.K2.GisProvider.Bing.RouteService.Location result in routeResponse.Result.RoutePath.Points)
                     {
-                        Coordinate temp = result;
+                        Coordinate temp = (Coordinate)result;
                         route.Waypoints.Add(temp);
                         route.Order.Add(temp);
                     }

@@ -1,8 +1,8 @@
 using Quavozo.K2.GisProvider.MapNGuide.XLocate;
+using XLocate = Quavozo.K2.GisProvider.MapNGuide.XLocate;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
-using Quavozo.Utility.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -236,6 +236,13 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
         {
             // Always returns null.
             return null;
+        }
+
+        /// <summary>
+        /// Replies of this service are not read from an HTTP data cache, so nothing is stored.
+        /// </summary>
+        public void LoadHttpDataIntoCache(string urlToCache, string httpData)
+        {
         }
 
         /// <summary>

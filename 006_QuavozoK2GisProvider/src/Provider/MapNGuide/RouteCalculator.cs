@@ -1,6 +1,6 @@
 using Quavozo.K2.GisProvider.Interfaces;
-using Quavozo.K2.GisProvider.MapNGuide.TCClass;
 using Quavozo.K2.GisProvider.MapNGuide.XRoute;
+using XRoute = Quavozo.K2.GisProvider.MapNGuide.XRoute;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
 using System;

@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Security;
-using static Quavozo.K2.Model.Models;
 
 namespace Quavozo.K2.GisProvider.Provider.MapNGuide
 {
