@@ -1,6 +1,6 @@
 // Stands in for the outside GIS web services that GisProvider's providers call: Google geocoding
-// and directions, the Cloudmade (OpenStreetMap) geocoding and routing API, and the OnTerra stop
-// optimisation SOAP service. It listens on loopback and computes every answer from the request:
+// and directions, the Cloudmade (OpenStreetMap) geocoding and routing API, the Bing Maps geocode
+// and route SOAP services and the OnTerra stop optimisation SOAP service. It listens on loopback and computes every answer from the request:
 // geocoding places an address by a hash of its text, reverse geocoding names a street after the
 // coordinate, distances are straight great-circle lines driven at a set speed, and the stop
 // order is the nearest next stop.
@@ -59,6 +59,8 @@ namespace GisServices
                     else if (path.Contains("/geocoding/v2/find.")) body = CloudmadeFind(q["query"], q["around"]);
                     else if (path.Contains("/api/0.3/")) body = CloudmadeRoute(path.Split('/').Reverse().Skip(1).First());
                     else if (path.EndsWith("StopOpt.svc")) { body = StopOpt(new StreamReader(ctx.Request.InputStream).ReadToEnd()); type = "text/xml; charset=utf-8"; }
+                    else if (path.EndsWith("GeocodeService.svc")) { body = BingGeocode(XDocument.Parse(new StreamReader(ctx.Request.InputStream).ReadToEnd())); type = "text/xml; charset=utf-8"; }
+                    else if (path.EndsWith("RouteService.svc")) { body = BingRoute(XDocument.Parse(new StreamReader(ctx.Request.InputStream).ReadToEnd())); type = "text/xml; charset=utf-8"; }
                     else { ctx.Response.StatusCode = 404; body = ""; }
                 }
                 catch (Exception e) { ctx.Response.StatusCode = 500; body = e.Message; }
@@ -202,6 +204,74 @@ namespace GisServices
             for (int i = 1; i < points.Count; i++) km += Km(points[i - 1], points[i]);
             return "{\"status\":0,\"route_summary\":{\"total_distance\":" + (int)Math.Round(km * 1000) + ",\"total_time\":" + Seconds(km)
                    + "},\"route_geometry\":[" + string.Join(",", points.Select(p => "[" + N(p[0]) + "," + N(p[1]) + "]")) + "]}";
+        }
+
+        // ---- Bing Maps (SOAP 1.1, data contracts) ----
+
+        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/", BingCommon = "http://dev.virtualearth.net/webservices/v1/common";
+
+        private static string Envelope(XElement body)
+        {
+            return new XElement(Soap + "Envelope", new XElement(Soap + "Body", body)).ToString(SaveOptions.DisableFormatting);
+        }
+
+        private static string Value(XContainer x, string localName)
+        {
+            return x.Descendants().Where(e => e.Name.LocalName == localName).Select(e => e.Value).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Geocode reads the query as "street number zip city ..." (first digit group the number, the
+        /// next the zip code); ReverseGeocode names the street after the location.
+        /// </summary>
+        private static string BingGeocode(XDocument request)
+        {
+            XNamespace contracts = "http://dev.virtualearth.net/webservices/v1/geocode/contracts", g = "http://dev.virtualearth.net/webservices/v1/geocode";
+            bool reverse = request.Descendants().Any(e => e.Name.LocalName == "ReverseGeocode");
+            string[] parts; double[] p; string entity;
+            if (reverse)
+            {
+                p = new[] { double.Parse(Value(request, "Latitude"), Inv), double.Parse(Value(request, "Longitude"), Inv) };
+                parts = ReverseParts(p);
+                entity = "Address";
+            }
+            else
+            {
+                string query = Value(request, "Query");
+                string[] words = query.Split(' ');
+                var digits = words.Where(w => w.Any(char.IsDigit)).ToList();
+                string street = string.Join(" ", words.TakeWhile(w => !w.Any(char.IsDigit)));
+                parts = new[] { street, digits.ElementAtOrDefault(0), digits.ElementAtOrDefault(1), string.Join(" ", words.SkipWhile(w => w != digits.LastOrDefault()).Skip(1)) };
+                p = Place(query);
+                entity = digits.Count > 0 ? "Address" : "Road";
+            }
+            var address = new XElement(BingCommon + "Address",
+                new XElement(BingCommon + "AddressLine", (parts[0] + " " + parts[1]).Trim()), new XElement(BingCommon + "AdminDistrict", ""),
+                new XElement(BingCommon + "CountryRegion", ""), new XElement(BingCommon + "FormattedAddress", (parts[0] + " " + parts[1] + ", " + parts[2] + " " + parts[3]).Trim()),
+                new XElement(BingCommon + "Locality", parts[3]), new XElement(BingCommon + "PostalCode", parts[2] ?? ""));
+            var result = new XElement(BingCommon + "GeocodeResult", address, new XElement(BingCommon + "EntityType", entity),
+                new XElement(BingCommon + "Locations", new XElement(BingCommon + "GeocodeLocation",
+                    new XElement(BingCommon + "Latitude", N(p[0])), new XElement(BingCommon + "Longitude", N(p[1])))));
+            string op = reverse ? "ReverseGeocode" : "Geocode";
+            return Envelope(new XElement(contracts + (op + "Response"), new XElement(contracts + (op + "Result"),
+                new XElement(BingCommon + "ResponseSummary", new XElement(BingCommon + "StatusCode", "Success")),
+                new XElement(g + "Results", result))));
+        }
+
+        /// <summary>Straight legs through the waypoints; the path is the waypoints themselves.</summary>
+        private static string BingRoute(XDocument request)
+        {
+            XNamespace contracts = "http://dev.virtualearth.net/webservices/v1/route/contracts", r = "http://dev.virtualearth.net/webservices/v1/route";
+            var points = request.Descendants().Where(e => e.Name.LocalName == "Location")
+                                .Select(l => new[] { double.Parse(Value(l, "Latitude"), Inv), double.Parse(Value(l, "Longitude"), Inv) }).ToList();
+            double km = 0;
+            for (int i = 1; i < points.Count; i++) km += Km(points[i - 1], points[i]);
+            return Envelope(new XElement(contracts + "CalculateRouteResponse", new XElement(contracts + "CalculateRouteResult",
+                new XElement(BingCommon + "ResponseSummary", new XElement(BingCommon + "StatusCode", "Success")),
+                new XElement(r + "Result",
+                    new XElement(r + "RoutePath", new XElement(r + "Points", points.Select(p => new XElement(BingCommon + "Location",
+                        new XElement(BingCommon + "Latitude", N(p[0])), new XElement(BingCommon + "Longitude", N(p[1])))))),
+                    new XElement(r + "Summary", new XElement(r + "Distance", N(km)), new XElement(r + "TimeInSeconds", Seconds(km)))))));
         }
 
         // ---- OnTerra stop optimisation (SOAP 1.1) ----

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Quavozo.K2.GisProvider;
 using Quavozo.K2.Model.Tables;
 using Xunit;
@@ -12,24 +10,12 @@ using Stand = GisServices.GisServices;
 namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
 {
     /// <summary>
-    /// Starts the GIS stand-ins on a free loopback port and points the providers' URLs at them.
+    /// Starts the GIS stand-ins on localhost:47080, where the providers' URL settings (and the
+    /// Bing endpoints in App.config) point.
     /// </summary>
     public class GisStandIns : IDisposable
     {
-        public Stand Services { get; }
-
-        public GisStandIns()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Services = new Stand(port);
-            GisProvider.Provider.Google.Geocoder.Url = Services.BaseUrl + "maps/api/geocode/";
-            GisProvider.Provider.Google.RouteCalculator.Url = Services.BaseUrl + "maps/api/directions/";
-            GisProvider.Provider.Cloudmade.Geocoder.Url = Services.BaseUrl + "cloudmade/";
-            GisProvider.Provider.OnTerra.RouteOptimizer.Url = Services.BaseUrl + "onterra/StopOpt.svc";
-        }
+        public Stand Services { get; } = new Stand(47080);
 
         public void Dispose()
         {
@@ -174,6 +160,19 @@ namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
             Assert.Equal(before + 1, Served("/geocoding/v2/find."));
             Assert.Equal((decimal)Stand.Place("Hamngatan, Luleå")[0], c.Latitude);
             Assert.Null(new GeoService(1, 0, 0, 0, 0, 0).GetCoordinateFromAddress(new Address { City = "Luleå" }));
+        }
+
+        [Fact]
+        public void BingGeocodesAndRoutes()
+        {
+            GeoService geo = new GeoService(1, GIP_GISProvider.Bing, GIP_GISProvider.Bing, GIP_GISProvider.Bing, 0, 0);
+            Address from = new Address { Street = "Storgatan", StreetNo = "3", ZipCode = "90326", City = "Umeå" };
+            Address to = new Address { Street = "Kungsgatan", StreetNo = "8", ZipCode = "75321", City = "Uppsala" };
+
+            var distance = geo.GetDistanceBetween(from, to, null);
+
+            Assert.Equal((decimal)Stand.Place("Storgatan 3 90326 Umeå")[0], from.Coordinate.Latitude);
+            Near(Stand.Km(Stand.Place("Storgatan 3 90326 Umeå"), Stand.Place("Kungsgatan 8 75321 Uppsala")), distance.Total);
         }
     }
 }
