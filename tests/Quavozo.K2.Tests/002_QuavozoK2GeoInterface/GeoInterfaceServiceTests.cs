@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Quavozo.K2.GisProvider;
 using Quavozo.K2.Model.Tables;
@@ -173,6 +174,19 @@ namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
 
             Assert.Equal((decimal)Stand.Place("Storgatan 3 90326 Umeå")[0], from.Coordinate.Latitude);
             Near(Stand.Km(Stand.Place("Storgatan 3 90326 Umeå"), Stand.Place("Kungsgatan 8 75321 Uppsala")), distance.Total);
+        }
+
+        [Fact]
+        public void RouteLogixRunsItsProgram()
+        {
+            GeoService.InitializeRouteLogixSettings(Path.GetDirectoryName(typeof(RouteLogix.Program).Assembly.Location), "RouteLogix.exe", "{0} {1} {2}",
+                                                    "coordinates.txt", "route-input.txt", "truck", "nordic");
+            GeoService geo = new GeoService(1, GIP_GISProvider.RouteLogix, 0, GIP_GISProvider.RouteLogix, 0, 0);
+
+            var distance = geo.GetDistanceBetween(new Address { City = "Kiruna", Coordinate = new Coordinate(67.85m, 20.22m) },
+                                                  new Address { City = "Gällivare", Coordinate = new Coordinate(67.13m, 20.66m) }, null);
+
+            Near(Stand.Km(new[] { 67.85, 20.22 }, new[] { 67.13, 20.66 }), distance.Total);
         }
     }
 }
