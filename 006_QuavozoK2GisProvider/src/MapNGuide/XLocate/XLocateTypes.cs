@@ -133,32 +133,24 @@ namespace Quavozo.K2.GisProvider.MapNGuide.XLocate {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findAddress", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
     public partial class findAddressRequest {
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xlocate.xserver.ptvag.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public Address Address_1;
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xlocate.xserver.ptvag.com", Order=1)]
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
         public SearchOption[] ArrayOfSearchOption_2;
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xlocate.xserver.ptvag.com", Order=2)]
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
         public SortOption[] ArrayOfSortOption_3;
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xlocate.xserver.ptvag.com", Order=3)]
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
         public ResultField[] ArrayOfResultField_4;
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xlocate.xserver.ptvag.com", Order=4)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public CallerContext CallerContext_5;
-        
-        public findAddressRequest() {
-        }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -166,491 +158,321 @@ namespace Quavozo.K2.GisProvider.MapNGuide.XLocate {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findAddressResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
     public partial class findAddressResponse {
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xlocate.xserver.ptvag.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public AddressResponse result;
-        
-        public findAddressResponse() {
-        }
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findAddressByText", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findAddressByTextRequest {
-        
-        public findAddressByTextRequest() {
-        }
-    }
+    public partial class findAddressByTextRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findAddressByTextResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findAddressByTextResponse {
-        
-        public findAddressByTextResponse() {
-        }
-    }
+    public partial class findAddressByTextResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findAddresses", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findAddressesRequest {
-        
-        public findAddressesRequest() {
-        }
-    }
+    public partial class findAddressesRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findAddressesResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findAddressesResponse {
-        
-        public findAddressesResponse() {
-        }
-    }
+    public partial class findAddressesResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findCombinedTransportByLocation", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findCombinedTransportByLocationRequest {
-        
-        public findCombinedTransportByLocationRequest() {
-        }
-    }
+    public partial class findCombinedTransportByLocationRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findCombinedTransportByLocationResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findCombinedTransportByLocationResponse {
-        
-        public findCombinedTransportByLocationResponse() {
-        }
-    }
+    public partial class findCombinedTransportByLocationResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findLocation", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findLocationRequest {
-        
-        public findLocationRequest() {
-        }
-    }
+    public partial class findLocationRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findLocationResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findLocationResponse {
-        
-        public findLocationResponse() {
-        }
-    }
+    public partial class findLocationResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findLocations", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findLocationsRequest {
-        
-        public findLocationsRequest() {
-        }
-    }
+    public partial class findLocationsRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findLocationsResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findLocationsResponse {
-        
-        public findLocationsResponse() {
-        }
-    }
+    public partial class findLocationsResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findObjectByText", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findObjectByTextRequest {
-        
-        public findObjectByTextRequest() {
-        }
-    }
+    public partial class findObjectByTextRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findObjectByTextResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findObjectByTextResponse {
-        
-        public findObjectByTextResponse() {
-        }
-    }
+    public partial class findObjectByTextResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByAddress", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByAddressRequest {
-        
-        public findPoiByAddressRequest() {
-        }
-    }
+    public partial class findPoiByAddressRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByAddressResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByAddressResponse {
-        
-        public findPoiByAddressResponse() {
-        }
-    }
+    public partial class findPoiByAddressResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByAddresses", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByAddressesRequest {
-        
-        public findPoiByAddressesRequest() {
-        }
-    }
+    public partial class findPoiByAddressesRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByAddressesResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByAddressesResponse {
-        
-        public findPoiByAddressesResponse() {
-        }
-    }
+    public partial class findPoiByAddressesResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByLocation", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByLocationRequest {
-        
-        public findPoiByLocationRequest() {
-        }
-    }
+    public partial class findPoiByLocationRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByLocationResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByLocationResponse {
-        
-        public findPoiByLocationResponse() {
-        }
-    }
+    public partial class findPoiByLocationResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByLocations", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByLocationsRequest {
-        
-        public findPoiByLocationsRequest() {
-        }
-    }
+    public partial class findPoiByLocationsRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findPoiByLocationsResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findPoiByLocationsResponse {
-        
-        public findPoiByLocationsResponse() {
-        }
-    }
+    public partial class findPoiByLocationsResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findSuggestion", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findSuggestionRequest {
-        
-        public findSuggestionRequest() {
-        }
-    }
+    public partial class findSuggestionRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="findSuggestionResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class findSuggestionResponse {
-        
-        public findSuggestionResponse() {
-        }
-    }
+    public partial class findSuggestionResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchAddress", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchAddressRequest {
-        
-        public matchAddressRequest() {
-        }
-    }
+    public partial class matchAddressRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchAddressResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchAddressResponse {
-        
-        public matchAddressResponse() {
-        }
-    }
+    public partial class matchAddressResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchAddresses", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchAddressesRequest {
-        
-        public matchAddressesRequest() {
-        }
-    }
+    public partial class matchAddressesRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchAddressesResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchAddressesResponse {
-        
-        public matchAddressesResponse() {
-        }
-    }
+    public partial class matchAddressesResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchLocation", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchLocationRequest {
-        
-        public matchLocationRequest() {
-        }
-    }
+    public partial class matchLocationRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchLocationResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchLocationResponse {
-        
-        public matchLocationResponse() {
-        }
-    }
+    public partial class matchLocationResponse { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchLocations", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchLocationsRequest {
-        
-        public matchLocationsRequest() {
-        }
-    }
+    public partial class matchLocationsRequest { }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="matchLocationsResponse", WrapperNamespace="http://types.xlocate.xserver.ptvag.com", IsWrapped=true)]
-    public partial class matchLocationsResponse {
-        
-        public matchLocationsResponse() {
-        }
-    }
+    public partial class matchLocationsResponse { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class BusinessException : BaseException {
-    }
+    public partial class BusinessException : BaseException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
-    public partial class XServiceException : BusinessException {
-    }
+    public partial class XServiceException : BusinessException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
-    public partial class XLocateException : XServiceException {
-    }
+    public partial class XLocateException : XServiceException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class SystemException : BaseException {
-    }
+    public partial class SystemException : BaseException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class UnexpectedException : SystemException {
-    }
+    public partial class UnexpectedException : SystemException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class DatabaseException : SystemException {
-    }
+    public partial class DatabaseException : SystemException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class TableNotFoundException : DatabaseException {
-    }
+    public partial class TableNotFoundException : DatabaseException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class OptimisticRollbackException : DatabaseException {
-    }
+    public partial class OptimisticRollbackException : DatabaseException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class ConstraintViolationException : DatabaseException {
-    }
+    public partial class ConstraintViolationException : DatabaseException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://baseservices.service.jabba.ptvag.com")]
     public partial class CallerContext : TransientVO {
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
         public CallerContextProperty[] wrappedProperties;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://baseservices.service.jabba.ptvag.com")]
     public partial class CallerContextProperty : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string key;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string value;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class Point : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public PlainPoint point;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class PlainPoint : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double x;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double y;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
     public partial class Address : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string city;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string city2;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string country;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string houseNumber;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string postCode;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string state;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string street;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
     public partial class SearchOption : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public SearchParameter param;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string value;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
-    public partial class SortOption : TransientVO {
-    }
+    public partial class SortOption : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
     public partial class AddressResponse : TransientVO {
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
         public ResultAddress[] wrappedResultList;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xlocate.xserver.ptvag.com")]
     public partial class ResultAddress : Address {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Point coordinates;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public DetailLevelDescription detailLevelDescription;
     }

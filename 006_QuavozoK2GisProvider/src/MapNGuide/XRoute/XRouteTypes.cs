@@ -67,398 +67,294 @@ namespace Quavozo.K2.GisProvider.MapNGuide.XRoute {
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="calculateExtendedRouteResponse", WrapperNamespace="http://types.xroute.xserver.ptvag.com", IsWrapped=true)]
     public partial class calculateExtendedRouteResponse {
-        
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://types.xroute.xserver.ptvag.com", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public ExtendedRoute result;
-        
-        public calculateExtendedRouteResponse() {
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
-    public partial class XServiceException : BusinessException {
-    }
+    public partial class XServiceException : BusinessException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class XRouteException : XServiceException {
-    }
+    public partial class XRouteException : XServiceException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class IllegalParameterException : BusinessException {
-    }
+    public partial class IllegalParameterException : BusinessException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class ParameterNotSetException : BusinessException {
-    }
+    public partial class ParameterNotSetException : BusinessException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://exception.core.jabba.ptvag.com")]
-    public partial class SystemException : BaseException {
-    }
+    public partial class SystemException : BaseException { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://baseservices.service.jabba.ptvag.com")]
     public partial class CallerContext : TransientVO {
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
         public CallerContextProperty[] wrappedProperties;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://baseservices.service.jabba.ptvag.com")]
     public partial class CallerContextProperty : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string key;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string value;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class Point : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public PlainPoint point;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class PlainPoint : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double x;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double y;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class LineString : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public PlainLineString lineString;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class PlainLineString : TransientVO {
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
         public PlainPoint[] wrappedPoints;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
-    public partial class UniqueGeoID : TransientVO {
-    }
+    public partial class UniqueGeoID : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://common.xserver.ptvag.com")]
     public partial class Interval : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int from;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int to;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class ExceptionPath : TransientVO {
-    }
+    public partial class ExceptionPath : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class CountryInfoOptions : TransientVO {
-    }
+    public partial class CountryInfoOptions : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class CountryInfoVehicleOptions : CountryInfoOptions {
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=0)]
         public VehicleOption[] wrappedOptions;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool allEuro;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool currencyDescription;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool detailedTollCosts;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool namedToll;
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool namedTollSpecified;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool tollTotals;
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tollTotalsSpecified;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public bool waypointIndexInTollCostInfo;
-        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool waypointIndexInTollCostInfoSpecified;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class VehicleOption : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public VehicleParameter parameter;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string value;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class MatrixOptions : TransientVO {
-    }
+    public partial class MatrixOptions : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class IsochroneOptions : TransientVO {
-    }
+    public partial class IsochroneOptions : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class ExpansionDescription : TransientVO {
-    }
+    public partial class ExpansionDescription : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class CENEmissionConfiguration : TransientVO {
-    }
+    public partial class CENEmissionConfiguration : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class DetailDescriptionOption : TransientVO {
-    }
+    public partial class DetailDescriptionOption : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class EmissionType : TransientVO {
-    }
+    public partial class EmissionType : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
-    public partial class DistanceMatrixProgress : TransientVO {
-    }
+    public partial class DistanceMatrixProgress : TransientVO { }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class ExtendedRoute : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public Route route;
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=1)]
         public CountryInfo[] wrappedCountryInfos;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class Route : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public RouteInfo info;
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public LineString polygon;
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=2)]
         public RouteManoeuvre[] wrappedManoeuvres;
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=3)]
         public RouteListSegment[] wrappedSegments;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class RouteInfo : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int distance;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int time;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class RouteManoeuvre : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string manoeuvreDesc;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int manoeuvreType;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int routeListSegmentIdx;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class RouteListSegment : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int accDist;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int accTime;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int firstPolyIdx;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int nC;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class CountryInfo : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public TollTotals tollTotals;
-        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true, Order=1)]
         public TollCostInfo[] wrappedTollCostInfos;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public Currency currency;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int iuCode;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class TollTotals : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double cost;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int distance;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class TollCostInfo : TransientVO {
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public TollStation tollStationFrom;
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public TollStation tollStationTo;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int tollDistance;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public double tollPrice;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int tollSectionID;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string tollSectionName;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public TollType tollType;
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xroute.xserver.ptvag.com")]
     public partial class TollStation : TransientVO {
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int routeListIndex;
-        
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string tollStationName;
     }
