@@ -61,13 +61,7 @@ namespace Quavozo.K2.GisProvider.Bing.GeocodeService {
     public partial class ResponseSummary {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AuthenticationResultCode AuthenticationResultCode { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public ResponseStatusCode StatusCode { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string FaultReason { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -102,9 +96,6 @@ namespace Quavozo.K2.GisProvider.Bing.GeocodeService {
     [System.Runtime.Serialization.DataContractAttribute(Name="GeocodeLocation", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
     [System.SerializableAttribute()]
     public partial class GeocodeLocation : Location {
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CalculationMethod { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -123,9 +114,6 @@ namespace Quavozo.K2.GisProvider.Bing.GeocodeService {
         public string CountryRegion { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string District { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public string FormattedAddress { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -133,9 +121,6 @@ namespace Quavozo.K2.GisProvider.Bing.GeocodeService {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string PostalCode { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PostalTown { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -213,12 +198,6 @@ namespace Quavozo.K2.GisProvider.Bing.GeocodeService {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Address Address { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Confidence Confidence { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DisplayName { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string EntityType { get; set; }

@@ -66,13 +66,7 @@ namespace Quavozo.K2.GisProvider.Bing.RouteService {
     public partial class ResponseSummary {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AuthenticationResultCode AuthenticationResultCode { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public ResponseStatusCode StatusCode { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string FaultReason { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -24,9 +24,6 @@ namespace Quavozo.K2.GisProvider.OnTerra.StopOpt {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public RouteType RouteType { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime StartTime { get; set; }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -43,8 +40,5 @@ namespace Quavozo.K2.GisProvider.OnTerra.StopOpt {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public double TotalTime { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ErrorMessage { get; set; }
     }
 }

@@ -22,7 +22,7 @@ namespace Quavozo.K2.GisProvider.Provider.OnTerra
             OnTerraStopOptClient client = new OnTerraStopOptClient(new BasicHttpBinding(), new EndpointAddress(Url));
             try
             {
-                return client.GetStopOpt(locations.ToArray(), new RouteParameter() { RouteType = routeType, StartTime = DateTime.Now });
+                return client.GetStopOpt(locations.ToArray(), new RouteParameter() { RouteType = routeType });
             }
             finally
             {
