@@ -6,14 +6,13 @@ namespace Quavozo.K2.Server.Registers
     using Quavozo.Utility;
 
     using Quavozo.K2.Model;
-    using Quavozo.K2.Server;
 
 
 
     /// <summary>
     /// Class handling trip cost groups
     /// </summary>
-    public class TripCostGroup : DatabaseAccess, IEditorDataAccess
+    public class TripCostGroup : DatabaseAccess
     {
         /// <summary>
         /// Return an object only with the default value.

@@ -1,7 +1,8 @@
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.EdiSettings
 {
+    using K2 = Quavozo.K2.Model;
+
     public class ExternalDataFormatTextField : DatabaseAccess
     {
         public K2.ExternalDataFormatTextField GetNew(int OFF_Id)
@@ -58,7 +59,7 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         {
             switch (mod.SaveAction)
             {
-                case K2.ModelBase.SaveActions.Update:
+                case K2.ModelBase.SaveActions.Save:
                     Save(mod);
                     break;
                 case K2.ModelBase.SaveActions.Delete:

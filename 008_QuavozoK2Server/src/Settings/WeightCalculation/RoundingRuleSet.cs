@@ -1,14 +1,15 @@
 using System.Collections.Generic;
 using System.Data;
-using K2 = Quavozo.K2.Model;
 
 namespace Quavozo.K2.Server.Settings.WeightCalculation
 {
+    using K2 = Quavozo.K2.Model;
+
     /// <summary>
     /// Data access for rounding rule sets and their weight rounding rules; every call is scoped by
     /// OFF_Id.
     /// </summary>
-    public class RoundingRuleSet : DatabaseAccess, IEditorDataAccess
+    public class RoundingRuleSet : DatabaseAccess
     {
         public K2.RoundingRuleSet GetNew(int OFF_Id)
         {
@@ -76,7 +77,7 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
                 // Rules with any other SaveAction are left as they are.
                 switch (wrr.SaveAction)
                 {
-                    case K2.ModelBase.SaveActions.Update:
+                    case K2.ModelBase.SaveActions.Save:
                         SaveWeightRoundingRule(wrr);
                         break;
                     case K2.ModelBase.SaveActions.Delete:
