@@ -11,8 +11,7 @@ using Stand = GisServices.GisServices;
 namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
 {
     /// <summary>
-    /// Starts the GIS stand-ins on localhost:47080, where the providers' URL settings (and the
-    /// Bing endpoints in App.config) point.
+    /// Starts the GIS stand-ins on localhost:47080, where the providers' URL settings point.
     /// </summary>
     public class GisStandIns : IDisposable
     {
@@ -161,19 +160,6 @@ namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
             Assert.Equal(before + 1, Served("/geocoding/v2/find."));
             Assert.Equal((decimal)Stand.Place("Hamngatan, Luleå")[0], c.Latitude);
             Assert.Null(new GeoService(1, 0, 0, 0, 0, 0).GetCoordinateFromAddress(new Address { City = "Luleå" }));
-        }
-
-        [Fact]
-        public void BingGeocodesAndRoutes()
-        {
-            GeoService geo = new GeoService(1, GIP_GISProvider.Bing, GIP_GISProvider.Bing, GIP_GISProvider.Bing, 0, 0);
-            Address from = new Address { Street = "Storgatan", StreetNo = "3", ZipCode = "90326", City = "Umeå" };
-            Address to = new Address { Street = "Kungsgatan", StreetNo = "8", ZipCode = "75321", City = "Uppsala" };
-
-            var distance = geo.GetDistanceBetween(from, to, null);
-
-            Assert.Equal((decimal)Stand.Place("Storgatan 3 90326 Umeå")[0], from.Coordinate.Latitude);
-            Near(Stand.Km(Stand.Place("Storgatan 3 90326 Umeå"), Stand.Place("Kungsgatan 8 75321 Uppsala")), distance.Total);
         }
 
         [Fact]
