@@ -1382,7 +1382,8 @@ namespace Quavozo.Utility
         }
 
         /// <summary>
-        /// The event source is the entry assembly's name, or a fixed name when there is none, for
+        /// Where there is no event log (not Windows) the entry goes to Trace as an error. The event
+        /// source is the entry assembly's name, or a fixed name when there is none, for
         /// example under a host without a managed entry point. Any failure, such as a missing
         /// source registration, is ignored.
         /// </summary>
@@ -1392,6 +1393,7 @@ namespace Quavozo.Utility
             {
                 if (Environment.OSVersion.Platform != PlatformID.Win32NT)
                 {
+                    Trace.TraceError(sb.ToString());
                     return;
                 }
 

@@ -1,12 +1,11 @@
 using System;
-using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Quavozo.K2.Server;
-using Quavozo.Utility.Database;
-using DatabaseAccess = Quavozo.Utility.Database.DatabaseAccess;
 using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.K2.Api
@@ -27,17 +26,10 @@ namespace Quavozo.K2.Api
         public const string ParametersNamespace = "Quavozo.K2.Api.Model.Parameters";
         public const string ServerNamespace = "Quavozo.K2.Server";
 
-        private readonly IniFileData _settings;
-
         /// <summary>
-        /// One call at a time, so that the database errors recorded during a call are its own.
+        /// One call at a time, so that the errors logged during a call are its own.
         /// </summary>
         private readonly object _callLock = new object();
-
-        public Dispatcher(IniFileData settings)
-        {
-            _settings = settings;
-        }
 
         /// <summary>
         /// path is /Area/ComponentMethodParameter (or /ComponentMethodParameter for the root area).
@@ -93,26 +85,30 @@ namespace Quavozo.K2.Api
 
             lock (_callLock)
             {
-                List<ExecutedCommandInformation> before = DatabaseAccess.ExecutedCommands;
+                // What the call logs as an error (Util.LogError traces it where there is no event
+                // log), such as SqlClient's connection error, makes the answer an error.
+                StringWriter errors = new StringWriter();
+                TextWriterTraceListener errorListener = new TextWriterTraceListener(errors) { Filter = new EventTypeFilter(SourceLevels.Error) };
+                Trace.Listeners.Add(errorListener);
                 try
                 {
                     object component = method.IsStatic ? null : Activator.CreateInstance(method.DeclaringType);
                     object result = method.Invoke(component, arguments);
-                    ExecutedCommandInformation failed = DatabaseAccess.ExecutedCommands
-                        .TakeWhile(c => before.Count == 0 || c != before[0])
-                        .FirstOrDefault(c => c.ErrorMessage != null);
-                    if (failed != null)
+                    errorListener.Flush();
+                    if (errors.ToString().Length > 0)
                     {
-                        Console.Error.WriteLine(failed.ErrorMessage);
-                        return Error(500, "The database call failed: " + failed.ErrorMessage);
+                        return Error(500, "The call failed: " + errors);
                     }
                     return new DispatchResult { StatusCode = 200, Json = JsonConvert.SerializeObject(result) };
                 }
                 catch (TargetInvocationException e)
                 {
                     Util.LogError(e.InnerException, parameterType.FullName);
-                    Console.Error.WriteLine(e.InnerException);
                     return Error(500, e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+                }
+                finally
+                {
+                    Trace.Listeners.Remove(errorListener);
                 }
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -25,8 +26,9 @@ namespace Quavozo.K2.Api
                 return 1;
             }
 
+            Trace.Listeners.Add(new ConsoleTraceListener(true));
             string prefix = ReadPrefix(IniFileData.SettingsFilePath);
-            Dispatcher dispatcher = new Dispatcher(settings);
+            Dispatcher dispatcher = new Dispatcher();
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(prefix);
             listener.Start();

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Quavozo.K2.Api;
 using Quavozo.K2.Server;
@@ -7,7 +8,16 @@ namespace Quavozo.K2.Tests.Api
 {
     public class DispatcherTests
     {
-        private static readonly string SettingsFile = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Quavozo.K2.Settings.xml");
+        private static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Quavozo.K2.Settings.xml");
+
+        private readonly Dispatcher _dispatcher;
+
+        public DispatcherTests()
+        {
+            // As the program does: the settings file beside it names the office's database.
+            IniFileData.AssignedSettingsFilePath = AppDomain.CurrentDomain.BaseDirectory;
+            _dispatcher = new Dispatcher();
+        }
 
         [Fact]
         public void ShippedSettings_HoldOneOfficeAtLocalhostAndTheApiPrefix()
@@ -20,12 +30,41 @@ namespace Quavozo.K2.Tests.Api
         }
 
         [Fact]
+        public void CallThatNeedsNoDatabase_IsAnsweredWithItsResult()
+        {
+            DispatchResult result = _dispatcher.Dispatch("/TmpThisIsNeverCalledParameter", "{}");
+
+            Assert.Equal(200, result.StatusCode);
+            Assert.Equal("true", result.Json);
+        }
+
+        [Fact]
+        public void DatabaseCall_EndsInTheConnectionError()
+        {
+            DispatchResult result = _dispatcher.Dispatch("/CacheGetAddressTypesParameter", "{\"OFF_Id\":1,\"ADT_Id\":null}");
+
+            Assert.Equal(500, result.StatusCode);
+            Assert.Contains("The call failed", result.Json);
+            Assert.Contains("SqlException", result.Json);
+        }
+
+        [Fact]
         public void UnknownParameter_IsAnsweredAsNotFound()
         {
-            DispatchResult result = new Dispatcher(new IniFileData(SettingsFile)).Dispatch("/Nowhere/NoSuchThingParameter", "{}");
+            DispatchResult result = _dispatcher.Dispatch("/Nowhere/NoSuchThingParameter", "{}");
 
             Assert.Equal(404, result.StatusCode);
             Assert.Contains("No parameter class Nowhere.NoSuchThingParameter", result.Json);
+        }
+
+        [Fact]
+        public void ParameterThatDoesNotBind_IsAnsweredAsBadRequest()
+        {
+            Assert.Equal(400, _dispatcher.Dispatch("/CacheGetAddressTypesParameter", "").StatusCode);
+            DispatchResult result = _dispatcher.Dispatch("/CacheGetAddressTypesParameter", "{\"OFF_Id\":\"one\"}");
+
+            Assert.Equal(400, result.StatusCode);
+            Assert.Contains("does not bind", result.Json);
         }
     }
 }
