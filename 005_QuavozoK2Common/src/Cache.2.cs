@@ -1,13 +1,10 @@
 using Quavozo.K2.Common.CacheItems;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using Quavozo.K2.Common.CacheItems.SelectableItems;
-using Quavozo.K2.Common.Session;
-using Quavozo.K2.Data.Adapter;
 using Quavozo.K2.Model;
 using Quavozo.K2.ServerProxy;
 using Quavozo.K2.ServerProxy.Messaging;
 using Quavozo.Utility;
-using Quavozo.Utility.Model;
 
 namespace Quavozo.K2.Common
 {

@@ -1,8 +1,5 @@
 using System.Data.SqlClient;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
-using Quavozo.K2.Common.Controls;
-using Quavozo.K2.Common.GeoLocation;
-using Quavozo.K2.Global;
 using Quavozo.K2.Model;
 using Quavozo.K2.Server;
 using Quavozo.Utility;

@@ -4,8 +4,7 @@ using Quavozo.K2.Common.CacheItems.DataItems;
 using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using Quavozo.K2.Common.CacheItems.SelectableItems;
-using Quavozo.K2.Model.RefreshDataMessage;
-using Quavozo.Utility.Collections.List.Persistent;
+using static Quavozo.K2.Model.RefreshDataMessage;
 
 
 namespace Quavozo.K2.Common

@@ -1,4 +1,3 @@
-using Quavozo.K2.Common.MessageService;
 using System;
 using System.Timers;
 using System.Security.Principal;

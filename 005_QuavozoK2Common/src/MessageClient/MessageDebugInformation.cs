@@ -1,4 +1,3 @@
-using Quavozo.K2.Common.MessageService;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 using Newtonsoft.Json;

@@ -1,8 +1,5 @@
 using Quavozo.K2.Common.MessageClient;
-using Quavozo.K2.Common.MessageClient.Data;
-using Quavozo.K2.Common.MessageService;
 using Quavozo.K2.Model;
-using Quavozo.K2.Model.Interfaces;
 using Quavozo.Utility;
 using Microsoft.AspNet.SignalR.Client;
 using Microsoft.AspNet.SignalR.Client.Http;

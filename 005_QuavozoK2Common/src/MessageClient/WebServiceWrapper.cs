@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
 using System.Threading;
-using Quavozo.K2.Common.MessageService;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 

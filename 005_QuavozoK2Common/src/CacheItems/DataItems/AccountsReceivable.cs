@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Quavozo.K2.Common.CacheItems.Implementation;
-using Quavozo.K2.Common.Static;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.DataItems
@@ -190,7 +189,7 @@ namespace Quavozo.K2.Common.CacheItems.DataItems
     /// </summary>
     public List<FuelExtraRateRule> FuelExtraRateRules
     {
-        get { return Quavozo.K2.Common.Static.Cache.FuelExtraRateRules.GetAll(OFF_Id, ARE_Id); }
+        get { return Quavozo.K2.Common.Cache.FuelExtraRateRules.GetAll(OFF_Id, ARE_Id); }
     }
 
   }

@@ -4,7 +4,6 @@ using Quavozo.K2.Common.CacheItems.DataItems;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
-using Quavozo.K2.Common.Compression;
 
 namespace Quavozo.K2.Common.CacheItems.Implementation
 {

@@ -1,9 +1,8 @@
 using Quavozo.K2.Model.Cache;
 using Quavozo.K2.Common.CacheItems.Implementation;
-using Quavozo.K2.Model.RefreshDataMessage;
+using static Quavozo.K2.Model.RefreshDataMessage;
 using Quavozo.K2.ServerProxy;
 using Quavozo.Utility;
-using Quavozo.Utility.DataObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -7,7 +7,7 @@ using System.Windows.Threading;
 using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
-using Quavozo.K2.Model.RefreshDataMessage;
+using static Quavozo.K2.Model.RefreshDataMessage;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.ImplementationV2

@@ -1,5 +1,5 @@
 using Quavozo.K2.Common.CacheItems.Implementation;
-using Quavozo.K2.Model.RefreshDataMessage;
+using static Quavozo.K2.Model.RefreshDataMessage;
 using Quavozo.Utility;
 
 using System;

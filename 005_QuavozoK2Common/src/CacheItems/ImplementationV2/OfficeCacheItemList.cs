@@ -1,4 +1,4 @@
-using Quavozo.K2.Model.RefreshDataMessage;
+using static Quavozo.K2.Model.RefreshDataMessage;
 using System.Collections.Generic;
 
 namespace Quavozo.K2.Common.CacheItems.ImplementationV2

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Media;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
-using Quavozo.K2.Common.Controllers;
 using Quavozo.K2.Model.Cache;
-using Quavozo.K2.Common.Extensions;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using Quavozo.K2.Common.CacheItems.DataItems;
-using Quavozo.K2.Common.Controllers;
 using Quavozo.K2.Model.Cache;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems

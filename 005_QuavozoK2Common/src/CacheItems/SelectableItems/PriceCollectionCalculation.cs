@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
-using Cache = Quavozo.K2.Common.CacheItems.ImplementationV2.Cache;
+using Cache = Quavozo.K2.Common.Cache;
 using CIDataItems = Quavozo.K2.Common.CacheItems.DataItems;
 
 using Quavozo.K2.Model.Cache;
-using Quavozo.K2.Model.Collections;
-using Quavozo.K2.Model.Containers;
-using Quavozo.K2.Model.Enumerations;
 using Quavozo.K2.Model.Tables;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems

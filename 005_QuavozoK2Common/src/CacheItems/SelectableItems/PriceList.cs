@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
-using Quavozo.K2.Common.Static;
-using Quavozo.K2.GeoInterface.Mvc.Global;
 using Quavozo.K2.Model.Cache;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
-using Cache = Quavozo.K2.Common.Static.Cache;
+using Cache = Quavozo.K2.Common.Cache;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using Quavozo.K2.Common.CacheItems.DataItems;
-using Quavozo.K2.Common.Model;
 using CModel = Quavozo.K2.Model.Cache;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems

@@ -3,7 +3,6 @@ using Quavozo.K2.Model.Cache;
 using System.Windows.Media;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using System.Collections.Generic;
-using Quavozo.K2.Interface.CacheV2;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {

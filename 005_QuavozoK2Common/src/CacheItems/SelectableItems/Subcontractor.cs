@@ -2,7 +2,6 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {
 	using System;
 	using System.Collections.Generic;
-	using Quavozo.K2.Ccl;
 	using Quavozo.K2.Common.CacheItems.DataItems;
 	using Quavozo.K2.Model.Cache;
 

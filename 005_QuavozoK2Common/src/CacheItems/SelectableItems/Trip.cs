@@ -1,7 +1,6 @@
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {
 	using System;
-	using Quavozo.K2.Ccl;
 	using Quavozo.K2.Common.CacheItems.DataItems;
 
 

@@ -1,7 +1,5 @@
 using System.Data;
 using Quavozo.K2.Common.CacheItems.Implementation;
-using Quavozo.K2.Common.Static;
-using Quavozo.K2.GeoInterface.Mvc.Global;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
