@@ -3,7 +3,6 @@ using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using Quavozo.K2.Common.CacheItems.SelectableItems;
 using Quavozo.K2.Model;
 using Quavozo.K2.ServerProxy;
-using Quavozo.K2.ServerProxy.Messaging;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common

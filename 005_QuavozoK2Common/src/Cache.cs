@@ -11,6 +11,11 @@ using Quavozo.K2.Common.MessageClient;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
 using Quavozo.Utility;
+using Report = Quavozo.K2.Common.CacheItems.SelectableItems.Report;
+using PriceList = Quavozo.K2.Common.CacheItems.SelectableItems.PriceList;
+using Hub = Quavozo.K2.Common.CacheItems.SelectableItems.Hub;
+using PodType = Quavozo.K2.Model.PodType;
+using CompactCustomer = Quavozo.K2.Model.Cache.CompactCustomer;
 
 namespace Quavozo.K2.Common
 {

@@ -14,6 +14,13 @@ namespace Quavozo.K2.Model.Cache
 			SingleEntities = 1,
 			ByParentKey = 2,
 			All = 3,
+			// How a client cache list loads (the lists of the Common part choose one of these).
+			Auto = 4,
+			SingleItem = 5,
+			AllWithParent = 6,
+			ForeignKey1 = 7,
+			Ignore = 8,
+			LoadAdditional = 9,
 		}
 
 		public int OFF_Id { get; set; }

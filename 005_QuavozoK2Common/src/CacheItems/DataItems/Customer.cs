@@ -2,7 +2,7 @@ using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using System;
 using Quavozo.K2.Common.CacheItems.SelectableItems;
 using System.Collections.Generic;
-using Quavozo.K2.Model.Cache;
+using ResultContainer = Quavozo.K2.Model.Cache.ResultContainer;
 using Quavozo.K2.Model.Tables;
 
 namespace Quavozo.K2.Common.CacheItems.DataItems

@@ -334,6 +334,55 @@ namespace Quavozo.K2.Common.CacheItems.ImplementationV2
             // in that case.
             return null;
         }
+        /// <summary>
+        /// Puts a server result into this office: an item already cached is loaded again in place,
+        /// a new one is added. The load type tells what the result covers: All the whole list,
+        /// ByParentKey the lists of the given parent ids, SingleEntities only the items it holds.
+        /// </summary>
+        public void LoadResults(ResultContainer result, List<int> parentIds)
+        {
+            lock (_ensureDataLoadedLock)
+            {
+                foreach (CacheItemModelBase model in result.Items)
+                {
+                    T itm;
+                    if (!_itemsLookup.TryGetValue(model.Id, out itm) || itm == null)
+                    {
+                        itm = new T();
+                        itm.Load((M)model);
+                        itm.PostLoadActions();
+                        itm.LastUpdateTime = result.UpdateTime;
+                        AddItemToList(itm);
+                    }
+                    else
+                    {
+                        itm.Load((M)model);
+                        itm.PostLoadActions();
+                        itm.LastUpdateTime = result.UpdateTime;
+                    }
+                    if (result.LoadType == ResultContainer.CacheLoadTypes.ByParentKey)
+                    {
+                        ItemList<T, M> lst = GetOrCreateListForParentId(itm.ParentId);
+                        if (!lst.Items.Contains(itm))
+                        {
+                            lst.Add(itm);
+                        }
+                    }
+                }
+
+                if (result.LoadType == ResultContainer.CacheLoadTypes.All)
+                {
+                    _items.CacheState = ItemList<T, M>.CacheStates.AllDataLoaded;
+                }
+                else if (result.LoadType == ResultContainer.CacheLoadTypes.ByParentKey && parentIds != null)
+                {
+                    foreach (int parentId in parentIds)
+                    {
+                        GetOrCreateListForParentId(parentId).CacheState = ItemList<T, M>.CacheStates.AllDataLoaded;
+                    }
+                }
+            }
+        }
         #endregion
 
         #region Handling list maintenance

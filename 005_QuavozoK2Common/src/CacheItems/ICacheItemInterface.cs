@@ -1,4 +1,6 @@
-namespace Quavozo.K2.Common.CacheItems.Implementation
+using Quavozo.K2.Common.CacheItems.Implementation;
+
+namespace Quavozo.K2.Common.CacheItems
 {
     /// <summary>
     /// What the resource lookups read from a cached item of either cache implementation.

@@ -1,4 +1,4 @@
-namespace Quavozo.K2.Common.CacheItems.Implementation
+namespace Quavozo.K2.Common.CacheItems
 {
     /// <summary>
     /// The filtered list behind a ListCollectionViewEx, holding the id selected in it.
