@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using Quavozo.Utility;
-using constants = Quavozo.Utility.Constants;
 using Quavozo.K2.Model;
-using Quavozo.K2.Model.Cache;
 
 namespace Quavozo.K2.Server
 {
+    using Quavozo.K2.Model.Cache;
+
     public partial class Cache:DatabaseAccess
     {
         /// <summary>
