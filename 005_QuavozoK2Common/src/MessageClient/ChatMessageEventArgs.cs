@@ -1,3 +1,4 @@
+using Quavozo.K2.Common.MessageService;
 using System;
 using System.Timers;
 using System.Security.Principal;

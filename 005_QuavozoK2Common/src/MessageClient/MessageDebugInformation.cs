@@ -1,3 +1,4 @@
+using Quavozo.K2.Common.MessageService;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 using Newtonsoft.Json;

@@ -1,4 +1,7 @@
 using Quavozo.K2.Common.MessageClient;
+using Quavozo.K2.Common.MessageClient.Data;
+using Quavozo.K2.Common.MessageService;
+using Subscription = Quavozo.K2.Common.MessageClient.Data.Subscription;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 using Microsoft.AspNet.SignalR.Client;

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
 using System.Threading;
+using Quavozo.K2.Common.MessageService;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 

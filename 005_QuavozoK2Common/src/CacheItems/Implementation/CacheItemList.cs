@@ -477,6 +477,14 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
             }
         }
 
+        /// <summary>
+        /// Without a delete flag a removal is handled as a change.
+        /// </summary>
+        public void SetDataDirtyInternallyInCache(int OFF_Id, int id, int parentId)
+        {
+            SetDataDirtyInternallyInCache(OFF_Id, id, parentId, false);
+        }
+
         public void ForgetCache(int OFF_Id)
         {
             if (OFF_Id == 0)

@@ -438,6 +438,14 @@ namespace Quavozo.K2.Common.CacheItems.ImplementationV2
         }
 
         /// <summary>
+        /// Without a delete flag a removal is handled as a change.
+        /// </summary>
+        public void SetDataDirtyInternallyInCache(int OFF_Id, int id, int parentId)
+        {
+            SetDataDirtyInternallyInCache(OFF_Id, id, parentId, false);
+        }
+
+        /// <summary>
         /// Only marks the main list as needing a reload. The parent lists and single-item lookups
         /// stay as they are.
         /// </summary>

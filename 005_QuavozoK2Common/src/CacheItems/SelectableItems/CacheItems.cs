@@ -385,6 +385,15 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetOrderReceptionRules(OFF_Id, ids);
         public override void Load(Model.Cache.OrderReceptionRule model) => Model = model;
+
+        /// <summary>
+        /// Which of the order's customers triggers the rule.
+        /// </summary>
+        public enum Origins { FromAddress, ToAddress, Reference }
+
+        public int? ORU_CUS_Id_From_Trigger => _model.ORU_CUS_Id_From_Trigger;
+        public int? ORU_CUS_Id_To_Trigger => _model.ORU_CUS_Id_To_Trigger;
+        public int? ORU_CUS_Id_Reference_Trigger => _model.ORU_CUS_Id_Reference_Trigger;
     }
 
     public class PackageColumnControl : CacheItem<Model.Cache.PackageColumnControl>
@@ -601,5 +610,35 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetWeightCalculations(OFF_Id, ids);
         public override void Load(Model.Cache.WeightCalculation model) => Model = model;
+    }
+
+    public class EconomicUnit1 : CacheItem<Model.Cache.EconomicUnit1>
+    {
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetEconomicUnit1s(OFF_Id, ids);
+        public override void Load(Model.Cache.EconomicUnit1 model) => Model = model;
+    }
+
+    public class EconomicUnit2 : CacheItem<Model.Cache.EconomicUnit2>
+    {
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetEconomicUnit2s(OFF_Id, ids);
+        public override void Load(Model.Cache.EconomicUnit2 model) => Model = model;
+    }
+
+    public class EconomicUnit3 : CacheItem<Model.Cache.EconomicUnit3>
+    {
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetEconomicUnit3s(OFF_Id, ids);
+        public override void Load(Model.Cache.EconomicUnit3 model) => Model = model;
+    }
+
+    public class EconomicUnit4 : CacheItem<Model.Cache.EconomicUnit4>
+    {
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetEconomicUnit4s(OFF_Id, ids);
+        public override void Load(Model.Cache.EconomicUnit4 model) => Model = model;
+    }
+
+    public class EconomicUnit5 : CacheItem<Model.Cache.EconomicUnit5>
+    {
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetEconomicUnit5s(OFF_Id, ids);
+        public override void Load(Model.Cache.EconomicUnit5 model) => Model = model;
     }
 }

@@ -6,9 +6,6 @@ using Quavozo.K2.Common.CacheItems.ImplementationV2;
 
 using Quavozo.K2.Model.Cache;
 using DangerousGoodsColumnControlModel = Quavozo.K2.Model.Cache.DangerousGoodsColumnControl;
-using DangerousGoodsColumnControlTable = Quavozo.K2.Model.Tables.DangerousGoodsColumnControl;
-using DangerousGoodsColumnControlViewModel = Quavozo.K2.Model.ViewModels.DangerousGoodsColumnControl;
-using CacheValueLookup = Quavozo.K2.Model.Cache.ValueLookup;
 using Quavozo.K2.Model.Tables;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems

@@ -7,9 +7,6 @@ using Quavozo.K2.Common.CacheItems.DataItems;
 
 using Quavozo.K2.Model.Cache;
 using DangerousGoodsSettingModel = Quavozo.K2.Model.Cache.DangerousGoodsSetting;
-using DangerousGoodsSettingTable = Quavozo.K2.Model.Tables.DangerousGoodsSetting;
-using DangerousGoodsSettingViewModel = Quavozo.K2.Model.ViewModels.DangerousGoodsSetting;
-using CacheValueLookup = Quavozo.K2.Model.Cache.ValueLookup;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {

@@ -6,9 +6,6 @@ using Quavozo.K2.Common.CacheItems.ImplementationV2;
 
 using Quavozo.K2.Model.Cache;
 using PaymentImportModel = Quavozo.K2.Model.Cache.PaymentImport;
-using PaymentImportTable = Quavozo.K2.Model.Tables.PaymentImport;
-using PaymentImportViewModel = Quavozo.K2.Model.ViewModels.PaymentImport;
-using CacheValueLookup = Quavozo.K2.Model.Cache.ValueLookup;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {

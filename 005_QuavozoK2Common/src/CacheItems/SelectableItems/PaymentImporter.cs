@@ -6,9 +6,6 @@ using Quavozo.K2.Common.CacheItems.ImplementationV2;
 
 using Quavozo.K2.Model.Cache;
 using PaymentImporterModel = Quavozo.K2.Model.Cache.PaymentImporter;
-using PaymentImporterTable = Quavozo.K2.Model.Tables.PaymentImporter;
-using PaymentImporterViewModel = Quavozo.K2.Model.ViewModels.PaymentImporter;
-using CacheValueLookup = Quavozo.K2.Model.Cache.ValueLookup;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
 
-namespace Quavozo.K2.Common.CacheItems
+namespace Quavozo.K2.Common.CacheItems.Implementation
 {
     /// <summary>
     /// A cache list registered in Cache.Caches by its data type: loaded from result containers and
