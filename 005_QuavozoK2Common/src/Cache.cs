@@ -14,8 +14,10 @@ using Quavozo.Utility;
 using Report = Quavozo.K2.Common.CacheItems.SelectableItems.Report;
 using PriceList = Quavozo.K2.Common.CacheItems.SelectableItems.PriceList;
 using Hub = Quavozo.K2.Common.CacheItems.SelectableItems.Hub;
-using PodType = Quavozo.K2.Model.PodType;
-using CompactCustomer = Quavozo.K2.Model.Cache.CompactCustomer;
+using PodType = Quavozo.K2.Common.CacheItems.SelectableItems.PodType;
+using CompactCustomer = Quavozo.K2.Common.CacheItems.SelectableItems.CompactCustomer;
+using MessageType = Quavozo.K2.Common.MessageClient.MessageType;
+using Holiday = Quavozo.K2.Common.CacheItems.SelectableItems.Holiday;
 
 namespace Quavozo.K2.Common
 {

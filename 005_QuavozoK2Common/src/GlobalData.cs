@@ -18,6 +18,7 @@ using Quavozo.Utility.Terminology;
 using System.Drawing.Drawing2D;
 using System.Windows.Media;
 using DynamicTerminology = Quavozo.Utility.Terminology.DynamicTerminology;
+using MessageType = Quavozo.K2.Common.MessageClient.MessageType;
 
 namespace Quavozo.K2.Common
 {
@@ -940,7 +941,7 @@ namespace Quavozo.K2.Common
             model.OFF_Id = OFF_Id;
             model.CIS_Key = prefix+"."+key;
             model.CIS_Value = value;
-            model.SaveAction = ModelBase.SaveActions.Insert;
+            model.SaveAction = ModelBase.SaveActions.Save;
             models.Add(model);
         }
 
@@ -1081,7 +1082,7 @@ namespace Quavozo.K2.Common
                 model.OFF_Id = OFF_Id_Default;
                 model.MSE_Name = "Terminal.Settings";
                 model.MSE_Value = File.ReadAllText(settingsPath);
-                model.SaveAction = ModelBase.SaveActions.Insert;
+                model.SaveAction = ModelBase.SaveActions.Save;
                 
                 Server.Settings.MobileDataSetting service = new Server.Settings.MobileDataSetting();
                 service.Save(model);
@@ -1122,7 +1123,7 @@ namespace Quavozo.K2.Common
                             OFF_Id = OFF_Id,
                             RAT_Key = prefix + "SignalRUrl",
                             RAT_Value = listener.SignalRUrl,
-                            SaveAction = ModelBase.SaveActions.Insert
+                            SaveAction = ModelBase.SaveActions.Save
                         });
                     }
                     if (!listener.UseSignalR) //Default is true, so don't write anoything if true
@@ -1132,7 +1133,7 @@ namespace Quavozo.K2.Common
                             OFF_Id = OFF_Id,
                             RAT_Key = prefix + "SignalREnabled",
                             RAT_Value = listener.UseSignalR.ToString(),
-                            SaveAction = ModelBase.SaveActions.Insert
+                            SaveAction = ModelBase.SaveActions.Save
                         });
                     }
                 }
@@ -1145,7 +1146,7 @@ namespace Quavozo.K2.Common
                         OFF_Id = OFF_Id,
                         RAT_Key = "MessageServer.AdditionalPorts",
                         RAT_Value = additionalPorts,
-                        SaveAction = ModelBase.SaveActions.Insert
+                        SaveAction = ModelBase.SaveActions.Save
                     });
                 }
 

@@ -12,8 +12,8 @@ namespace Microsoft.AspNet.SignalR.Client
     public interface IHubProxy<TRequests, TEvents>
     {
         Task CallAsync(Expression<Action<TRequests>> call);
-        void SubscribeOn<T1>(Expression<Func<TEvents, Action<T1>>> eventMethod, Action<T1> handler);
-        void SubscribeOn<T1, T2, T3, T4>(Expression<Func<TEvents, Action<T1, T2, T3, T4>>> eventMethod, Action<T1, T2, T3, T4> handler);
+        void SubscribeOn(Expression<Func<TEvents, Delegate>> eventMethod, Action<dynamic> handler);
+        void SubscribeOn(Expression<Func<TEvents, Delegate>> eventMethod, Action<dynamic, dynamic, dynamic, dynamic> handler);
     }
 
     public static class TypedHubProxyExtensions
@@ -43,21 +43,33 @@ namespace Microsoft.AspNet.SignalR.Client
             return _proxy.Invoke(body.Method.Name, args);
         }
 
-        public void SubscribeOn<T1>(Expression<Func<TEvents, Action<T1>>> eventMethod, Action<T1> handler)
+        public void SubscribeOn(Expression<Func<TEvents, Delegate>> eventMethod, Action<dynamic> handler)
         {
-            _proxy.On(MethodName(eventMethod.Body), handler);
+            Bind(eventMethod, handler);
         }
 
-        public void SubscribeOn<T1, T2, T3, T4>(Expression<Func<TEvents, Action<T1, T2, T3, T4>>> eventMethod, Action<T1, T2, T3, T4> handler)
+        public void SubscribeOn(Expression<Func<TEvents, Delegate>> eventMethod, Action<dynamic, dynamic, dynamic, dynamic> handler)
         {
-            _proxy.On(MethodName(eventMethod.Body), handler);
+            Bind(eventMethod, handler);
+        }
+
+        /// <summary>
+        /// Hands the hub's event of the method's name to the handler, its arguments read as the
+        /// event method's parameter types.
+        /// </summary>
+        private void Bind(Expression<Func<TEvents, Delegate>> eventMethod, Delegate handler)
+        {
+            MethodInfo method = EventMethod(eventMethod.Body);
+            Type[] types = method.GetParameters().Select(p => p.ParameterType).ToArray();
+            _proxy.Subscribe(method.Name).Received += args =>
+                handler.DynamicInvoke(args.Select((a, i) => a == null ? null : a.ToObject(types[i])).ToArray());
         }
 
         /// <summary>
         /// A method group turned into a delegate shows in the expression as a call that creates
         /// the delegate, with the method as a constant.
         /// </summary>
-        private static string MethodName(Expression body)
+        private static MethodInfo EventMethod(Expression body)
         {
             while (body is UnaryExpression unary)
             {
@@ -68,7 +80,7 @@ namespace Microsoft.AspNet.SignalR.Client
             {
                 if (e is ConstantExpression c && c.Value is MethodInfo m)
                 {
-                    return m.Name;
+                    return m;
                 }
             }
             throw new ArgumentException("Not an event method: " + body);

@@ -9,6 +9,7 @@ namespace Quavozo.K2.Common.MessageClient
     {
         bool Subscribe(int OFF_Id, MessageType subscriptionId, NewMessage messageDelegate, object referenceObject);
         bool Unsubscribe(object obj);
+        bool Send(int OFF_Id, MessageType subscriptionId, ModelBase model);
         bool RefreshData(int OFF_Id, int XXX_Id, int parentId, RefreshDataMessage.DataTypes dataType, bool delete);
         void StopKeepConnectionsAlive();
         void Disconnect(bool disconnect);

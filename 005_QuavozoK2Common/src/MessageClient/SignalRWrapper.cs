@@ -1,6 +1,7 @@
 using Quavozo.K2.Common.MessageClient;
 using Quavozo.K2.Common.MessageClient.Data;
 using Quavozo.K2.Common.MessageService;
+using Office = Quavozo.K2.Common.MessageService.Office;
 using Subscription = Quavozo.K2.Common.MessageClient.Data.Subscription;
 using Quavozo.K2.Model;
 using Quavozo.Utility;

@@ -10,6 +10,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
 using System.Threading;
 using Quavozo.K2.Common.MessageService;
+using Office = Quavozo.K2.Common.MessageService.Office;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 

@@ -3,6 +3,7 @@ using System;
 using Quavozo.K2.Common.CacheItems.SelectableItems;
 using System.Collections.Generic;
 using ResultContainer = Quavozo.K2.Model.Cache.ResultContainer;
+using CacheItemModelBase = Quavozo.K2.Model.Cache.CacheItemModelBase;
 using Quavozo.K2.Model.Tables;
 
 namespace Quavozo.K2.Common.CacheItems.DataItems

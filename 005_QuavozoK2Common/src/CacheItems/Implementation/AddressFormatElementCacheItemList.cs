@@ -178,7 +178,7 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
             // may use the set.
             foreach (ADF_AddressFormat addressFormat in Enum.GetValues(typeof(ADF_AddressFormat)))
             {
-                int ADF_Id = Util.GetKeyFromId((int)addressFormat, ADS_Id);
+                string ADF_Id = Util.GetKeyFromId((int)addressFormat, ADS_Id);
 
                 base.ClearCacheParentId(OFF_Id, ADF_Id);
             }

@@ -78,7 +78,7 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
             return _items.Items;
         }
 
-        public List<T> GetAll(string parentKey)
+        public List<T> GetAll(string parentKey, bool dontInvoke = false)
         {
             return EnsureParentLoaded(parentKey).Items;
         }
@@ -225,12 +225,13 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
                     lock (_itemsLockObject)
                     {
                         List<T> kept = new List<T>();
-                        foreach (T itm in loaded)
+                        foreach (T loadedItm in loaded)
                         {
+                            T itm = loadedItm;
                             T existing;
                             if (_itemsLookup.TryGetValue(itm.Key, out existing))
                             {
-                                existing.Load(FindRow(ds, loaded.IndexOf(itm)));
+                                existing.Load(FindRow(ds, loaded.IndexOf(loadedItm)));
                                 existing.PostLoadActions();
                                 existing.LastUpdateTime = itm.LastUpdateTime;
                                 itm = existing;

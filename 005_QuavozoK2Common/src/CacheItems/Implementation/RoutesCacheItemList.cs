@@ -5,6 +5,7 @@ using Quavozo.K2.Model;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
 using System.Windows.Controls;
+using AutoDispatchRule = Quavozo.K2.Common.CacheItems.DataItems.AutoDispatchRule;
 
 namespace Quavozo.K2.Common.CacheItems.Implementation
 {

@@ -40,6 +40,13 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
             set { if (_code != value) { _code = value; OnPropertyChanged("Code"); } }
         }
 
+        private int _order;
+        public int Order
+        {
+            get { return _order; }
+            set { if (_order != value) { _order = value; OnPropertyChanged("Order"); } }
+        }
+
         private bool _default;
         public bool Default
         {

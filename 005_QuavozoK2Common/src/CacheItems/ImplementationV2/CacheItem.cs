@@ -45,7 +45,7 @@ namespace Quavozo.K2.Common.CacheItems.ImplementationV2
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
-        protected void OnPropertyChanged(string propertyName)
+        protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             Util.HandleOnPropertyChanged(this, PropertyChanged, propertyName);
         }

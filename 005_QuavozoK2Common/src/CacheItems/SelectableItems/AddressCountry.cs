@@ -48,7 +48,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems {
         }
 
         public override DataSet GetAll(int OFF_Id) {
-            return _cache.GetAddressCountries(OFF_Id);
+            return _cache.GetAddressCountries(OFF_Id, null);
         }
 
         public override DataSet GetSingle(int OFF_Id, int id) {

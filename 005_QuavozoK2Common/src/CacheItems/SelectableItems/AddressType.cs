@@ -28,7 +28,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems {
         }
 
         public override DataSet GetAll(int OFF_Id) {
-            return _cache.GetAddressTypes(OFF_Id);
+            return _cache.GetAddressTypes(OFF_Id, null);
         }
 
         public override DataSet GetSingle(int OFF_Id, int id) {

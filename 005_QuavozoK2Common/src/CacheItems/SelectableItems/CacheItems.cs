@@ -73,6 +73,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCompactCustomers(OFF_Id, ids);
         public override void Load(Model.Cache.CompactCustomer model) => Model = model;
+        public bool CUS_MainCustomer => _model.CUS_MainCustomer;
     }
 
     public class ConsignmentCostSplit : CacheItem<Model.Cache.ConsignmentCostSplit>
@@ -442,6 +443,11 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.PodType, parentIds, ids));
         public override void Load(Model.Cache.PodType model) => Model = model;
+
+        /// <summary>
+        /// The main type of a sub type (0 for a main type), held as the parent id.
+        /// </summary>
+        public int POT_POT_Id_Main => ParentId;
     }
 
     public class PodTypeSpawn : CacheItem<Model.Cache.PodTypeSpawn>

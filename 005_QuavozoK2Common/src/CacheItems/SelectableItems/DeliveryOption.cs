@@ -298,7 +298,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids)
         {
-            return base._cache.GetDeliveryOptions(OFF_Id, ids);
+            return _cache.GetDeliveryOptions(OFF_Id, ids);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public int PSY_Id { get { return Id; } set { if (Id != value) { Id = value; OnPropertyChanged("PSY_Id"); } } }
         public string PSY_Name { get { return Name; } set { if (Name != value) { Name = value; OnPropertyChanged("PSY_Name"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetPackageScanTypes(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetPackageScanTypes(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetPackageScanTypes(OFF_Id, id); }
         /// <summary>
         /// Each column must hold a non-null value of exactly the cast type. A DBNull or differently

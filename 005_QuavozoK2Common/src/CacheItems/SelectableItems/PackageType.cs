@@ -338,7 +338,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public override DataSet GetAll(int OFF_Id)
         {
-            return _cache.GetPackageTypes(OFF_Id);
+            return _cache.GetPackageTypes(OFF_Id, null);
 
         }
 

@@ -47,7 +47,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
 
         public override DataSet GetAll(int OFF_Id)
         {
-            return _cache.GetPaymentImportFormats(OFF_Id);
+            return _cache.GetPaymentImportFormats(OFF_Id, null);
 
         }
 

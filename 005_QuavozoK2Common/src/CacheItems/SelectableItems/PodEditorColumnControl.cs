@@ -34,7 +34,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         public int PCT_Order { get { return Order; } set { if (Order != value) { Order = value; OnPropertyChanged("PCT_Order"); } } }
         public int PCT_Width { get { return _PCT_Width; } set { if (_PCT_Width != value) { _PCT_Width = value; OnPropertyChanged("PCT_Width"); } } }
         public bool PCT_Visible { get { return _PCT_Visible; } set { if (_PCT_Visible != value) { _PCT_Visible = value; OnPropertyChanged("PCT_Visible"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetPodEditorColumnControls(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetPodEditorColumnControls(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetPodEditorColumnControls(OFF_Id, id); }
         /// <summary>
         /// Every column is required and must match its cast exactly. A DBNull cell throws

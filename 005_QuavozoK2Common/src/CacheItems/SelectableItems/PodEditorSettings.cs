@@ -20,7 +20,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public bool PSE_Default { get { return Default; } set { if (Default != value) { Default = value; OnPropertyChanged("PSE_Default"); } } }
         public bool PSE_Active { get { return Active; } set { if (Active != value) { Active = value; OnPropertyChanged("PSE_Active"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetPodEditorSettings(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetPodEditorSettings(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetPodEditorSettings(OFF_Id, id); }
         /// <summary>
         /// PSE_Descr is cast with (string), so a DBNull description throws InvalidCastException

@@ -17,7 +17,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         public string PAG_Name { get { return Name; } set { if (Name != value) { Name = value; OnPropertyChanged("PAG_Name"); } } }
         public string PAG_Descr { get { return _PAG_Descr; } set { if (_PAG_Descr != value) { _PAG_Descr = value; OnPropertyChanged("PAG_Descr"); } } }
         public bool PAG_Active { get { return Active; } set { if (Active != value) { Active = value; OnPropertyChanged("PAG_Active"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetPriceAccountingGroups(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetPriceAccountingGroups(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetPriceAccountingGroups(OFF_Id, id); }
         /// <summary>
         /// Every listed column must be non-null; a DBNull PAG_Descr throws InvalidCastException.

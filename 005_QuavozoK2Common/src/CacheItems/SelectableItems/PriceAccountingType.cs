@@ -12,7 +12,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// PAE_Order shares its value with the base Order.
         /// </summary>
         public int PAE_Order { get { return Order; } set { if (Order != value) { Order = value; OnPropertyChanged("PAE_Order"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetPriceAccountingTypes(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetPriceAccountingTypes(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetPriceAccountingTypes(OFF_Id, id); }
         /// <summary>
         /// All three columns are required. A DBNull cell, or a type other than the cast one, throws

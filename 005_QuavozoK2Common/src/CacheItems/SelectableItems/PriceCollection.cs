@@ -182,7 +182,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids)
         {
-            return base._cache.GetPriceCollections(OFF_Id, parentIds, ids);
+            return _cache.GetPriceCollections(OFF_Id, parentIds, ids);
         }
 
         public override void Load(Model.Cache.PriceCollection model)
@@ -203,11 +203,11 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         }
 
         /// <summary>
-        /// Looked up with reload: true on every read, so each access goes back to the cache.
+        /// Looked up with loadIfNotExists: true on every read, so each access goes back to the cache.
         /// </summary>
         public PriceList PriceList
         {
-            get { return Cache.PriceLists.GetSingle(OFF_Id, PCO_PLI_Id, reload: true); }
+            get { return Cache.PriceLists.GetSingle(OFF_Id, PCO_PLI_Id, loadIfNotExists: true); }
         }
 
         /// <summary>
@@ -237,9 +237,9 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
                     return null;
                 }
 
-                // Looked up with reload: true each time; LoadMembers reads this property more than
+                // Looked up with loadIfNotExists: true each time; LoadMembers reads this property more than
                 // once, so each read is a separate lookup.
-                return Cache.PriceCollections.GetSingle(OFF_Id, PCO_PCO_Id_Parent, reload: true);
+                return Cache.PriceCollections.GetSingle(OFF_Id, PCO_PCO_Id_Parent, loadIfNotExists: true);
             }
         }
 
@@ -269,8 +269,8 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
             var pcmItems = Cache.PriceCollectionMembers.GetAll(OFF_Id, PCO_Id);
             foreach (PriceCollectionMember pcm in pcmItems)
             {
-                // Each member's calculation is fetched with reload: true, once per member.
-                PriceCollectionCalculation pcc = Cache.PriceCollectionCalculations.GetSingle(OFF_Id, pcm.PCC_Id, reload: true);
+                // Each member's calculation is fetched with loadIfNotExists: true, once per member.
+                PriceCollectionCalculation pcc = Cache.PriceCollectionCalculations.GetSingle(OFF_Id, pcm.PCC_Id, loadIfNotExists: true);
 
                 // Zero means the calculation overrides nothing and is simply appended.
                 if (pcc.PCC_PCC_Id_Override != 0)

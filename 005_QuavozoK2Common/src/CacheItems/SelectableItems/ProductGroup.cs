@@ -16,7 +16,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         public string PRG_Code { get { return Code; } set { if (Code != value) { Code = value; OnPropertyChanged("PRG_Code"); } } }
         public string PRG_Descr { get { return _PRG_Descr; } set { if (_PRG_Descr != value) { _PRG_Descr = value; OnPropertyChanged("PRG_Descr"); } } }
         public bool PRG_Active { get { return Active; } set { if (Active != value) { Active = value; OnPropertyChanged("PRG_Active"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetProductGroups(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetProductGroups(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetProductGroups(OFF_Id, id); }
         /// <summary>
         /// PRG_Code and PRG_Descr are cast with (string), so a DBNull in either throws

@@ -20,7 +20,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public bool RET_Default { get { return Default; } set { if (Default != value) { Default = value; OnPropertyChanged("RET_Default"); } } }
         public int RET_Order { get { return Order; } set { if (Order != value) { Order = value; OnPropertyChanged("RET_Order"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetReportTypes(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetReportTypes(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetReportTypes(OFF_Id, id); }
         /// <summary>
         /// Every column is required. RET_Descr is cast with (string), so a DBNull description

@@ -25,7 +25,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// notification.
         /// </summary>
         public DateTime REV_Created { get { return _REV_Created; } set { if (_REV_Created != value) { _REV_Created = value; OnPropertyChanged("REV_Created"); } } }
-        public override DataSet GetAll(int OFF_Id) { return _cache.GetReportVersions(OFF_Id); }
+        public override DataSet GetAll(int OFF_Id) { return _cache.GetReportVersions(OFF_Id, null); }
         public override DataSet GetSingle(int OFF_Id, int id) { return _cache.GetReportVersions(OFF_Id, id); }
         /// <summary>
         /// REV_Created must be a non-null DateTime column; DBNull or another type throws

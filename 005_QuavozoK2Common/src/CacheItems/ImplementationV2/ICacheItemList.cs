@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
 
-namespace Quavozo.K2.Common.CacheItems.Implementation
+namespace Quavozo.K2.Common.CacheItems.ImplementationV2
 {
     /// <summary>
     /// A cache list registered in Cache.Caches by its data type: loaded from result containers and
