@@ -7,7 +7,7 @@ using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Model;
 using Quavozo.K2.Server;
 using Quavozo.K2.ServerProxy;
-//SCRATCHusing Quavozo.K2.GeoInterface;
+using Quavozo.K2.GeoInterface;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.DataItems

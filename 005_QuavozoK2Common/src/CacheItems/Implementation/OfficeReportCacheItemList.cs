@@ -1,6 +1,7 @@
 using Quavozo.K2.Common.CacheItems.Data;
 using Quavozo.K2.Common.CacheItems.DataItems;
 using Quavozo.K2.Common.CacheItems.Implementation;
+using OfficeReport = Quavozo.K2.Common.CacheItems.DataItems.OfficeReport;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;

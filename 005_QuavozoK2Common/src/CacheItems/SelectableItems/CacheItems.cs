@@ -1,6 +1,7 @@
 // Cache items of the second implementation that Cache lists but whose classes were not in the
 // source: each wraps its cached model, loads through the server's cache component and takes a
 // reloaded model whole.
+using System;
 using System.Collections.Generic;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
 using Quavozo.K2.Model;
@@ -104,6 +105,21 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCurrencies(OFF_Id, ids);
         public override void Load(Model.Cache.Currency model) => Model = model;
+        /// <summary>
+        /// A price with the currency's price decimals, the symbol before or after as the currency
+        /// sets it; the tax forms use the tax decimals.
+        /// </summary>
+        public string GetPriceString(decimal price) => WithSymbol(GetPriceStringNoSymbol(price));
+        public string GetPriceStringNoSymbol(decimal price) => price.ToString("N" + _model.CUR_NumberOfDecimalsPrice);
+        public string GetPriceTaxString(decimal price) => WithSymbol(GetPriceTaxStringNoSymbol(price));
+        public string GetPriceTaxStringNoSymbol(decimal price) => price.ToString("N" + _model.CUR_NumberOfDecimalsTax);
+
+        private string WithSymbol(string value)
+        {
+            if (string.IsNullOrEmpty(_model.CUR_Symbol))
+                return value;
+            return _model.CUR_SymbolBeforeValue ? _model.CUR_Symbol + " " + value : value + " " + _model.CUR_Symbol;
+        }
     }
 
     public class CurrencyExtraGroup : CacheItem<Model.Cache.CurrencyExtraGroup>
@@ -146,18 +162,26 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCustomerOpeningHourss(OFF_Id, parentIds, ids);
         public override void Load(Model.Cache.CustomerOpeningHours model) => Model = model;
+        public Quavozo.K2.Model.Tables.WDY_WeekDay? COH_WDY_Id => (Quavozo.K2.Model.Tables.WDY_WeekDay?)_model.COH_WDY_Id;
+
+        /// <summary>
+        /// True when the rule has both an opening and a closing time.
+        /// </summary>
+        public bool HasValue => _model.COH_Open.HasValue && _model.COH_Close.HasValue;
     }
 
     public class CustomerPriceListAccess : CacheItem<Model.Cache.CustomerPriceListAccess>
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCustomerPriceListAccess(OFF_Id, parentIds, ids);
         public override void Load(Model.Cache.CustomerPriceListAccess model) => Model = model;
+        public int CPA_PLI_Id => _model.CPA_PLI_Id;
     }
 
     public class CustomerProject : CacheItem<Model.Cache.CustomerProject>
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCustomerProjects(OFF_Id, parentIds, ids);
         public override void Load(Model.Cache.CustomerProject model) => Model = model;
+        public int? CPR_PLI_Id => _model.CPR_PLI_Id;
     }
 
     public class CustomerReference : CacheItem<Model.Cache.CustomerReference>
@@ -230,6 +254,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetFormControls(OFF_Id, parentIds, ids);
         public override void Load(Model.Cache.FormControl model) => Model = model;
+        public string FOC_ControlName => _model.FOC_ControlName;
     }
 
     public class GeoZoneCollection : CacheItem<Model.Cache.GeoZoneCollection>
@@ -242,12 +267,15 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetHolidaies(OFF_Id, ids);
         public override void Load(Model.Cache.Holiday model) => Model = model;
+        public bool HOL_Active => Active;
+        public DateTime HOL_Date => _model.HOL_Date;
     }
 
     public class Image : CacheItem<Model.Cache.Image>
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetImages(OFF_Id, ids);
         public override void Load(Model.Cache.Image model) => Model = model;
+        public byte[] IMG_Data => _model.IMG_Data;
     }
 
     public class InvoiceAdminFeeGroup : CacheItem<Model.Cache.InvoiceAdminFeeGroup>
@@ -350,6 +378,11 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetNotificationPreferences(OFF_Id, parentIds, ids);
         public override void Load(Model.Cache.NotificationPreference model) => Model = model;
+        public int? NOP_CPR_Id => _model.NOP_CPR_Id;
+        public int? NOP_CRE_Id => _model.NOP_CRE_Id;
+        public bool NOP_TriggeredByPayer => _model.NOP_TriggeredByPayer;
+        public bool NOP_TriggeredByReceiver => _model.NOP_TriggeredByReceiver;
+        public bool NOP_TriggeredBySender => _model.NOP_TriggeredBySender;
     }
 
     public class NotificationStatus : CacheItem<Model.Cache.NotificationStatus>
@@ -508,6 +541,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCustomerProjectNumbers(OFF_Id, parentIds, ids);
         public override void Load(Model.Cache.ProjectNumber model) => Model = model;
+        public int? CPN_CPR_Id => _model.CPN_CPR_Id;
     }
 
     public class QuerySet : CacheItem<Model.Cache.QuerySet>
@@ -526,6 +560,13 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetRoutes(OFF_Id, ids);
         public override void Load(Model.Cache.Route model) => Model = model;
+        public DateTime ROU_Date => _model.ROU_Date;
+        public bool ROU_ScheduledTemplate => _model.ROU_ScheduledTemplate;
+
+        /// <summary>
+        /// The route's auto dispatch rules, cached per route.
+        /// </summary>
+        public List<DataItems.AutoDispatchRule> AutoDispatchRules => Cache.AutoDispatchRules.GetAll(OFF_Id, Id);
     }
 
     public class RouteGroup : CacheItem<Model.Cache.RouteGroup>
@@ -544,6 +585,12 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetRoutingAttributes(OFF_Id, ids);
         public override void Load(Model.Cache.RoutingAttribute model) => Model = model;
+        public string RAT_Key => _model.RAT_Key;
+        public int? RAT_PST_Id => _model.RAT_PST_Id;
+        public int? RAT_PVT_Id => _model.RAT_PVT_Id;
+        public int? RAT_VHC_Id => _model.RAT_VHC_Id;
+        public int? RAT_EMP_Id => _model.RAT_EMP_Id;
+        public int? RAT_VHT_Id => _model.RAT_VHT_Id;
     }
 
     public class SalesLedgerExportTransform : CacheItem<Model.Cache.SalesLedgerExportTransform>
@@ -556,6 +603,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     {
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetServiceLists(OFF_Id, ids);
         public override void Load(Model.Cache.ServiceList model) => Model = model;
+        public int SEL_Id => Id;
     }
 
     public class ServiceTimeGroup : CacheItem<Model.Cache.ServiceTimeGroup>
