@@ -169,7 +169,7 @@ namespace Quavozo.K2.Server.Settings
                 // layout are linked to the row that was just created, not to id 0.
                 col.PGO_PGS_Id = mod.PGS_Id;
 
-                // Only New and Delete reach the database; a column with any other save action goes
+                // Only Save and Delete reach the database; a column with any other save action goes
                 // through the loop without a call.
                 switch (col.SaveAction)
                 {
@@ -584,10 +584,10 @@ namespace Quavozo.K2.Server.Settings
                 case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityName:
                     modeAsString = "CITYNAME";
                     break;
-                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.UserDefinedCities:
+                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityIsUserData:
                     modeAsString = "CITYISUSERDATA";
                     break;
-                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.UserDefinedDistances:
+                case Quavozo.K2.Model.Settings.CityDistance.SearchMode.CityHasUserDistances:
                     modeAsString = "CITYHASUSERDISTANCES";
                     break;
                 default:
