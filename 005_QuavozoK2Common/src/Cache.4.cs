@@ -21,92 +21,92 @@ namespace Quavozo.K2.Common
 
         //From Implementation v2
 
-        public static CacheItemList<Account, Model.Cache.Account> Accounts = new CacheItemList<Account, Model.Cache.Account>(DataTypes.Account);
+        public static CacheItemList<Account, Model.Cache.Account> Accounts = new CacheItemList<Account, Model.Cache.Account>(DataTypes.Accounts);
         /// <summary>
         /// Customers is loaded with ForeignKey1 rather than the default load type. Changing the
         /// load type changes how the server result is read into this list, so keep it in step with
-        /// what the server sends for DataTypes.Customer.
+        /// what the server sends for DataTypes.Customers.
         /// </summary>
-        public static CacheItemList<Customer, Model.Cache.Customer> Customers = new CacheItemList<Customer, Model.Cache.Customer>(DataTypes.Customer, Model.Cache.ResultContainer.CacheLoadTypes.ForeignKey1);
+        public static CacheItemList<Customer, Model.Cache.Customer> Customers = new CacheItemList<Customer, Model.Cache.Customer>(DataTypes.Customers, Model.Cache.ResultContainer.CacheLoadTypes.ForeignKey1);
         /// <summary>
         /// The lists marked Ignore here and below share that load type. Check the load type before
         /// assuming a list is filled on the same path as the default-loaded lists.
         /// </summary>
         public static CacheItemList<CustomerOpeningHours, Model.Cache.CustomerOpeningHours> CustomerOpeningHours = new CacheItemList<CustomerOpeningHours, Model.Cache.CustomerOpeningHours>(DataTypes.CustomerOpeningHours, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<CustomerPriceListAccess, Model.Cache.CustomerPriceListAccess> CustomerPriceListAccesses = new CacheItemList<CustomerPriceListAccess, Model.Cache.CustomerPriceListAccess>(DataTypes.CustomerPriceListAccess, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<CustomerProject, Model.Cache.CustomerProject> CustomerProjects = new CacheItemList<CustomerProject, Model.Cache.CustomerProject>(DataTypes.CustomerProject, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<CustomerReference, Model.Cache.CustomerReference> CustomerReferences = new CacheItemList<CustomerReference, Model.Cache.CustomerReference>(DataTypes.CustomerReference, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<ProjectNumber, Model.Cache.ProjectNumber> ProjectNumbers = new CacheItemList<ProjectNumber, Model.Cache.ProjectNumber>(DataTypes.ProjectNumber, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<NotificationPreference, Model.Cache.NotificationPreference> NotificationPreferences = new CacheItemList<NotificationPreference, Model.Cache.NotificationPreference>(DataTypes.NotificationPreference, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<CustomerPriceListAccess, Model.Cache.CustomerPriceListAccess> CustomerPriceListAccesses = new CacheItemList<CustomerPriceListAccess, Model.Cache.CustomerPriceListAccess>(DataTypes.CustomerPriceListAccesses, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<CustomerProject, Model.Cache.CustomerProject> CustomerProjects = new CacheItemList<CustomerProject, Model.Cache.CustomerProject>(DataTypes.CustomerProjects, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<CustomerReference, Model.Cache.CustomerReference> CustomerReferences = new CacheItemList<CustomerReference, Model.Cache.CustomerReference>(DataTypes.CustomerReferences, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<ProjectNumber, Model.Cache.ProjectNumber> ProjectNumbers = new CacheItemList<ProjectNumber, Model.Cache.ProjectNumber>(DataTypes.ProjectNumbers, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<NotificationPreference, Model.Cache.NotificationPreference> NotificationPreferences = new CacheItemList<NotificationPreference, Model.Cache.NotificationPreference>(DataTypes.NotificationPreferences, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
         /// <summary>
         /// ObjectSchedules is the only list besides Customers that uses ForeignKey1.
         /// </summary>
-        public static CacheItemList<ObjectSchedule, Model.Cache.ObjectSchedule> ObjectSchedules = new CacheItemList<ObjectSchedule, Model.Cache.ObjectSchedule>(DataTypes.ObjectSchedule, Model.Cache.ResultContainer.CacheLoadTypes.ForeignKey1);
-        public static CacheItemList<ObjectScheduleBreak, Model.Cache.ObjectScheduleBreak> ObjectScheduleBreaks = new CacheItemList<ObjectScheduleBreak, Model.Cache.ObjectScheduleBreak>(DataTypes.ObjectScheduleBreak, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<ObjectSchedule, Model.Cache.ObjectSchedule> ObjectSchedules = new CacheItemList<ObjectSchedule, Model.Cache.ObjectSchedule>(DataTypes.ObjectSchedules, Model.Cache.ResultContainer.CacheLoadTypes.ForeignKey1);
+        public static CacheItemList<ObjectScheduleBreak, Model.Cache.ObjectScheduleBreak> ObjectScheduleBreaks = new CacheItemList<ObjectScheduleBreak, Model.Cache.ObjectScheduleBreak>(DataTypes.ObjectScheduleBreaks, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
         /// <summary>
         /// The lists from here that pass only a DataTypes value get the constructor's default load
         /// type.
         /// </summary>
-        public static CacheItemList<Route, Model.Cache.Route> Routes = new CacheItemList<Route, Model.Cache.Route>(DataTypes.Route);
+        public static CacheItemList<Route, Model.Cache.Route> Routes = new CacheItemList<Route, Model.Cache.Route>(DataTypes.Routes);
         public static CacheItemList<Vehicle, Model.Cache.Vehicle> Vehicles = new CacheItemList<Vehicle, Model.Cache.Vehicle>(DataTypes.Vehicle);
         public static CacheItemList<Employee, Model.Cache.Employee> Employees = new CacheItemList<Employee, Model.Cache.Employee>(DataTypes.Employee);
         public static CacheItemList<Subcontractor, Model.Cache.Subcontractor> Subcontractors = new CacheItemList<Subcontractor, Model.Cache.Subcontractor>(DataTypes.Subcontractor);
-        public static CacheItemList<Hub, Model.Cache.Hub> Hubs = new CacheItemList<Hub, Model.Cache.Hub>(DataTypes.Hub);
-        public static CacheItemList<Container, Model.Cache.Container> Containers = new CacheItemList<Container, Model.Cache.Container>(DataTypes.Container);
-        public static CacheItemList<InvoiceNumberOrder, Model.Cache.InvoiceNumberOrder> InvoiceNumberOrders = new CacheItemList<InvoiceNumberOrder, Model.Cache.InvoiceNumberOrder>(DataTypes.InvoiceNumberOrder);
-        public static CacheItemList<InvoicingMode, Model.Cache.InvoicingMode> InvoicingModes = new CacheItemList<InvoicingMode, Model.Cache.InvoicingMode>(DataTypes.InvoicingMode);
-        public static CacheItemList<MasterResourceType, Model.Cache.MasterResourceType> MasterResourceTypes = new CacheItemList<MasterResourceType, Model.Cache.MasterResourceType>(DataTypes.MasterResourceType);
-        public static CacheItemList<OCRNumberType, Model.Cache.OCRNumberType> OCRNumberTypes = new CacheItemList<OCRNumberType, Model.Cache.OCRNumberType>(DataTypes.OCRNumberType);
-        public static CacheItemList<AddressChainTimeSetting, Model.Cache.AddressChainTimeSetting> AddressChainTimeSettings = new CacheItemList<AddressChainTimeSetting, Model.Cache.AddressChainTimeSetting>(DataTypes.AddressChainTimeSetting);
-        public static CacheItemList<CommissionAccountingType, Model.Cache.CommissionAccountingType> CommissionAccountingTypes = new CacheItemList<CommissionAccountingType, Model.Cache.CommissionAccountingType>(DataTypes.CommissionAccountingType);
-        public static CacheItemList<ActiveDevice, Model.Cache.ActiveDevice> ActiveDevices = new CacheItemList<ActiveDevice, Model.Cache.ActiveDevice>(DataTypes.ActiveDevice);
-        public static CacheItemList<OrderSetting, Model.Cache.OrderSetting> OrderSettings = new CacheItemList<OrderSetting, Model.Cache.OrderSetting>(DataTypes.OrderSetting);
-        public static CacheItemList<FormControl, Model.Cache.FormControl> FormControls = new CacheItemList<FormControl, Model.Cache.FormControl>(DataTypes.FormControl, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<PodSetting, Model.Cache.PodSetting> PodSettings = new CacheItemList<PodSetting, Model.Cache.PodSetting>(DataTypes.PodSetting);
-        public static CacheItemList<BillAdditionImport, Model.Cache.BillAdditionImport> BillAdditionImports = new CacheItemList<BillAdditionImport, Model.Cache.BillAdditionImport>(DataTypes.BillAdditionImport);
-        public static CacheItemList<PodColumnControl, Model.Cache.PodColumnControl> PodColumnControls = new CacheItemList<PodColumnControl, Model.Cache.PodColumnControl>(DataTypes.PodColumnControl);
-        public static CacheItemList<Report, Model.Cache.Report> Reports = new CacheItemList<Report, Model.Cache.Report>(DataTypes.Report);
-        public static CacheItemList<PriceItemSetting, Model.Cache.PriceItemSetting> PriceItemSettings = new CacheItemList<PriceItemSetting, Model.Cache.PriceItemSetting>(DataTypes.PriceItemSetting);
-        public static CacheItemList<PriceItemColumnControl, Model.Cache.PriceItemColumnControl> PriceItemColumnControls = new CacheItemList<PriceItemColumnControl, Model.Cache.PriceItemColumnControl>(DataTypes.PriceItemColumnControl);
-        public static CacheItemList<PackageSetting, Model.Cache.PackageSetting> PackageSettings = new CacheItemList<PackageSetting, Model.Cache.PackageSetting>(DataTypes.PackageSetting);
-        public static CacheItemList<DangerousGoodsSetting, Model.Cache.DangerousGoodsSetting> DangerousGoodsSettings = new CacheItemList<DangerousGoodsSetting, Model.Cache.DangerousGoodsSetting>(DataTypes.DangerousGoodsSetting);
-        public static CacheItemList<DangerousGoodsColumnControl, Model.Cache.DangerousGoodsColumnControl> DangerousGoodsColumnControls = new CacheItemList<DangerousGoodsColumnControl, Model.Cache.DangerousGoodsColumnControl>(DataTypes.DangerousGoodsColumnControl);
-        public static CacheItemList<Region, Model.Cache.Region> Regions = new CacheItemList<Region, Model.Cache.Region>(DataTypes.Region);
+        public static CacheItemList<Hub, Model.Cache.Hub> Hubs = new CacheItemList<Hub, Model.Cache.Hub>(DataTypes.Hubs);
+        public static CacheItemList<Container, Model.Cache.Container> Containers = new CacheItemList<Container, Model.Cache.Container>(DataTypes.Containers);
+        public static CacheItemList<InvoiceNumberOrder, Model.Cache.InvoiceNumberOrder> InvoiceNumberOrders = new CacheItemList<InvoiceNumberOrder, Model.Cache.InvoiceNumberOrder>(DataTypes.InvoiceNumberOrders);
+        public static CacheItemList<InvoicingMode, Model.Cache.InvoicingMode> InvoicingModes = new CacheItemList<InvoicingMode, Model.Cache.InvoicingMode>(DataTypes.InvoicingModes);
+        public static CacheItemList<MasterResourceType, Model.Cache.MasterResourceType> MasterResourceTypes = new CacheItemList<MasterResourceType, Model.Cache.MasterResourceType>(DataTypes.MasterResourceTypes);
+        public static CacheItemList<OCRNumberType, Model.Cache.OCRNumberType> OCRNumberTypes = new CacheItemList<OCRNumberType, Model.Cache.OCRNumberType>(DataTypes.OCRNumberTypes);
+        public static CacheItemList<AddressChainTimeSetting, Model.Cache.AddressChainTimeSetting> AddressChainTimeSettings = new CacheItemList<AddressChainTimeSetting, Model.Cache.AddressChainTimeSetting>(DataTypes.AddressChainTimeSettings);
+        public static CacheItemList<CommissionAccountingType, Model.Cache.CommissionAccountingType> CommissionAccountingTypes = new CacheItemList<CommissionAccountingType, Model.Cache.CommissionAccountingType>(DataTypes.CommissionAccountingTypes);
+        public static CacheItemList<ActiveDevice, Model.Cache.ActiveDevice> ActiveDevices = new CacheItemList<ActiveDevice, Model.Cache.ActiveDevice>(DataTypes.ActiveDevices);
+        public static CacheItemList<OrderSetting, Model.Cache.OrderSetting> OrderSettings = new CacheItemList<OrderSetting, Model.Cache.OrderSetting>(DataTypes.OrderSettings);
+        public static CacheItemList<FormControl, Model.Cache.FormControl> FormControls = new CacheItemList<FormControl, Model.Cache.FormControl>(DataTypes.FormControls, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<PodSetting, Model.Cache.PodSetting> PodSettings = new CacheItemList<PodSetting, Model.Cache.PodSetting>(DataTypes.PodSettings);
+        public static CacheItemList<BillAdditionImport, Model.Cache.BillAdditionImport> BillAdditionImports = new CacheItemList<BillAdditionImport, Model.Cache.BillAdditionImport>(DataTypes.BillAdditionImports);
+        public static CacheItemList<PodColumnControl, Model.Cache.PodColumnControl> PodColumnControls = new CacheItemList<PodColumnControl, Model.Cache.PodColumnControl>(DataTypes.PodColumnControls);
+        public static CacheItemList<Report, Model.Cache.Report> Reports = new CacheItemList<Report, Model.Cache.Report>(DataTypes.Reports);
+        public static CacheItemList<PriceItemSetting, Model.Cache.PriceItemSetting> PriceItemSettings = new CacheItemList<PriceItemSetting, Model.Cache.PriceItemSetting>(DataTypes.PriceItemSettings);
+        public static CacheItemList<PriceItemColumnControl, Model.Cache.PriceItemColumnControl> PriceItemColumnControls = new CacheItemList<PriceItemColumnControl, Model.Cache.PriceItemColumnControl>(DataTypes.PriceItemColumnControls);
+        public static CacheItemList<PackageSetting, Model.Cache.PackageSetting> PackageSettings = new CacheItemList<PackageSetting, Model.Cache.PackageSetting>(DataTypes.PackageSettings);
+        public static CacheItemList<DangerousGoodsSetting, Model.Cache.DangerousGoodsSetting> DangerousGoodsSettings = new CacheItemList<DangerousGoodsSetting, Model.Cache.DangerousGoodsSetting>(DataTypes.DangerousGoodsSettings);
+        public static CacheItemList<DangerousGoodsColumnControl, Model.Cache.DangerousGoodsColumnControl> DangerousGoodsColumnControls = new CacheItemList<DangerousGoodsColumnControl, Model.Cache.DangerousGoodsColumnControl>(DataTypes.DangerousGoodsColumnControls);
+        public static CacheItemList<Region, Model.Cache.Region> Regions = new CacheItemList<Region, Model.Cache.Region>(DataTypes.Regions);
         /// <summary>
         /// The field name and the element type differ: ServiceTypes holds PriceServiceType items
         /// and is tied to DataTypes.ServiceType. Search by the element type as well as the field
         /// name when tracing uses.
         /// </summary>
-        public static CacheItemList<PriceServiceType, Model.Cache.PriceServiceType> ServiceTypes = new CacheItemList<PriceServiceType, Model.Cache.PriceServiceType>(DataTypes.ServiceType, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<ApplicationUser, Model.Cache.ApplicationUser> ApplicationUsers = new CacheItemList<ApplicationUser, Model.Cache.ApplicationUser>(DataTypes.ApplicationUser);
-        public static CacheItemList<Trail, Model.Cache.Trail> Trails = new CacheItemList<Trail, Model.Cache.Trail>(DataTypes.Trail);
-        public static CacheItemList<Payer, Model.Cache.Payer> Payers = new CacheItemList<Payer, Model.Cache.Payer>(DataTypes.Payer);
-        public static CacheItemList<DeliveryOption, Model.Cache.DeliveryOption> DeliveryOptions = new CacheItemList<DeliveryOption, Model.Cache.DeliveryOption>(DataTypes.DeliveryOption);
-        public static CacheItemList<QuerySet, Model.Cache.QuerySet> QuerySets = new CacheItemList<QuerySet, Model.Cache.QuerySet>(DataTypes.QuerySet);
-        public static CacheItemList<AccountingProject, Model.Cache.AccountingProject> AccountingProjects = new CacheItemList<AccountingProject, Model.Cache.AccountingProject>(DataTypes.AccountingProject);
-        public static CacheItemList<DamageReason, Model.Cache.DamageReason> DamageReasons = new CacheItemList<DamageReason, Model.Cache.DamageReason>(DataTypes.DamageReason);
-        public static CacheItemList<DamageTypeEvent, Model.Cache.DamageTypeEvent> DamageTypeEvents = new CacheItemList<DamageTypeEvent, Model.Cache.DamageTypeEvent>(DataTypes.DamageTypeEvent);
-        public static CacheItemList<DamageEvent, Model.Cache.DamageEvent> DamageEvents = new CacheItemList<DamageEvent, Model.Cache.DamageEvent>(DataTypes.DamageEvent);
-        public static CacheItemList<DamageType, Model.Cache.DamageType> DamageTypes = new CacheItemList<DamageType, Model.Cache.DamageType>(DataTypes.DamageType);
-        public static CacheItemList<Holiday, Model.Cache.Holiday> Holidays = new CacheItemList<Holiday, Model.Cache.Holiday>(DataTypes.Holiday);
-        public static CacheItemList<GISProvider, Model.Cache.GISProvider> GisProviders = new CacheItemList<GISProvider, Model.Cache.GISProvider>(DataTypes.GISProvider);
-        public static CacheItemList<RouteGroup, Model.Cache.RouteGroup> RouteGroups = new CacheItemList<RouteGroup, Model.Cache.RouteGroup>(DataTypes.RouteGroup);
+        public static CacheItemList<PriceServiceType, Model.Cache.PriceServiceType> ServiceTypes = new CacheItemList<PriceServiceType, Model.Cache.PriceServiceType>(DataTypes.ServiceTypes, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<ApplicationUser, Model.Cache.ApplicationUser> ApplicationUsers = new CacheItemList<ApplicationUser, Model.Cache.ApplicationUser>(DataTypes.ApplicationUsers);
+        public static CacheItemList<Trail, Model.Cache.Trail> Trails = new CacheItemList<Trail, Model.Cache.Trail>(DataTypes.Trails);
+        public static CacheItemList<Payer, Model.Cache.Payer> Payers = new CacheItemList<Payer, Model.Cache.Payer>(DataTypes.Payers);
+        public static CacheItemList<DeliveryOption, Model.Cache.DeliveryOption> DeliveryOptions = new CacheItemList<DeliveryOption, Model.Cache.DeliveryOption>(DataTypes.DeliveryOptions);
+        public static CacheItemList<QuerySet, Model.Cache.QuerySet> QuerySets = new CacheItemList<QuerySet, Model.Cache.QuerySet>(DataTypes.QuerySets);
+        public static CacheItemList<AccountingProject, Model.Cache.AccountingProject> AccountingProjects = new CacheItemList<AccountingProject, Model.Cache.AccountingProject>(DataTypes.AccountingProjects);
+        public static CacheItemList<DamageReason, Model.Cache.DamageReason> DamageReasons = new CacheItemList<DamageReason, Model.Cache.DamageReason>(DataTypes.DamageReasons);
+        public static CacheItemList<DamageTypeEvent, Model.Cache.DamageTypeEvent> DamageTypeEvents = new CacheItemList<DamageTypeEvent, Model.Cache.DamageTypeEvent>(DataTypes.DamageTypeEvents);
+        public static CacheItemList<DamageEvent, Model.Cache.DamageEvent> DamageEvents = new CacheItemList<DamageEvent, Model.Cache.DamageEvent>(DataTypes.DamageEvents);
+        public static CacheItemList<DamageType, Model.Cache.DamageType> DamageTypes = new CacheItemList<DamageType, Model.Cache.DamageType>(DataTypes.DamageTypes);
+        public static CacheItemList<Holiday, Model.Cache.Holiday> Holidays = new CacheItemList<Holiday, Model.Cache.Holiday>(DataTypes.Holidays);
+        public static CacheItemList<GISProvider, Model.Cache.GISProvider> GisProviders = new CacheItemList<GISProvider, Model.Cache.GISProvider>(DataTypes.GisProviders);
+        public static CacheItemList<RouteGroup, Model.Cache.RouteGroup> RouteGroups = new CacheItemList<RouteGroup, Model.Cache.RouteGroup>(DataTypes.RouteGroups);
         /// <summary>
         /// The LoadAdditional lists (PriceVehicleTypes, ServiceTypes, PriceZones, GeoZones,
         /// PriceZoneGeoZones, CustomerDeliveryOptions, PriceAddServiceTypes,
         /// DeliveryStatusInformations) share one load type. Keep that setting consistent if one of
         /// them is moved to another load type.
         /// </summary>
-        public static CacheItemList<PriceVehicleType, Model.Cache.PriceVehicleType> PriceVehicleTypes = new CacheItemList<PriceVehicleType, Model.Cache.PriceVehicleType>(DataTypes.PriceVehicleType, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<Country, Model.Cache.Country> Countries = new CacheItemList<Country, Model.Cache.Country>(DataTypes.Country);
+        public static CacheItemList<PriceVehicleType, Model.Cache.PriceVehicleType> PriceVehicleTypes = new CacheItemList<PriceVehicleType, Model.Cache.PriceVehicleType>(DataTypes.PriceVehicleTypes, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<Country, Model.Cache.Country> Countries = new CacheItemList<Country, Model.Cache.Country>(DataTypes.Countries);
 
-        public static CacheItemList<ServiceList, Model.Cache.ServiceList> ServiceLists = new CacheItemList<ServiceList, Model.Cache.ServiceList>(DataTypes.ServiceList);
+        public static CacheItemList<ServiceList, Model.Cache.ServiceList> ServiceLists = new CacheItemList<ServiceList, Model.Cache.ServiceList>(DataTypes.ServiceLists);
         /// <summary>
         /// PriceLists must stay declared above CustomerPriceLists and ResourcePriceLists. Static
         /// field initializers run in textual order, so if this line were moved below them, both
         /// filters would be constructed with a null source.
         /// </summary>
-        public static CacheItemList<PriceList, Model.Cache.PriceList> PriceLists = new CacheItemList<PriceList, Model.Cache.PriceList>(DataTypes.PriceList);
+        public static CacheItemList<PriceList, Model.Cache.PriceList> PriceLists = new CacheItemList<PriceList, Model.Cache.PriceList>(DataTypes.PriceLists);
         /// <summary>
         /// This is a filtered view over PriceLists, not a separate list. It has no DataTypes of its
         /// own, so it only follows refreshes that reach PriceLists. The filter keeps the PriceLists
@@ -123,7 +123,7 @@ namespace Quavozo.K2.Common
         /// PodTypes must stay declared above SubPodTypes and MainPodTypes, because both filters
         /// read this field while the static initializers run.
         /// </summary>
-        public static CacheItemList<PodType, Model.Cache.PodType> PodTypes = new CacheItemList<PodType, Model.Cache.PodType>(DataTypes.PodType);
+        public static CacheItemList<PodType, Model.Cache.PodType> PodTypes = new CacheItemList<PodType, Model.Cache.PodType>(DataTypes.PodTypes);
         /// <summary>
         /// SubPodTypes and MainPodTypes are views over PodTypes with separate predicates. Nothing
         /// here forces them to be disjoint or to cover all pod types.
@@ -135,119 +135,119 @@ namespace Quavozo.K2.Common
         /// PriceCollectionCalculationSubItems further down hang off the same data type by parent
         /// key.
         /// </summary>
-        public static CacheItemList<PriceCollectionCalculation, Model.Cache.PriceCollectionCalculation> PriceCollectionCalculations = new CacheItemList<PriceCollectionCalculation, Model.Cache.PriceCollectionCalculation>(DataTypes.PriceCollectionCalculation, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<Currency, Model.Cache.Currency> Currencies = new CacheItemList<Currency, Model.Cache.Currency>(DataTypes.Currency);
-        public static CacheItemList<PriceZone, Model.Cache.PriceZone> PriceZones = new CacheItemList<PriceZone, Model.Cache.PriceZone>(DataTypes.PriceZone, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<DeliveryInvoiceStatus, Model.Cache.DeliveryInvoiceStatus> DeliveryInvoiceStatuses = new CacheItemList<DeliveryInvoiceStatus, Model.Cache.DeliveryInvoiceStatus>(DataTypes.DeliveryInvoiceStatus);
-        public static CacheItemList<DeliveryCreateType, Model.Cache.DeliveryCreateType> DeliveryCreateTypes = new CacheItemList<DeliveryCreateType, Model.Cache.DeliveryCreateType>(DataTypes.DeliveryCreateType);
-        public static CacheItemList<CapacityType, Model.Cache.CapacityType> CapacityTypes = new CacheItemList<CapacityType, Model.Cache.CapacityType>(DataTypes.CapacityType);
-        public static CacheItemList<LooseItemType, Model.Cache.LooseItemType> LooseItemTypes = new CacheItemList<LooseItemType, Model.Cache.LooseItemType>(DataTypes.LooseItemType);
-        public static CacheItemList<BankAccount, Model.Cache.BankAccount> BankAccounts = new CacheItemList<BankAccount, Model.Cache.BankAccount>(DataTypes.BankAccount);
-        public static CacheItemList<TaxRate, Model.Cache.TaxRate> TaxRates = new CacheItemList<TaxRate, Model.Cache.TaxRate>(DataTypes.TaxRate);
-        public static CacheItemList<CorrectionCommentType, Model.Cache.CorrectionCommentType> CorrectionCommentTypes = new CacheItemList<CorrectionCommentType, Model.Cache.CorrectionCommentType>(DataTypes.CorrectionCommentType);
-        public static CacheItemList<Product, Model.Cache.Product> Products = new CacheItemList<Product, Model.Cache.Product>(DataTypes.Product, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<GeoZone, Model.Cache.GeoZone> GeoZones = new CacheItemList<GeoZone, Model.Cache.GeoZone>(DataTypes.GeoZone, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<FileStorageFileType, Model.Cache.FileStorageFileType> FileStorageFileTypes = new CacheItemList<FileStorageFileType, Model.Cache.FileStorageFileType>(DataTypes.FileStorageFileType);
-        public static CacheItemList<PriceCollection, Model.Cache.PriceCollection> PriceCollections = new CacheItemList<PriceCollection, Model.Cache.PriceCollection>(DataTypes.PriceCollection, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<OrderConsolidationType, Model.Cache.OrderConsolidationType> OrderConsolidationTypes = new CacheItemList<OrderConsolidationType, Model.Cache.OrderConsolidationType>(DataTypes.OrderConsolidationType);
-        public static CacheItemList<PriceZoneGeoZone, Model.Cache.PriceZoneGeoZone> PriceZoneGeoZones = new CacheItemList<PriceZoneGeoZone, Model.Cache.PriceZoneGeoZone>(DataTypes.PriceZoneGeoZone, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<PriceListServiceList, Model.Cache.PriceListServiceList> PriceListServiceLists = new CacheItemList<PriceListServiceList, Model.Cache.PriceListServiceList>(DataTypes.PriceListServiceList, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<PriceListServiceType, Model.Cache.PriceListServiceType> PriceListServiceTypes = new CacheItemList<PriceListServiceType, Model.Cache.PriceListServiceType>(DataTypes.PriceListServiceType, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<PriceCollectionCalculation, Model.Cache.PriceCollectionCalculation> PriceCollectionCalculations = new CacheItemList<PriceCollectionCalculation, Model.Cache.PriceCollectionCalculation>(DataTypes.PriceCollectionCalculations, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<Currency, Model.Cache.Currency> Currencies = new CacheItemList<Currency, Model.Cache.Currency>(DataTypes.Currencies);
+        public static CacheItemList<PriceZone, Model.Cache.PriceZone> PriceZones = new CacheItemList<PriceZone, Model.Cache.PriceZone>(DataTypes.PriceZones, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<DeliveryInvoiceStatus, Model.Cache.DeliveryInvoiceStatus> DeliveryInvoiceStatuses = new CacheItemList<DeliveryInvoiceStatus, Model.Cache.DeliveryInvoiceStatus>(DataTypes.DeliveryInvoiceStatuses);
+        public static CacheItemList<DeliveryCreateType, Model.Cache.DeliveryCreateType> DeliveryCreateTypes = new CacheItemList<DeliveryCreateType, Model.Cache.DeliveryCreateType>(DataTypes.DeliveryCreateTypes);
+        public static CacheItemList<CapacityType, Model.Cache.CapacityType> CapacityTypes = new CacheItemList<CapacityType, Model.Cache.CapacityType>(DataTypes.CapacityTypes);
+        public static CacheItemList<LooseItemType, Model.Cache.LooseItemType> LooseItemTypes = new CacheItemList<LooseItemType, Model.Cache.LooseItemType>(DataTypes.LooseItemTypes);
+        public static CacheItemList<BankAccount, Model.Cache.BankAccount> BankAccounts = new CacheItemList<BankAccount, Model.Cache.BankAccount>(DataTypes.BankAccounts);
+        public static CacheItemList<TaxRate, Model.Cache.TaxRate> TaxRates = new CacheItemList<TaxRate, Model.Cache.TaxRate>(DataTypes.TaxRates);
+        public static CacheItemList<CorrectionCommentType, Model.Cache.CorrectionCommentType> CorrectionCommentTypes = new CacheItemList<CorrectionCommentType, Model.Cache.CorrectionCommentType>(DataTypes.CorrectionCommentTypes);
+        public static CacheItemList<Product, Model.Cache.Product> Products = new CacheItemList<Product, Model.Cache.Product>(DataTypes.Products, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<GeoZone, Model.Cache.GeoZone> GeoZones = new CacheItemList<GeoZone, Model.Cache.GeoZone>(DataTypes.GeoZones, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<FileStorageFileType, Model.Cache.FileStorageFileType> FileStorageFileTypes = new CacheItemList<FileStorageFileType, Model.Cache.FileStorageFileType>(DataTypes.FileStorageFileTypes);
+        public static CacheItemList<PriceCollection, Model.Cache.PriceCollection> PriceCollections = new CacheItemList<PriceCollection, Model.Cache.PriceCollection>(DataTypes.PriceCollections, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<OrderConsolidationType, Model.Cache.OrderConsolidationType> OrderConsolidationTypes = new CacheItemList<OrderConsolidationType, Model.Cache.OrderConsolidationType>(DataTypes.OrderConsolidationTypes);
+        public static CacheItemList<PriceZoneGeoZone, Model.Cache.PriceZoneGeoZone> PriceZoneGeoZones = new CacheItemList<PriceZoneGeoZone, Model.Cache.PriceZoneGeoZone>(DataTypes.PriceZoneGeoZones, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<PriceListServiceList, Model.Cache.PriceListServiceList> PriceListServiceLists = new CacheItemList<PriceListServiceList, Model.Cache.PriceListServiceList>(DataTypes.PriceListServiceLists, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<PriceListServiceType, Model.Cache.PriceListServiceType> PriceListServiceTypes = new CacheItemList<PriceListServiceType, Model.Cache.PriceListServiceType>(DataTypes.PriceListServiceTypes, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
 
-        public static CacheItemList<CustomerDeliveryOption, Model.Cache.CustomerDeliveryOption> CustomerDeliveryOptions = new CacheItemList<CustomerDeliveryOption, Model.Cache.CustomerDeliveryOption>(DataTypes.CustomerDeliveryOption, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<DriverMessageStatus, Model.Cache.DriverMessageStatus> DriverMessageStatuses = new CacheItemList<DriverMessageStatus, Model.Cache.DriverMessageStatus>(DataTypes.DriverMessageStatus);
-        public static CacheItemList<PriceAddServiceType, Model.Cache.PriceAddServiceType> PriceAddServiceTypes = new CacheItemList<PriceAddServiceType, Model.Cache.PriceAddServiceType>(DataTypes.PriceAddServiceType, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<ShipmentSyncStatus, Model.Cache.ShipmentSyncStatus> ShipmentSyncStatuses = new CacheItemList<ShipmentSyncStatus, Model.Cache.ShipmentSyncStatus>(DataTypes.ShipmentSyncStatus);
-        public static CacheItemList<ShipmentType, Model.Cache.ShipmentType> ShipmentTypes = new CacheItemList<ShipmentType, Model.Cache.ShipmentType>(DataTypes.ShipmentType);
-        public static CacheItemList<Status, Model.Cache.Status> Statuses = new CacheItemList<Status, Model.Cache.Status>(DataTypes.Status);
-        public static CacheItemList<VehicleType, Model.Cache.VehicleType> VehicleTypes = new CacheItemList<VehicleType, Model.Cache.VehicleType>(DataTypes.VehicleType);
-        public static CacheItemList<ZoneDirectionCode, Model.Cache.ZoneDirectionCode> ZoneDirectionCodes = new CacheItemList<ZoneDirectionCode, Model.Cache.ZoneDirectionCode>(DataTypes.ZoneDirectionCode);
-        public static CacheItemList<GeoZoneCollection, Model.Cache.GeoZoneCollection> GeoZoneCollections = new CacheItemList<GeoZoneCollection, Model.Cache.GeoZoneCollection>(DataTypes.GeoZoneCollection);
-        public static CacheItemList<PriceZoneCollection, Model.Cache.PriceZoneCollection> PriceZoneCollections = new CacheItemList<PriceZoneCollection, Model.Cache.PriceZoneCollection>(DataTypes.PriceZoneCollection);
-        public static CacheItemList<PodTimeLimit, Model.Cache.PodTimeLimit> PodTimeLimits = new CacheItemList<PodTimeLimit, Model.Cache.PodTimeLimit>(DataTypes.PodTimeLimit);
-        public static CacheItemList<ReportObject, Model.Cache.ReportObject> ReportObjects = new CacheItemList<ReportObject, Model.Cache.ReportObject>(DataTypes.ReportObject);
+        public static CacheItemList<CustomerDeliveryOption, Model.Cache.CustomerDeliveryOption> CustomerDeliveryOptions = new CacheItemList<CustomerDeliveryOption, Model.Cache.CustomerDeliveryOption>(DataTypes.CustomerDeliveryOptions, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<DriverMessageStatus, Model.Cache.DriverMessageStatus> DriverMessageStatuses = new CacheItemList<DriverMessageStatus, Model.Cache.DriverMessageStatus>(DataTypes.DriverMessageStatuses);
+        public static CacheItemList<PriceAddServiceType, Model.Cache.PriceAddServiceType> PriceAddServiceTypes = new CacheItemList<PriceAddServiceType, Model.Cache.PriceAddServiceType>(DataTypes.PriceAddServiceTypes, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<ShipmentSyncStatus, Model.Cache.ShipmentSyncStatus> ShipmentSyncStatuses = new CacheItemList<ShipmentSyncStatus, Model.Cache.ShipmentSyncStatus>(DataTypes.ShipmentSyncStatuses);
+        public static CacheItemList<ShipmentType, Model.Cache.ShipmentType> ShipmentTypes = new CacheItemList<ShipmentType, Model.Cache.ShipmentType>(DataTypes.ShipmentTypes);
+        public static CacheItemList<Status, Model.Cache.Status> Statuses = new CacheItemList<Status, Model.Cache.Status>(DataTypes.Statuses);
+        public static CacheItemList<VehicleType, Model.Cache.VehicleType> VehicleTypes = new CacheItemList<VehicleType, Model.Cache.VehicleType>(DataTypes.VehicleTypes);
+        public static CacheItemList<ZoneDirectionCode, Model.Cache.ZoneDirectionCode> ZoneDirectionCodes = new CacheItemList<ZoneDirectionCode, Model.Cache.ZoneDirectionCode>(DataTypes.ZoneDirectionCodes);
+        public static CacheItemList<GeoZoneCollection, Model.Cache.GeoZoneCollection> GeoZoneCollections = new CacheItemList<GeoZoneCollection, Model.Cache.GeoZoneCollection>(DataTypes.GeoZoneCollections);
+        public static CacheItemList<PriceZoneCollection, Model.Cache.PriceZoneCollection> PriceZoneCollections = new CacheItemList<PriceZoneCollection, Model.Cache.PriceZoneCollection>(DataTypes.PriceZoneCollections);
+        public static CacheItemList<PodTimeLimit, Model.Cache.PodTimeLimit> PodTimeLimits = new CacheItemList<PodTimeLimit, Model.Cache.PodTimeLimit>(DataTypes.PodTimeLimits);
+        public static CacheItemList<ReportObject, Model.Cache.ReportObject> ReportObjects = new CacheItemList<ReportObject, Model.Cache.ReportObject>(DataTypes.ReportObjects);
         public static CacheItemList<StateWindowSettings, Model.Cache.StateWindowSettings> StateWindowSettings = new CacheItemList<StateWindowSettings, Model.Cache.StateWindowSettings>(DataTypes.StateWindowSettings);
-        public static CacheItemList<StateWindowFilter, Model.Cache.StateWindowFilter> StateWindowFilters = new CacheItemList<StateWindowFilter, Model.Cache.StateWindowFilter>(DataTypes.StateWindowFilter);
-        public static CacheItemList<StateWindowColumn, Model.Cache.StateWindowColumn> StateWindowColumns = new CacheItemList<StateWindowColumn, Model.Cache.StateWindowColumn>(DataTypes.StateWindowColumn);
-        public static CacheItemList<AddressPositionAccuracy, Model.Cache.AddressPositionAccuracy> AddressPositionAccuracies = new CacheItemList<AddressPositionAccuracy, Model.Cache.AddressPositionAccuracy>(DataTypes.AddressPositionAccuracy);
-        public static CacheItemList<DeliveryLifeCycle, Model.Cache.DeliveryLifeCycle> DeliveryLifeCycles = new CacheItemList<DeliveryLifeCycle, Model.Cache.DeliveryLifeCycle>(DataTypes.DeliveryLifeCycle);
-        public static CacheItemList<DeliveryStatusInformation, Model.Cache.DeliveryStatusInformation> DeliveryStatusInformations = new CacheItemList<DeliveryStatusInformation, Model.Cache.DeliveryStatusInformation>(DataTypes.DeliveryStatusInformation, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
-        public static CacheItemList<ExternalDataTransfer, Model.Cache.ExternalDataTransfer> ExternalDataTransfers = new CacheItemList<ExternalDataTransfer, Model.Cache.ExternalDataTransfer>(DataTypes.ExternalDataTransfer);
-        public static CacheItemList<UserOfficeSetting, Model.Cache.UserOfficeSetting> UserOfficeSettings = new CacheItemList<UserOfficeSetting, Model.Cache.UserOfficeSetting>(DataTypes.UserOfficeSetting, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<EconomicUnit1, Model.Cache.EconomicUnit1> EconomicUnit1s = new CacheItemList<EconomicUnit1, Model.Cache.EconomicUnit1>(DataTypes.EconomicUnit1);
-        public static CacheItemList<EconomicUnit2, Model.Cache.EconomicUnit2> EconomicUnit2s = new CacheItemList<EconomicUnit2, Model.Cache.EconomicUnit2>(DataTypes.EconomicUnit2);
-        public static CacheItemList<EconomicUnit3, Model.Cache.EconomicUnit3> EconomicUnit3s = new CacheItemList<EconomicUnit3, Model.Cache.EconomicUnit3>(DataTypes.EconomicUnit3);
-        public static CacheItemList<EconomicUnit4, Model.Cache.EconomicUnit4> EconomicUnit4s = new CacheItemList<EconomicUnit4, Model.Cache.EconomicUnit4>(DataTypes.EconomicUnit4);
-        public static CacheItemList<EconomicUnit5, Model.Cache.EconomicUnit5> EconomicUnit5s = new CacheItemList<EconomicUnit5, Model.Cache.EconomicUnit5>(DataTypes.EconomicUnit5);
-        public static CacheItemList<Form, Model.Cache.Form> Forms = new CacheItemList<Form, Model.Cache.Form>(DataTypes.Form);
-        public static CacheItemList<Bank, Model.Cache.Bank> Banks = new CacheItemList<Bank, Model.Cache.Bank>(DataTypes.Bank);
-        public static CacheItemList<CustomerCategory, Model.Cache.CustomerCategory> CustomerCategories = new CacheItemList<CustomerCategory, Model.Cache.CustomerCategory>(DataTypes.CustomerCategory);
-        public static CacheItemList<InterCompanyCode, Model.Cache.InterCompanyCode> InterCompanyCodes = new CacheItemList<InterCompanyCode, Model.Cache.InterCompanyCode>(DataTypes.InterCompanyCode);
-        public static CacheItemList<MessageGroup, Model.Cache.MessageGroup> MessageGroups = new CacheItemList<MessageGroup, Model.Cache.MessageGroup>(DataTypes.MessageGroup);
-        public static CacheItemList<CustomerCostPool, Model.Cache.CustomerCostPool> CustomerCostPools = new CacheItemList<CustomerCostPool, Model.Cache.CustomerCostPool>(DataTypes.CustomerCostPool);
-        public static CacheItemList<CustomerStatisticalGroup, Model.Cache.CustomerStatisticalGroup> CustomerStatisticalGroups = new CacheItemList<CustomerStatisticalGroup, Model.Cache.CustomerStatisticalGroup>(DataTypes.CustomerStatisticalGroup);
-        public static CacheItemList<WeightCalculation, Model.Cache.WeightCalculation> WeightCalculations = new CacheItemList<WeightCalculation, Model.Cache.WeightCalculation>(DataTypes.WeightCalculation);
-        public static CacheItemList<ServiceTimeGroup, Model.Cache.ServiceTimeGroup> ServiceTimeGroups = new CacheItemList<ServiceTimeGroup, Model.Cache.ServiceTimeGroup>(DataTypes.ServiceTimeGroup);
-        public static CacheItemList<PackageIdCalculation, Model.Cache.PackageIdCalculation> PackageIdCalculations = new CacheItemList<PackageIdCalculation, Model.Cache.PackageIdCalculation>(DataTypes.PackageIdCalculation);
-        public static CacheItemList<PackageIdExtension, Model.Cache.PackageIdExtension> PackageIdExtensions = new CacheItemList<PackageIdExtension, Model.Cache.PackageIdExtension>(DataTypes.PackageIdExtension);
-        public static CacheItemList<FuelExtraGroup, Model.Cache.FuelExtraGroup> FuelExtraGroups = new CacheItemList<FuelExtraGroup, Model.Cache.FuelExtraGroup>(DataTypes.FuelExtraGroup);
-        public static CacheItemList<CurrencyExtraGroup, Model.Cache.CurrencyExtraGroup> CurrencyExtraGroups = new CacheItemList<CurrencyExtraGroup, Model.Cache.CurrencyExtraGroup>(DataTypes.CurrencyExtraGroup);
-        public static CacheItemList<RouteType, Model.Cache.RouteType> RouteTypes = new CacheItemList<RouteType, Model.Cache.RouteType>(DataTypes.RouteType);
-        public static CacheItemList<InvoiceAdminFeeGroup, Model.Cache.InvoiceAdminFeeGroup> InvoiceAdminFeeGroups = new CacheItemList<InvoiceAdminFeeGroup, Model.Cache.InvoiceAdminFeeGroup>(DataTypes.InvoiceAdminFeeGroup);
-        public static CacheItemList<InvoicePaymentCondition, Model.Cache.InvoicePaymentCondition> InvoicePaymentConditions = new CacheItemList<InvoicePaymentCondition, Model.Cache.InvoicePaymentCondition>(DataTypes.InvoicePaymentCondition);
-        public static CacheItemList<InvoiceInterestRate, Model.Cache.InvoiceInterestRate> InvoiceInterestRates = new CacheItemList<InvoiceInterestRate, Model.Cache.InvoiceInterestRate>(DataTypes.InvoiceInterestRate);
-        public static CacheItemList<CustomerInvoiceInterval, Model.Cache.CustomerInvoiceInterval> CustomerInvoiceIntervals = new CacheItemList<CustomerInvoiceInterval, Model.Cache.CustomerInvoiceInterval>(DataTypes.CustomerInvoiceInterval);
-        public static CacheItemList<InvoiceTemplateScheme, Model.Cache.InvoiceTemplateScheme> InvoiceTemplateSchemes = new CacheItemList<InvoiceTemplateScheme, Model.Cache.InvoiceTemplateScheme>(DataTypes.InvoiceTemplateScheme);
-        public static CacheItemList<InvoiceType, Model.Cache.InvoiceType> InvoiceTypes = new CacheItemList<InvoiceType, Model.Cache.InvoiceType>(DataTypes.InvoiceType);
-        public static CacheItemList<InvoiceExportCollectionSetting, Model.Cache.InvoiceExportCollectionSetting> InvoiceExportCollectionSettings = new CacheItemList<InvoiceExportCollectionSetting, Model.Cache.InvoiceExportCollectionSetting>(DataTypes.InvoiceExportCollectionSetting);
-        public static CacheItemList<Supplier, Model.Cache.Supplier> Suppliers = new CacheItemList<Supplier, Model.Cache.Supplier>(DataTypes.Supplier);
+        public static CacheItemList<StateWindowFilter, Model.Cache.StateWindowFilter> StateWindowFilters = new CacheItemList<StateWindowFilter, Model.Cache.StateWindowFilter>(DataTypes.StateWindowFilters);
+        public static CacheItemList<StateWindowColumn, Model.Cache.StateWindowColumn> StateWindowColumns = new CacheItemList<StateWindowColumn, Model.Cache.StateWindowColumn>(DataTypes.StateWindowColumns);
+        public static CacheItemList<AddressPositionAccuracy, Model.Cache.AddressPositionAccuracy> AddressPositionAccuracies = new CacheItemList<AddressPositionAccuracy, Model.Cache.AddressPositionAccuracy>(DataTypes.AddressPositionAccuracies);
+        public static CacheItemList<DeliveryLifeCycle, Model.Cache.DeliveryLifeCycle> DeliveryLifeCycles = new CacheItemList<DeliveryLifeCycle, Model.Cache.DeliveryLifeCycle>(DataTypes.DeliveryLifeCycles);
+        public static CacheItemList<DeliveryStatusInformation, Model.Cache.DeliveryStatusInformation> DeliveryStatusInformations = new CacheItemList<DeliveryStatusInformation, Model.Cache.DeliveryStatusInformation>(DataTypes.DeliveryStatusInformations, Model.Cache.ResultContainer.CacheLoadTypes.LoadAdditional);
+        public static CacheItemList<ExternalDataTransfer, Model.Cache.ExternalDataTransfer> ExternalDataTransfers = new CacheItemList<ExternalDataTransfer, Model.Cache.ExternalDataTransfer>(DataTypes.ExternalDataTransfers);
+        public static CacheItemList<UserOfficeSetting, Model.Cache.UserOfficeSetting> UserOfficeSettings = new CacheItemList<UserOfficeSetting, Model.Cache.UserOfficeSetting>(DataTypes.UserOfficeSettings, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<EconomicUnit1, Model.Cache.EconomicUnit1> EconomicUnit1s = new CacheItemList<EconomicUnit1, Model.Cache.EconomicUnit1>(DataTypes.EconomicUnit1s);
+        public static CacheItemList<EconomicUnit2, Model.Cache.EconomicUnit2> EconomicUnit2s = new CacheItemList<EconomicUnit2, Model.Cache.EconomicUnit2>(DataTypes.EconomicUnit2s);
+        public static CacheItemList<EconomicUnit3, Model.Cache.EconomicUnit3> EconomicUnit3s = new CacheItemList<EconomicUnit3, Model.Cache.EconomicUnit3>(DataTypes.EconomicUnit3s);
+        public static CacheItemList<EconomicUnit4, Model.Cache.EconomicUnit4> EconomicUnit4s = new CacheItemList<EconomicUnit4, Model.Cache.EconomicUnit4>(DataTypes.EconomicUnit4s);
+        public static CacheItemList<EconomicUnit5, Model.Cache.EconomicUnit5> EconomicUnit5s = new CacheItemList<EconomicUnit5, Model.Cache.EconomicUnit5>(DataTypes.EconomicUnit5s);
+        public static CacheItemList<Form, Model.Cache.Form> Forms = new CacheItemList<Form, Model.Cache.Form>(DataTypes.Forms);
+        public static CacheItemList<Bank, Model.Cache.Bank> Banks = new CacheItemList<Bank, Model.Cache.Bank>(DataTypes.Banks);
+        public static CacheItemList<CustomerCategory, Model.Cache.CustomerCategory> CustomerCategories = new CacheItemList<CustomerCategory, Model.Cache.CustomerCategory>(DataTypes.CustomerCategories);
+        public static CacheItemList<InterCompanyCode, Model.Cache.InterCompanyCode> InterCompanyCodes = new CacheItemList<InterCompanyCode, Model.Cache.InterCompanyCode>(DataTypes.InterCompanyCodes);
+        public static CacheItemList<MessageGroup, Model.Cache.MessageGroup> MessageGroups = new CacheItemList<MessageGroup, Model.Cache.MessageGroup>(DataTypes.MessageGroups);
+        public static CacheItemList<CustomerCostPool, Model.Cache.CustomerCostPool> CustomerCostPools = new CacheItemList<CustomerCostPool, Model.Cache.CustomerCostPool>(DataTypes.CustomerCostPools);
+        public static CacheItemList<CustomerStatisticalGroup, Model.Cache.CustomerStatisticalGroup> CustomerStatisticalGroups = new CacheItemList<CustomerStatisticalGroup, Model.Cache.CustomerStatisticalGroup>(DataTypes.CustomerStatisticalGroups);
+        public static CacheItemList<WeightCalculation, Model.Cache.WeightCalculation> WeightCalculations = new CacheItemList<WeightCalculation, Model.Cache.WeightCalculation>(DataTypes.WeightCalculations);
+        public static CacheItemList<ServiceTimeGroup, Model.Cache.ServiceTimeGroup> ServiceTimeGroups = new CacheItemList<ServiceTimeGroup, Model.Cache.ServiceTimeGroup>(DataTypes.ServiceTimeGroups);
+        public static CacheItemList<PackageIdCalculation, Model.Cache.PackageIdCalculation> PackageIdCalculations = new CacheItemList<PackageIdCalculation, Model.Cache.PackageIdCalculation>(DataTypes.PackageIdCalculations);
+        public static CacheItemList<PackageIdExtension, Model.Cache.PackageIdExtension> PackageIdExtensions = new CacheItemList<PackageIdExtension, Model.Cache.PackageIdExtension>(DataTypes.PackageIdExtensions);
+        public static CacheItemList<FuelExtraGroup, Model.Cache.FuelExtraGroup> FuelExtraGroups = new CacheItemList<FuelExtraGroup, Model.Cache.FuelExtraGroup>(DataTypes.FuelExtraGroups);
+        public static CacheItemList<CurrencyExtraGroup, Model.Cache.CurrencyExtraGroup> CurrencyExtraGroups = new CacheItemList<CurrencyExtraGroup, Model.Cache.CurrencyExtraGroup>(DataTypes.CurrencyExtraGroups);
+        public static CacheItemList<RouteType, Model.Cache.RouteType> RouteTypes = new CacheItemList<RouteType, Model.Cache.RouteType>(DataTypes.RouteTypes);
+        public static CacheItemList<InvoiceAdminFeeGroup, Model.Cache.InvoiceAdminFeeGroup> InvoiceAdminFeeGroups = new CacheItemList<InvoiceAdminFeeGroup, Model.Cache.InvoiceAdminFeeGroup>(DataTypes.InvoiceAdminFeeGroups);
+        public static CacheItemList<InvoicePaymentCondition, Model.Cache.InvoicePaymentCondition> InvoicePaymentConditions = new CacheItemList<InvoicePaymentCondition, Model.Cache.InvoicePaymentCondition>(DataTypes.InvoicePaymentConditions);
+        public static CacheItemList<InvoiceInterestRate, Model.Cache.InvoiceInterestRate> InvoiceInterestRates = new CacheItemList<InvoiceInterestRate, Model.Cache.InvoiceInterestRate>(DataTypes.InvoiceInterestRates);
+        public static CacheItemList<CustomerInvoiceInterval, Model.Cache.CustomerInvoiceInterval> CustomerInvoiceIntervals = new CacheItemList<CustomerInvoiceInterval, Model.Cache.CustomerInvoiceInterval>(DataTypes.CustomerInvoiceIntervals);
+        public static CacheItemList<InvoiceTemplateScheme, Model.Cache.InvoiceTemplateScheme> InvoiceTemplateSchemes = new CacheItemList<InvoiceTemplateScheme, Model.Cache.InvoiceTemplateScheme>(DataTypes.InvoiceTemplateSchemes);
+        public static CacheItemList<InvoiceType, Model.Cache.InvoiceType> InvoiceTypes = new CacheItemList<InvoiceType, Model.Cache.InvoiceType>(DataTypes.InvoiceTypes);
+        public static CacheItemList<InvoiceExportCollectionSetting, Model.Cache.InvoiceExportCollectionSetting> InvoiceExportCollectionSettings = new CacheItemList<InvoiceExportCollectionSetting, Model.Cache.InvoiceExportCollectionSetting>(DataTypes.InvoiceExportCollectionSettings);
+        public static CacheItemList<Supplier, Model.Cache.Supplier> Suppliers = new CacheItemList<Supplier, Model.Cache.Supplier>(DataTypes.Suppliers);
         /// <summary>
         /// CompactCustomers must stay above MainCustomers for the same initializer-order reason as
         /// the other filters. It is a separate list from Customers, tied to its own
         /// DataTypes.CompactCustomer.
         /// </summary>
-        public static CacheItemList<CompactCustomer, Model.Cache.CompactCustomer> CompactCustomers = new CacheItemList<CompactCustomer, Model.Cache.CompactCustomer>(DataTypes.CompactCustomer);
+        public static CacheItemList<CompactCustomer, Model.Cache.CompactCustomer> CompactCustomers = new CacheItemList<CompactCustomer, Model.Cache.CompactCustomer>(DataTypes.CompactCustomers);
         /// <summary>
-        /// MainCustomers filters CompactCustomers, not Customers. A refresh of DataTypes.Customer
+        /// MainCustomers filters CompactCustomers, not Customers. A refresh of DataTypes.Customers
         /// reaches this view only if it also updates CompactCustomers.
         /// </summary>
         public static CacheFilter<CompactCustomer, Model.Cache.CompactCustomer> MainCustomers = new CacheFilter<CompactCustomer, Model.Cache.CompactCustomer>(CompactCustomers, MainCustomerCheck);
-        public static CacheItemList<AccountsReceivableGroup, Model.Cache.AccountsReceivableGroup> AccountsReceivableGroups = new CacheItemList<AccountsReceivableGroup, Model.Cache.AccountsReceivableGroup>(DataTypes.AccountsReceivableGroup);
-        public static CacheItemList<InternetOrderSetting, Model.Cache.InternetOrderSetting> InternetOrderSettings = new CacheItemList<InternetOrderSetting, Model.Cache.InternetOrderSetting>(DataTypes.InternetOrderSetting);
-        public static CacheItemList<WebStyleSheet, Model.Cache.WebStyleSheet> WebStyleSheets = new CacheItemList<WebStyleSheet, Model.Cache.WebStyleSheet>(DataTypes.WebStyleSheet);
-        public static CacheItemList<Image, Model.Cache.Image> Images = new CacheItemList<Image, Model.Cache.Image>(DataTypes.Image);
-        public static CacheItemList<PriceRoundingType, Model.Cache.PriceRoundingType> PriceRoundingTypes = new CacheItemList<PriceRoundingType, Model.Cache.PriceRoundingType>(DataTypes.PriceRoundingType);
-        public static CacheItemList<AddressSetting, Model.Cache.AddressSetting> AddressSettings = new CacheItemList<AddressSetting, Model.Cache.AddressSetting>(DataTypes.AddressSetting);
-        public static CacheItemList<ResourcePriceAccess, Model.Cache.ResourcePriceAccess> ResourcePriceAccesses = new CacheItemList<ResourcePriceAccess, Model.Cache.ResourcePriceAccess>(DataTypes.ResourcePriceAccess);
-        public static CacheItemList<SupplierBillExportCollectionSetting, Model.Cache.SupplierBillExportCollectionSetting> SupplierBillExportCollectionSettings = new CacheItemList<SupplierBillExportCollectionSetting, Model.Cache.SupplierBillExportCollectionSetting>(DataTypes.SupplierBillExportCollectionSetting);
-        public static CacheItemList<SupplierBillExport, Model.Cache.SupplierBillExport> SupplierBillExports = new CacheItemList<SupplierBillExport, Model.Cache.SupplierBillExport>(DataTypes.SupplierBillExport);
-        public static CacheItemList<BillAdditionType, Model.Cache.BillAdditionType> BillAdditionTypes = new CacheItemList<BillAdditionType, Model.Cache.BillAdditionType>(DataTypes.BillAdditionType);
-        public static CacheItemList<ConsignmentCostSplit, Model.Cache.ConsignmentCostSplit> ConsignmentCostSplits = new CacheItemList<ConsignmentCostSplit, Model.Cache.ConsignmentCostSplit>(DataTypes.ConsignmentCostSplit);
-        public static CacheItemList<PaymentImporter, Model.Cache.PaymentImporter> PaymentImporters = new CacheItemList<PaymentImporter, Model.Cache.PaymentImporter>(DataTypes.PaymentImporter);
-        public static CacheItemList<PaymentImport, Model.Cache.PaymentImport> PaymentImports = new CacheItemList<PaymentImport, Model.Cache.PaymentImport>(DataTypes.PaymentImport);
+        public static CacheItemList<AccountsReceivableGroup, Model.Cache.AccountsReceivableGroup> AccountsReceivableGroups = new CacheItemList<AccountsReceivableGroup, Model.Cache.AccountsReceivableGroup>(DataTypes.AccountsReceivableGroups);
+        public static CacheItemList<InternetOrderSetting, Model.Cache.InternetOrderSetting> InternetOrderSettings = new CacheItemList<InternetOrderSetting, Model.Cache.InternetOrderSetting>(DataTypes.InternetOrderSettings);
+        public static CacheItemList<WebStyleSheet, Model.Cache.WebStyleSheet> WebStyleSheets = new CacheItemList<WebStyleSheet, Model.Cache.WebStyleSheet>(DataTypes.WebStyleSheets);
+        public static CacheItemList<Image, Model.Cache.Image> Images = new CacheItemList<Image, Model.Cache.Image>(DataTypes.Images);
+        public static CacheItemList<PriceRoundingType, Model.Cache.PriceRoundingType> PriceRoundingTypes = new CacheItemList<PriceRoundingType, Model.Cache.PriceRoundingType>(DataTypes.PriceRoundingTypes);
+        public static CacheItemList<AddressSetting, Model.Cache.AddressSetting> AddressSettings = new CacheItemList<AddressSetting, Model.Cache.AddressSetting>(DataTypes.AddressSettings);
+        public static CacheItemList<ResourcePriceAccess, Model.Cache.ResourcePriceAccess> ResourcePriceAccesses = new CacheItemList<ResourcePriceAccess, Model.Cache.ResourcePriceAccess>(DataTypes.ResourcePriceAccesses);
+        public static CacheItemList<SupplierBillExportCollectionSetting, Model.Cache.SupplierBillExportCollectionSetting> SupplierBillExportCollectionSettings = new CacheItemList<SupplierBillExportCollectionSetting, Model.Cache.SupplierBillExportCollectionSetting>(DataTypes.SupplierBillExportCollectionSettings);
+        public static CacheItemList<SupplierBillExport, Model.Cache.SupplierBillExport> SupplierBillExports = new CacheItemList<SupplierBillExport, Model.Cache.SupplierBillExport>(DataTypes.SupplierBillExports);
+        public static CacheItemList<BillAdditionType, Model.Cache.BillAdditionType> BillAdditionTypes = new CacheItemList<BillAdditionType, Model.Cache.BillAdditionType>(DataTypes.BillAdditionTypes);
+        public static CacheItemList<ConsignmentCostSplit, Model.Cache.ConsignmentCostSplit> ConsignmentCostSplits = new CacheItemList<ConsignmentCostSplit, Model.Cache.ConsignmentCostSplit>(DataTypes.ConsignmentCostSplits);
+        public static CacheItemList<PaymentImporter, Model.Cache.PaymentImporter> PaymentImporters = new CacheItemList<PaymentImporter, Model.Cache.PaymentImporter>(DataTypes.PaymentImporters);
+        public static CacheItemList<PaymentImport, Model.Cache.PaymentImport> PaymentImports = new CacheItemList<PaymentImport, Model.Cache.PaymentImport>(DataTypes.PaymentImports);
         public static CacheItemList<InvoiceNumberSeries, Model.Cache.InvoiceNumberSeries> InvoiceNumberSeries = new CacheItemList<InvoiceNumberSeries, Model.Cache.InvoiceNumberSeries>(DataTypes.InvoiceNumberSeries);
-        public static CacheItemList<BillAdditionImportFormat, Model.Cache.BillAdditionImportFormat> BillAdditionImportFormats = new CacheItemList<BillAdditionImportFormat, Model.Cache.BillAdditionImportFormat>(DataTypes.BillAdditionImportFormat);
-        public static CacheItemList<MaterialSitePriceCollectionCalculation, Model.Cache.MaterialSitePriceCollectionCalculation> MaterialSitePriceCollectionCalculations = new CacheItemList<MaterialSitePriceCollectionCalculation, Model.Cache.MaterialSitePriceCollectionCalculation>(DataTypes.MaterialSitePriceCollectionCalculation);
-        public static CacheItemList<SalesLedgerExportTransform, Model.Cache.SalesLedgerExportTransform> SalesLedgerExportTransforms = new CacheItemList<SalesLedgerExportTransform, Model.Cache.SalesLedgerExportTransform>(DataTypes.SalesLedgerExportTransform);
-        public static CacheItemList<OrderReceptionRule, Model.Cache.OrderReceptionRule> OrderReceptionRules = new CacheItemList<OrderReceptionRule, Model.Cache.OrderReceptionRule>(DataTypes.OrderReceptionRule);
-        public static CacheItemList<PackageColumnControl, Model.Cache.PackageColumnControl> PackageColumnControls = new CacheItemList<PackageColumnControl, Model.Cache.PackageColumnControl>(DataTypes.PackageColumnControl);
-        public static CacheItemList<PackageColumnControlSetting, Model.Cache.PackageColumnControlSetting> PackageColumnControlSettings = new CacheItemList<PackageColumnControlSetting, Model.Cache.PackageColumnControlSetting>(DataTypes.PackageColumnControlSetting, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<SupplierBillInterval, Model.Cache.SupplierBillInterval> SupplierBillIntervals = new CacheItemList<SupplierBillInterval, Model.Cache.SupplierBillInterval>(DataTypes.SupplierBillInterval);
-        public static CacheItemList<SupplierBillPeriodType, Model.Cache.SupplierBillPeriodType> SupplierBillPeriodTypes = new CacheItemList<SupplierBillPeriodType, Model.Cache.SupplierBillPeriodType>(DataTypes.SupplierBillPeriodType);
+        public static CacheItemList<BillAdditionImportFormat, Model.Cache.BillAdditionImportFormat> BillAdditionImportFormats = new CacheItemList<BillAdditionImportFormat, Model.Cache.BillAdditionImportFormat>(DataTypes.BillAdditionImportFormats);
+        public static CacheItemList<MaterialSitePriceCollectionCalculation, Model.Cache.MaterialSitePriceCollectionCalculation> MaterialSitePriceCollectionCalculations = new CacheItemList<MaterialSitePriceCollectionCalculation, Model.Cache.MaterialSitePriceCollectionCalculation>(DataTypes.MaterialSitePriceCollectionCalculations);
+        public static CacheItemList<SalesLedgerExportTransform, Model.Cache.SalesLedgerExportTransform> SalesLedgerExportTransforms = new CacheItemList<SalesLedgerExportTransform, Model.Cache.SalesLedgerExportTransform>(DataTypes.SalesLedgerExportTransforms);
+        public static CacheItemList<OrderReceptionRule, Model.Cache.OrderReceptionRule> OrderReceptionRules = new CacheItemList<OrderReceptionRule, Model.Cache.OrderReceptionRule>(DataTypes.OrderReceptionRules);
+        public static CacheItemList<PackageColumnControl, Model.Cache.PackageColumnControl> PackageColumnControls = new CacheItemList<PackageColumnControl, Model.Cache.PackageColumnControl>(DataTypes.PackageColumnControls);
+        public static CacheItemList<PackageColumnControlSetting, Model.Cache.PackageColumnControlSetting> PackageColumnControlSettings = new CacheItemList<PackageColumnControlSetting, Model.Cache.PackageColumnControlSetting>(DataTypes.PackageColumnControlSettings, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<SupplierBillInterval, Model.Cache.SupplierBillInterval> SupplierBillIntervals = new CacheItemList<SupplierBillInterval, Model.Cache.SupplierBillInterval>(DataTypes.SupplierBillIntervals);
+        public static CacheItemList<SupplierBillPeriodType, Model.Cache.SupplierBillPeriodType> SupplierBillPeriodTypes = new CacheItemList<SupplierBillPeriodType, Model.Cache.SupplierBillPeriodType>(DataTypes.SupplierBillPeriodTypes);
         public static CacheItemList<InvoiceExportMethod, Model.Cache.InvoiceExportMethod> InvoiceExportMethods = new CacheItemList<InvoiceExportMethod, Model.Cache.InvoiceExportMethod>(DataTypes.InvoiceExportMethod);
-        public static CacheItemList<SupplierBillExportType, Model.Cache.SupplierBillExportType> SupplierBillExportTypes = new CacheItemList<SupplierBillExportType, Model.Cache.SupplierBillExportType>(DataTypes.SupplierBillExportType);
-        public static CacheItemList<PaymentOccasion, Model.Cache.PaymentOccasion> PaymentOccasions = new CacheItemList<PaymentOccasion, Model.Cache.PaymentOccasion>(DataTypes.PaymentOccasion);
-        public static CacheItemList<InvoiceItem, Model.Cache.InvoiceItem> InvoiceItems = new CacheItemList<InvoiceItem, Model.Cache.InvoiceItem>(DataTypes.InvoiceItem);
-        public static CacheItemList<SupplierBillPeriod, Model.Cache.SupplierBillPeriod> SupplierBillPeriods = new CacheItemList<SupplierBillPeriod, Model.Cache.SupplierBillPeriod>(DataTypes.SupplierBillPeriod);
+        public static CacheItemList<SupplierBillExportType, Model.Cache.SupplierBillExportType> SupplierBillExportTypes = new CacheItemList<SupplierBillExportType, Model.Cache.SupplierBillExportType>(DataTypes.SupplierBillExportTypes);
+        public static CacheItemList<PaymentOccasion, Model.Cache.PaymentOccasion> PaymentOccasions = new CacheItemList<PaymentOccasion, Model.Cache.PaymentOccasion>(DataTypes.PaymentOccasions);
+        public static CacheItemList<InvoiceItem, Model.Cache.InvoiceItem> InvoiceItems = new CacheItemList<InvoiceItem, Model.Cache.InvoiceItem>(DataTypes.InvoiceItems);
+        public static CacheItemList<SupplierBillPeriod, Model.Cache.SupplierBillPeriod> SupplierBillPeriods = new CacheItemList<SupplierBillPeriod, Model.Cache.SupplierBillPeriod>(DataTypes.SupplierBillPeriods);
         public static CacheItemList<EmployeeProgressiveTax, Model.Cache.EmployeeProgressiveTax> EmployeeProgressiveTaxes = new CacheItemList<EmployeeProgressiveTax, Model.Cache.EmployeeProgressiveTax>(DataTypes.EmployeeProgressiveTax, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<InvoiceExport, Model.Cache.InvoiceExport> InvoiceExports = new CacheItemList<InvoiceExport, Model.Cache.InvoiceExport>(DataTypes.InvoiceExport);
-        public static CacheItemList<NotificationStatus, Model.Cache.NotificationStatus> NotificationStatuses = new CacheItemList<NotificationStatus, Model.Cache.NotificationStatus>(DataTypes.NotificationStatus);
-        public static CacheItemList<Terminology, Model.Cache.Terminology> Terminologies = new CacheItemList<Terminology, Model.Cache.Terminology>(DataTypes.Terminology);
-        public static CacheItemList<BinaryDataProgram, Model.Cache.BinaryDataProgram> BinaryDataPrograms = new CacheItemList<BinaryDataProgram, Model.Cache.BinaryDataProgram>(DataTypes.BinaryDataProgram);
+        public static CacheItemList<InvoiceExport, Model.Cache.InvoiceExport> InvoiceExports = new CacheItemList<InvoiceExport, Model.Cache.InvoiceExport>(DataTypes.InvoiceExports);
+        public static CacheItemList<NotificationStatus, Model.Cache.NotificationStatus> NotificationStatuses = new CacheItemList<NotificationStatus, Model.Cache.NotificationStatus>(DataTypes.NotificationStatuss);
+        public static CacheItemList<Terminology, Model.Cache.Terminology> Terminologies = new CacheItemList<Terminology, Model.Cache.Terminology>(DataTypes.Terminologies);
+        public static CacheItemList<BinaryDataProgram, Model.Cache.BinaryDataProgram> BinaryDataPrograms = new CacheItemList<BinaryDataProgram, Model.Cache.BinaryDataProgram>(DataTypes.BinaryDataPrograms);
         public static CacheItemList<PodTypeSpawn, Model.Cache.PodTypeSpawn> PodTypeSpawns = new CacheItemList<PodTypeSpawn, Model.Cache.PodTypeSpawn>(DataTypes.PodTypeSpawn);
-        public static CacheItemList<PodTypeSpawnPackageCopyMode, Model.Cache.PodTypeSpawnPackageCopyMode> PodTypeSpawnPackageCopyModes = new CacheItemList<PodTypeSpawnPackageCopyMode, Model.Cache.PodTypeSpawnPackageCopyMode>(DataTypes.PodTypeSpawnPackageCopyMode);
-        public static CacheItemList<PodTypeSpawnType, Model.Cache.PodTypeSpawnType> PodTypeSpawnTypes = new CacheItemList<PodTypeSpawnType, Model.Cache.PodTypeSpawnType>(DataTypes.PodTypeSpawnType, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
-        public static CacheItemList<RoutingAttribute, Model.Cache.RoutingAttribute> RoutingAttributes = new CacheItemList<RoutingAttribute, Model.Cache.RoutingAttribute>(DataTypes.RoutingAttribute);
+        public static CacheItemList<PodTypeSpawnPackageCopyMode, Model.Cache.PodTypeSpawnPackageCopyMode> PodTypeSpawnPackageCopyModes = new CacheItemList<PodTypeSpawnPackageCopyMode, Model.Cache.PodTypeSpawnPackageCopyMode>(DataTypes.PodTypeSpawnPackageCopyModes);
+        public static CacheItemList<PodTypeSpawnType, Model.Cache.PodTypeSpawnType> PodTypeSpawnTypes = new CacheItemList<PodTypeSpawnType, Model.Cache.PodTypeSpawnType>(DataTypes.PodTypeSpawnTypes, Model.Cache.ResultContainer.CacheLoadTypes.Ignore);
+        public static CacheItemList<RoutingAttribute, Model.Cache.RoutingAttribute> RoutingAttributes = new CacheItemList<RoutingAttribute, Model.Cache.RoutingAttribute>(DataTypes.RoutingAttributes);
         /// <summary>
         /// This is the last list built with the two-type-parameter form. From the next line on,
         /// lists take only the item type, and their load type is the nested
@@ -255,13 +255,13 @@ namespace Quavozo.K2.Common
         /// Model.Cache.ResultContainer.CacheLoadTypes. The two enums are distinct types and cannot
         /// be swapped.
         /// </summary>
-        public static CacheItemList<CustomerImportSetting, Model.Cache.CustomerImportSetting> CustomerImportSettings = new CacheItemList<CustomerImportSetting, Model.Cache.CustomerImportSetting>(DataTypes.CustomerImportSetting);
+        public static CacheItemList<CustomerImportSetting, Model.Cache.CustomerImportSetting> CustomerImportSettings = new CacheItemList<CustomerImportSetting, Model.Cache.CustomerImportSetting>(DataTypes.CustomerImportSettings);
 
         /// <summary>
-        /// CurrencyRates is tied to DataTypes.Currency, the same type as Currencies, and loads
+        /// CurrencyRates is tied to DataTypes.Currencies, the same type as Currencies, and loads
         /// ByParentKey. A Currency refresh therefore concerns both the currencies and their rates.
         /// </summary>
-        public static CacheItemList<CurrencyRate> CurrencyRates = new CacheItemList<CurrencyRate>(DataTypes.Currency, CacheItemList<CurrencyRate>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<CurrencyRate> CurrencyRates = new CacheItemList<CurrencyRate>(DataTypes.Currencies, CacheItemList<CurrencyRate>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<TollAndEmissionVehicleType> TollAndEmissionVehicleTypes = new CacheItemList<TollAndEmissionVehicleType>(DataTypes.TollAndEmissionVehicleType);
         public static CacheItemList<EmissionClass> EmissionClasses = new CacheItemList<EmissionClass>(DataTypes.EmissionClass);
         public static CacheItemList<PriceMode> PriceModes = new CacheItemList<PriceMode>(DataTypes.PriceMode);
@@ -277,26 +277,26 @@ namespace Quavozo.K2.Common
         public static OfficeCacheItemList<Office> Offices = new OfficeCacheItemList<Office>(DataTypes.Office);
         public static CacheItemList<PriceCountableUnit> PriceCountableUnits = new CacheItemList<PriceCountableUnit>(DataTypes.PriceCountableUnit);
         /// <summary>
-        /// HubOpeningHours is tied to DataTypes.Hub, the same type as Hubs, so hub refreshes cover
+        /// HubOpeningHours is tied to DataTypes.Hubs, the same type as Hubs, so hub refreshes cover
         /// it too. Unlike most child lists here, it uses the default load type, not ByParentKey.
         /// </summary>
-        public static CacheItemList<HubOpeningHours> HubOpeningHours = new CacheItemList<HubOpeningHours>(DataTypes.Hub);
+        public static CacheItemList<HubOpeningHours> HubOpeningHours = new CacheItemList<HubOpeningHours>(DataTypes.Hubs);
         /// <summary>
-        /// RoundingRuleSets and WeightRoundingRules share DataTypes.RoundingRuleSet. The rule list
+        /// RoundingRuleSets and WeightRoundingRules share DataTypes.RoundingRuleSets. The rule list
         /// is internal, so it can only be read inside this assembly.
         /// </summary>
-        public static CacheItemList<RoundingRuleSet, Model.Cache.RoundingRuleSet> RoundingRuleSets = new CacheItemList<RoundingRuleSet, Model.Cache.RoundingRuleSet>(DataTypes.RoundingRuleSet);
+        public static CacheItemList<RoundingRuleSet, Model.Cache.RoundingRuleSet> RoundingRuleSets = new CacheItemList<RoundingRuleSet, Model.Cache.RoundingRuleSet>(DataTypes.RoundingRuleSets);
         /// <summary>
         /// WeightRoundingRules uses the default load type, even though it is tied to its parent
         /// set's data type.
         /// </summary>
-        internal static CacheItemList<WeightRoundingRule> WeightRoundingRules = new CacheItemList<WeightRoundingRule>(DataTypes.RoundingRuleSet);
+        internal static CacheItemList<WeightRoundingRule> WeightRoundingRules = new CacheItemList<WeightRoundingRule>(DataTypes.RoundingRuleSets);
         /// <summary>
         /// LengthRuleSets and LengthRules pair up the same way as the rounding lists: they share
-        /// DataTypes.LengthRuleSet, and the rules are internal.
+        /// DataTypes.LengthRuleSets, and the rules are internal.
         /// </summary>
-        public static CacheItemList<LengthRuleSet, Model.Cache.LengthRuleSet> LengthRuleSets = new CacheItemList<LengthRuleSet, Model.Cache.LengthRuleSet>(DataTypes.LengthRuleSet);
-        internal static CacheItemList<LengthRule> LengthRules = new CacheItemList<LengthRule>(DataTypes.LengthRuleSet);
+        public static CacheItemList<LengthRuleSet, Model.Cache.LengthRuleSet> LengthRuleSets = new CacheItemList<LengthRuleSet, Model.Cache.LengthRuleSet>(DataTypes.LengthRuleSets);
+        internal static CacheItemList<LengthRule> LengthRules = new CacheItemList<LengthRule>(DataTypes.LengthRuleSets);
         /// <summary>
         /// AccessRights uses the AccessRightCacheItemList subclass and loads ByParentKey.
         /// </summary>
@@ -319,53 +319,53 @@ namespace Quavozo.K2.Common
         public static AddressFormatElementCacheItemList<AddressFormatElement> AddressFormatElements = new AddressFormatElementCacheItemList<AddressFormatElement>(DataTypes.AddressFormatElement, CacheItemList<AddressFormatElement>.CacheLoadTypes.ByParentKey);
         /// <summary>
         /// RouteRouteGroups, RouteServiceTypes, RouteStatusRules and AutoDispatchRules are all tied
-        /// to DataTypes.Route and load ByParentKey. One Route refresh concerns these four lists as
+        /// to DataTypes.Routes and load ByParentKey. One Route refresh concerns these four lists as
         /// well as Routes.
         /// </summary>
-        public static CacheItemList<RouteRouteGroup> RouteRouteGroups = new CacheItemList<RouteRouteGroup>(DataTypes.Route, CacheItemList<RouteRouteGroup>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<RouteServiceType> RouteServiceTypes = new CacheItemList<RouteServiceType>(DataTypes.Route, CacheItemList<RouteServiceType>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<RouteStatusRule> RouteStatusRules = new CacheItemList<RouteStatusRule>(DataTypes.Route, CacheItemList<RouteStatusRule>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<AutoDispatchRule> AutoDispatchRules = new CacheItemList<AutoDispatchRule>(DataTypes.Route, CacheItemList<AutoDispatchRule>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<RouteRouteGroup> RouteRouteGroups = new CacheItemList<RouteRouteGroup>(DataTypes.Routes, CacheItemList<RouteRouteGroup>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<RouteServiceType> RouteServiceTypes = new CacheItemList<RouteServiceType>(DataTypes.Routes, CacheItemList<RouteServiceType>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<RouteStatusRule> RouteStatusRules = new CacheItemList<RouteStatusRule>(DataTypes.Routes, CacheItemList<RouteStatusRule>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<AutoDispatchRule> AutoDispatchRules = new CacheItemList<AutoDispatchRule>(DataTypes.Routes, CacheItemList<AutoDispatchRule>.CacheLoadTypes.ByParentKey);
         /// <summary>
         /// OrderTabs, OrderTabRows, OrderTabItemSettings and FormUserControls all hang off
-        /// DataTypes.OrderSetting by parent key, alongside OrderSettings itself.
+        /// DataTypes.OrderSettings by parent key, alongside OrderSettings itself.
         /// </summary>
-        public static CacheItemList<OrderTab> OrderTabs = new CacheItemList<OrderTab>(DataTypes.OrderSetting, CacheItemList<OrderTab>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<OrderTabRow> OrderTabRows = new CacheItemList<OrderTabRow>(DataTypes.OrderSetting, CacheItemList<OrderTabRow>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<OrderTabItemSetting> OrderTabItemSettings = new CacheItemList<OrderTabItemSetting>(DataTypes.OrderSetting, CacheItemList<OrderTabItemSetting>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<FormUserControl> FormUserControls = new CacheItemList<FormUserControl>(DataTypes.OrderSetting, CacheItemList<FormUserControl>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<OrderTab> OrderTabs = new CacheItemList<OrderTab>(DataTypes.OrderSettings, CacheItemList<OrderTab>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<OrderTabRow> OrderTabRows = new CacheItemList<OrderTabRow>(DataTypes.OrderSettings, CacheItemList<OrderTabRow>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<OrderTabItemSetting> OrderTabItemSettings = new CacheItemList<OrderTabItemSetting>(DataTypes.OrderSettings, CacheItemList<OrderTabItemSetting>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<FormUserControl> FormUserControls = new CacheItemList<FormUserControl>(DataTypes.OrderSettings, CacheItemList<FormUserControl>.CacheLoadTypes.ByParentKey);
         /// <summary>
-        /// PackageColumnControlsOLD hangs off DataTypes.PackageSetting by parent key. It is a
+        /// PackageColumnControlsOLD hangs off DataTypes.PackageSettings by parent key. It is a
         /// separate list from PackageColumnControls, which has its own data type.
         /// </summary>
-        public static CacheItemList<PackageColumnControlOLD> PackageColumnControlsOLD = new CacheItemList<PackageColumnControlOLD>(DataTypes.PackageSetting, CacheItemList<PackageColumnControlOLD>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<PackageColumnControlOLD> PackageColumnControlsOLD = new CacheItemList<PackageColumnControlOLD>(DataTypes.PackageSettings, CacheItemList<PackageColumnControlOLD>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<ContainerType> ContainerTypes = new CacheItemList<ContainerType>(DataTypes.ContainerType);
         /// <summary>
         /// DangerousGoodsColumnControlSettings and PodColumnControlSettings each hang off their
         /// setting's data type by parent key.
         /// </summary>
-        public static CacheItemList<DangerousGoodsColumnControlSetting> DangerousGoodsColumnControlSettings = new CacheItemList<DangerousGoodsColumnControlSetting>(DataTypes.DangerousGoodsSetting, CacheItemList<DangerousGoodsColumnControlSetting>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<DangerousGoodsColumnControlSetting> DangerousGoodsColumnControlSettings = new CacheItemList<DangerousGoodsColumnControlSetting>(DataTypes.DangerousGoodsSettings, CacheItemList<DangerousGoodsColumnControlSetting>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<PodColumnControlSetting> PodColumnControlSettings = new CacheItemList<PodColumnControlSetting>(DataTypes.PodSetting, CacheItemList<PodColumnControlSetting>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<PodEditorColumnControl> PodEditorColumnControls = new CacheItemList<PodEditorColumnControl>(DataTypes.PodEditorColumnControl);
         public static CacheItemList<PodEditorSettings> PodEditorSettings = new CacheItemList<PodEditorSettings>(DataTypes.PodEditorSettings);
         public static CacheItemList<NotificationType> NotificationTypes = new CacheItemList<NotificationType>(DataTypes.NotificationType);
         /// <summary>
         /// PriceConditions and PriceCollectionCalculationSubItems share
-        /// DataTypes.PriceCollectionCalculation with PriceCollectionCalculations.
+        /// DataTypes.PriceCollectionCalculations with PriceCollectionCalculations.
         /// </summary>
-        public static CacheItemList<PriceCondition> PriceConditions = new CacheItemList<PriceCondition>(DataTypes.PriceCollectionCalculation, CacheItemList<PriceCondition>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<PriceCollectionCalculationSubItem> PriceCollectionCalculationSubItems = new CacheItemList<PriceCollectionCalculationSubItem>(DataTypes.PriceCollectionCalculation, CacheItemList<PriceCollectionCalculationSubItem>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<PriceCondition> PriceConditions = new CacheItemList<PriceCondition>(DataTypes.PriceCollectionCalculations, CacheItemList<PriceCondition>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<PriceCollectionCalculationSubItem> PriceCollectionCalculationSubItems = new CacheItemList<PriceCollectionCalculationSubItem>(DataTypes.PriceCollectionCalculations, CacheItemList<PriceCollectionCalculationSubItem>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<TimeFailureReason> TimeFailureReasons = new CacheItemList<TimeFailureReason>(DataTypes.TimeFailureReason);
         /// <summary>
-        /// FuelExtraRates and FuelExtraRateRules share DataTypes.FuelExtraGroup with
+        /// FuelExtraRates and FuelExtraRateRules share DataTypes.FuelExtraGroups with
         /// FuelExtraGroups and load ByParentKey.
         /// </summary>
-        public static CacheItemList<FuelExtraRate> FuelExtraRates = new CacheItemList<FuelExtraRate>(DataTypes.FuelExtraGroup, CacheItemList<FuelExtraRate>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<FuelExtraRateRule> FuelExtraRateRules = new CacheItemList<FuelExtraRateRule>(DataTypes.FuelExtraGroup, CacheItemList<FuelExtraRateRule>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<FuelExtraRate> FuelExtraRates = new CacheItemList<FuelExtraRate>(DataTypes.FuelExtraGroups, CacheItemList<FuelExtraRate>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<FuelExtraRateRule> FuelExtraRateRules = new CacheItemList<FuelExtraRateRule>(DataTypes.FuelExtraGroups, CacheItemList<FuelExtraRateRule>.CacheLoadTypes.ByParentKey);
         /// <summary>
-        /// Queries hangs off DataTypes.QuerySet by parent key, alongside QuerySets.
+        /// Queries hangs off DataTypes.QuerySets by parent key, alongside QuerySets.
         /// </summary>
-        public static CacheItemList<Query> Queries = new CacheItemList<Query>(DataTypes.QuerySet, CacheItemList<Query>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<Query> Queries = new CacheItemList<Query>(DataTypes.QuerySets, CacheItemList<Query>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<OrderAgreement> OrderAgreements = new CacheItemList<OrderAgreement>(DataTypes.OrderAgreement);
         /// <summary>
         /// PriceCollectionMembers is internal, and it loads ByParentKey under its own data type
@@ -436,9 +436,9 @@ namespace Quavozo.K2.Common
         public static CacheItemList<ReportVersion> ReportVersions = new CacheItemList<ReportVersion>(DataTypes.ReportVersion);
         /// <summary>
         /// The field name AccountsReceivable matches its element type, unlike most fields here,
-        /// which are plural. It hangs off DataTypes.AccountsReceivableGroup by parent key.
+        /// which are plural. It hangs off DataTypes.AccountsReceivableGroups by parent key.
         /// </summary>
-        public static CacheItemList<AccountsReceivable> AccountsReceivable = new CacheItemList<AccountsReceivable>(DataTypes.AccountsReceivableGroup, CacheItemList<AccountsReceivable>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<AccountsReceivable> AccountsReceivable = new CacheItemList<AccountsReceivable>(DataTypes.AccountsReceivableGroups, CacheItemList<AccountsReceivable>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<ExternalDataConverterFileType> ExternalDataConverterFileTypes = new CacheItemList<ExternalDataConverterFileType>(DataTypes.ExternalDataConverterFileType);
         public static CacheItemList<ExternalDataMessageType> ExternalDataMessageTypes = new CacheItemList<ExternalDataMessageType>(DataTypes.ExternalDataMessageType);
         public static CacheItemList<CheckDigitCalculation> CheckDigitCalculations = new CacheItemList<CheckDigitCalculation>(DataTypes.CheckDigitCalculation);
@@ -461,10 +461,10 @@ namespace Quavozo.K2.Common
         public static CacheItemList<OrderCheckSettingSearch> OrderCheckSettingSearches = new CacheItemList<OrderCheckSettingSearch>(DataTypes.OrderCheckSettingSearch);
         /// <summary>
         /// CurrencyExtraRates and CurrencyExtraRateRules mirror the fuel-extra pair: they share
-        /// DataTypes.CurrencyExtraGroup and load ByParentKey.
+        /// DataTypes.CurrencyExtraGroups and load ByParentKey.
         /// </summary>
-        public static CacheItemList<CurrencyExtraRate> CurrencyExtraRates = new CacheItemList<CurrencyExtraRate>(DataTypes.CurrencyExtraGroup, CacheItemList<CurrencyExtraRate>.CacheLoadTypes.ByParentKey);
-        public static CacheItemList<CurrencyExtraRateRule> CurrencyExtraRateRules = new CacheItemList<CurrencyExtraRateRule>(DataTypes.CurrencyExtraGroup, CacheItemList<CurrencyExtraRateRule>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<CurrencyExtraRate> CurrencyExtraRates = new CacheItemList<CurrencyExtraRate>(DataTypes.CurrencyExtraGroups, CacheItemList<CurrencyExtraRate>.CacheLoadTypes.ByParentKey);
+        public static CacheItemList<CurrencyExtraRateRule> CurrencyExtraRateRules = new CacheItemList<CurrencyExtraRateRule>(DataTypes.CurrencyExtraGroups, CacheItemList<CurrencyExtraRateRule>.CacheLoadTypes.ByParentKey);
         public static CacheItemList<TripCostGroup> TripCostGroups = new CacheItemList<TripCostGroup>(DataTypes.TripCostGroup);
         public static CacheItemList<TripStatus> TripStatuses = new CacheItemList<TripStatus>(DataTypes.TripStatus);
         public static CacheItemList<ZipCodeSearchOption> ZipCodeSearchOptions = new CacheItemList<ZipCodeSearchOption>(DataTypes.ZipCodeSearchOption);

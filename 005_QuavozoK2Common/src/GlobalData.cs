@@ -14,6 +14,7 @@ using Quavozo.K2.Server;
 using Quavozo.K2.Server.Settings;
 using Quavozo.K2.ServerProxy;
 using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 using Quavozo.Utility.Terminology;
 using System.Drawing.Drawing2D;
 using System.Windows.Media;

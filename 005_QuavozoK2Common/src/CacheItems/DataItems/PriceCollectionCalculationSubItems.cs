@@ -7,8 +7,8 @@ using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Model;
 using Quavozo.K2.Server;
 using Quavozo.K2.ServerProxy;
-using Quavozo.K2.GeoInterface;
 using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.K2.Common.CacheItems.DataItems
 {

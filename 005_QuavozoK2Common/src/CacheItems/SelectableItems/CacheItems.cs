@@ -30,13 +30,13 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
 
     public class Account : CacheItem<Model.Cache.Account>
     {
-        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.Account, parentIds, ids));
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.Accounts, parentIds, ids));
         public override void Load(Model.Cache.Account model) => Model = model;
     }
 
     public class AccountingProject : CacheItem<Model.Cache.AccountingProject>
     {
-        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.AccountingProject, parentIds, ids));
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.AccountingProjects, parentIds, ids));
         public override void Load(Model.Cache.AccountingProject model) => Model = model;
     }
 
@@ -411,7 +411,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
 
     public class OrderConsolidationType : CacheItem<Model.Cache.OrderConsolidationType>
     {
-        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.OrderConsolidationType, parentIds, ids));
+        public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids) => _cache.GetCaches(OFF_Id, CacheRequest.For(OFF_Id, RefreshDataMessage.DataTypes.OrderConsolidationTypes, parentIds, ids));
         public override void Load(Model.Cache.OrderConsolidationType model) => Model = model;
     }
 
