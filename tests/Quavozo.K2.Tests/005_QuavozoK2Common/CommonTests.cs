@@ -1,7 +1,12 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using Quavozo.K2.Common;
 using WeightRoundingRule = Quavozo.K2.Common.CacheItems.SelectableItems.WeightRoundingRule;
 using Quavozo.K2.Common.MessageClient;
+using Quavozo.K2.Common.MessageService;
+using ModelBase = Quavozo.K2.Model.ModelBase;
+using RefreshDataMessage = Quavozo.K2.Model.RefreshDataMessage;
 using SimpleOfficeData = Quavozo.K2.Model.SimpleOfficeData;
 using Quavozo.K2.Model.Tables;
 using Xunit;
@@ -23,6 +28,28 @@ namespace Quavozo.K2.Tests.QuavozoK2Common
             List<Quavozo.K2.Common.MessageService.Subscription> gone = s.Remove(0, 0, null, b);
             Assert.Equal(new[] { 1, 2 }, gone.ConvertAll(g => g.OFF_Id));
             Assert.Empty(s.Data);
+        }
+
+        [Fact]
+        public void ADataMessageReachesOnlyTheSubscribersOfItsOfficeAndType()
+        {
+            WebServiceWrapper client = new WebServiceWrapper("", 0);
+            List<ModelBase> received = null;
+            client.Subscribe(1, MessageType.RefreshData, models => received = models, this);
+
+            client.HandleIncomingMessage(Message(2, new RefreshDataMessage(2, 5, 0, RefreshDataMessage.DataTypes.Banks, false)));
+            Assert.Null(received);
+
+            client.HandleIncomingMessage(Message(1, new RefreshDataMessage(1, 5, 0, RefreshDataMessage.DataTypes.Banks, false)));
+            RefreshDataMessage refresh = Assert.IsType<RefreshDataMessage>(Assert.Single(received));
+            Assert.Equal(5, refresh.XXX_Id);
+        }
+
+        private static DataMessage Message(int OFF_Id, ModelBase model)
+        {
+            MemoryStream ms = new MemoryStream();
+            new BinaryFormatter().Serialize(ms, new List<ModelBase> { model });
+            return new DataMessage { OfficeId = OFF_Id, SubscriptionId = (int)MessageType.RefreshData, Data = ms.ToArray() };
         }
 
         [Theory]
