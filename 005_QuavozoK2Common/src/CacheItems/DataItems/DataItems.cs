@@ -72,8 +72,8 @@ namespace Quavozo.K2.Common.CacheItems.DataItems
     public class OfficeReport : SelectableItem
     {
         public Quavozo.K2.Model.OfficeReport Data { get; } = new Quavozo.K2.Model.OfficeReport();
-        public override DataSet GetAll(int OFF_Id) => null;
-        public override DataSet GetSingle(int OFF_Id, int id) => null;
+        public override DataSet GetAll(int OFF_Id) => _cache.GetReportObjectsReport(OFF_Id);
+        public override DataSet GetSingle(int OFF_Id, int id) => _cache.GetReportObjectReport(OFF_Id, id);
         public override void Load(DataRow dr)
         {
             Data.Load(dr);

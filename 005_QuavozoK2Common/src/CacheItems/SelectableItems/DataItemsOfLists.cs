@@ -336,13 +336,15 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         public Quavozo.K2.Model.LengthRule Data { get; } = new Quavozo.K2.Model.LengthRule();
         public decimal LRU_LengthWeightFactor => Data.LRU_LengthWeightFactor;
         public decimal LRU_Width => Data.LRU_Width;
-        public override DataSet GetAll(int OFF_Id) => null;
+        public override DataSet GetAll(int OFF_Id) => _cache.GetLengthRuleSetsRules(OFF_Id);
         public override DataSet GetSingle(int OFF_Id, int id) => null;
+        public override DataSet GetAll(int OFF_Id, string parentKey) => _cache.GetLengthRuleSetRules(OFF_Id, int.Parse(parentKey));
         public override void Load(DataRow dr)
         {
             Data.Load(dr);
             OFF_Id = Data.OFF_Id;
             Id = Data.LRU_Id;
+            ParentId = Data.LRU_LRS_Id;
         }
     }
     public class MaterialSite : SelectableItem
@@ -567,8 +569,9 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     }
     public class PackageColumnControlOLD : SelectableItem
     {
-        public override DataSet GetAll(int OFF_Id) => null;
+        public override DataSet GetAll(int OFF_Id) => _cache.GetPackageColumnControlsOld(OFF_Id, null);
         public override DataSet GetSingle(int OFF_Id, int id) => null;
+        public override DataSet GetAll(int OFF_Id, string parentKey) => _cache.GetPackageColumnControlsOld(OFF_Id, int.Parse(parentKey));
         public override void Load(DataRow dr)
         {
             OFF_Id = Row.Read<int>(dr, "OFF_Id");
@@ -666,20 +669,26 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
     }
     public class PriceServiceTimeServiceType : SelectableItem
     {
-        public override DataSet GetAll(int OFF_Id) => null;
-        public override DataSet GetSingle(int OFF_Id, int id) => null;
+        public override DataSet GetAll(int OFF_Id) => _cache.GetPriceServiceTimes(OFF_Id, null, null, null);
+        public override DataSet GetSingle(int OFF_Id, int id) => _cache.GetPriceServiceTimes(OFF_Id, null, null, id);
+        public override DataSet GetAll(int OFF_Id, string parentKey) => _cache.GetPriceServiceTimes(OFF_Id, int.Parse(parentKey), null, null);
         public override void Load(DataRow dr)
         {
             OFF_Id = Row.Read<int>(dr, "OFF_Id");
+            Id = Row.Read<int>(dr, "PSM_Id");
+            ParentId = Row.Read<int>(dr, "PSM_PST_Id");
         }
     }
     public class PriceServiceTimeTimeGroup : SelectableItem
     {
-        public override DataSet GetAll(int OFF_Id) => null;
-        public override DataSet GetSingle(int OFF_Id, int id) => null;
+        public override DataSet GetAll(int OFF_Id) => _cache.GetPriceServiceTimes(OFF_Id, null, null, null);
+        public override DataSet GetSingle(int OFF_Id, int id) => _cache.GetPriceServiceTimes(OFF_Id, null, null, id);
+        public override DataSet GetAll(int OFF_Id, string parentKey) => _cache.GetPriceServiceTimes(OFF_Id, null, int.Parse(parentKey), null);
         public override void Load(DataRow dr)
         {
             OFF_Id = Row.Read<int>(dr, "OFF_Id");
+            Id = Row.Read<int>(dr, "PSM_Id");
+            ParentId = Row.Read<int>(dr, "PSM_STG_Id");
         }
     }
     public class PriceServiceVehicleType : SelectableItem
@@ -955,13 +964,15 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         public decimal? WRR_ExactValue => Data.WRR_ExactValue;
         public decimal WRR_LowestUnit => Data.WRR_LowestUnit;
         public decimal WRR_WeightFrom => Data.WRR_WeightFrom;
-        public override DataSet GetAll(int OFF_Id) => null;
-        public override DataSet GetSingle(int OFF_Id, int id) => null;
+        public override DataSet GetAll(int OFF_Id) => _cache.GetRoundingRuleSetsRules(OFF_Id, null, null);
+        public override DataSet GetSingle(int OFF_Id, int id) => _cache.GetRoundingRuleSetsRules(OFF_Id, null, Util.GetIdListFromId(id));
+        public override DataSet GetAll(int OFF_Id, string parentKey) => _cache.GetRoundingRuleSetsRules(OFF_Id, Util.GetIdListFromId(int.Parse(parentKey)), null);
         public override void Load(DataRow dr)
         {
             Data.Load(dr);
             OFF_Id = Data.OFF_Id;
             Id = Data.WRR_Id;
+            ParentId = Data.WRR_RRS_Id ?? 0;
         }
 
         /// <summary>
