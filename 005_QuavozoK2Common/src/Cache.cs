@@ -11,6 +11,13 @@ using Quavozo.K2.Common.MessageClient;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
 using Quavozo.Utility;
+using Report = Quavozo.K2.Common.CacheItems.SelectableItems.Report;
+using PriceList = Quavozo.K2.Common.CacheItems.SelectableItems.PriceList;
+using Hub = Quavozo.K2.Common.CacheItems.SelectableItems.Hub;
+using PodType = Quavozo.K2.Common.CacheItems.SelectableItems.PodType;
+using CompactCustomer = Quavozo.K2.Common.CacheItems.SelectableItems.CompactCustomer;
+using MessageType = Quavozo.K2.Common.MessageClient.MessageType;
+using Holiday = Quavozo.K2.Common.CacheItems.SelectableItems.Holiday;
 
 namespace Quavozo.K2.Common
 {

@@ -1,8 +1,9 @@
 using Quavozo.K2.Common.MessageClient;
 using Quavozo.K2.Common.MessageClient.Data;
 using Quavozo.K2.Common.MessageService;
+using Office = Quavozo.K2.Common.MessageService.Office;
+using Subscription = Quavozo.K2.Common.MessageClient.Data.Subscription;
 using Quavozo.K2.Model;
-using Quavozo.K2.Model.Interfaces;
 using Quavozo.Utility;
 using Microsoft.AspNet.SignalR.Client;
 using Microsoft.AspNet.SignalR.Client.Http;

@@ -1,9 +1,8 @@
 using Quavozo.K2.Model.Cache;
 using Quavozo.K2.Common.CacheItems.Implementation;
-using Quavozo.K2.Model.RefreshDataMessage;
+using static Quavozo.K2.Model.RefreshDataMessage;
 using Quavozo.K2.ServerProxy;
 using Quavozo.Utility;
-using Quavozo.Utility.DataObjects;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -46,7 +45,7 @@ namespace Quavozo.K2.Common.CacheItems.ImplementationV2
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
-        protected void OnPropertyChanged(string propertyName)
+        protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
         {
             Util.HandleOnPropertyChanged(this, PropertyChanged, propertyName);
         }

@@ -7,7 +7,7 @@ using System.Windows.Threading;
 using Quavozo.K2.Common.CacheItems.Implementation;
 using Quavozo.K2.Model;
 using Quavozo.K2.Model.Cache;
-using Quavozo.K2.Model.RefreshDataMessage;
+using static Quavozo.K2.Model.RefreshDataMessage;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.ImplementationV2
@@ -435,6 +435,14 @@ namespace Quavozo.K2.Common.CacheItems.ImplementationV2
                 return;
             }
             ClearCache(OFF_Id, id, parentId, delete);
+        }
+
+        /// <summary>
+        /// Without a delete flag a removal is handled as a change.
+        /// </summary>
+        public void SetDataDirtyInternallyInCache(int OFF_Id, int id, int parentId)
+        {
+            SetDataDirtyInternallyInCache(OFF_Id, id, parentId, false);
         }
 
         /// <summary>

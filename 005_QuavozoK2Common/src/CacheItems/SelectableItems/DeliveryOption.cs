@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Media;
 using Quavozo.K2.Common.CacheItems.ImplementationV2;
-using Quavozo.K2.Common.Controllers;
 using Quavozo.K2.Model.Cache;
-using Quavozo.K2.Common.Extensions;
 using Quavozo.Utility;
 
 namespace Quavozo.K2.Common.CacheItems.SelectableItems
@@ -300,7 +298,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
         /// </summary>
         public override List<ResultContainer> GetData(int OFF_Id, List<int> parentIds, List<int> ids)
         {
-            return base._cache.GetDeliveryOptions(OFF_Id, ids);
+            return _cache.GetDeliveryOptions(OFF_Id, ids);
         }
 
         /// <summary>
