@@ -10,12 +10,10 @@ using System.Security.Principal;
 using System.ServiceProcess;
 using System.Threading;
 using System.Windows.Forms;
-using Quavozo.K2.Common.Database;
 using Quavozo.K2.Model.Tables;
 using Quavozo.K2.Server;
 using Quavozo.Update.Compare;
 using Quavozo.Update.Installation.InstallPrograms;
-using Ionic.Utils.Zip;
 using IWshRuntimeLibrary;
 using File = System.IO.File;
 using Quavozo.K2.Server.Update;
@@ -279,35 +277,35 @@ namespace Quavozo.Update.Installation
 
         public bool SetOfficeVersion(ManualDatabaseSettings manualDatabaseSettings, int OFF_Id, string version)
         {
-            Upload impl = new Compare.Upload();
+            Upload impl = new Upload();
             impl.ManualDatabaseSettings = manualDatabaseSettings;
             return impl.SetOfficeVersion(OFF_Id, version);
         }
 
         public bool SetOfficeName(ManualDatabaseSettings manualDatabaseSettings, int OFF_Id, string OFF_Name)
         {
-            Upload impl = new Compare.Upload();
+            Upload impl = new Upload();
             impl.ManualDatabaseSettings = manualDatabaseSettings;
             return impl.SetOfficeName(OFF_Id, OFF_Name);
         }
 
         public bool SetOfficeServers(ManualDatabaseSettings manualDatabaseSettings, int OFF_Id, string OFF_FileRetriever, string OFF_FileRetrieverPort, string OFF_MessageServer, string OFF_MessageServerPort, string OFF_MessageProxy)
         {
-            Upload impl = new Compare.Upload();
+            Upload impl = new Upload();
             impl.ManualDatabaseSettings = manualDatabaseSettings;
             return impl.SetOfficeServers(OFF_Id, OFF_FileRetriever, OFF_FileRetrieverPort, OFF_MessageServer, OFF_MessageServerPort, OFF_MessageProxy, "", "");
         }
 
         public bool SetSystemServers(ManualDatabaseSettings manualDatabaseSettings, string SYS_FileRetriever, string SYS_FileRetrieverPort, string SYS_MessageServer, string SYS_MessageServerPort, string SYS_MessageProxy, string SYS_CTIServer, string SYS_CTIServerPort, string SYS_UpdateServer, string SYS_UpdateDownloadFolder)
         {
-            Upload impl = new Compare.Upload();
+            Upload impl = new Upload();
             impl.ManualDatabaseSettings = manualDatabaseSettings;
             return impl.SetSystemServers(SYS_FileRetriever, SYS_FileRetrieverPort, SYS_MessageServer, SYS_MessageServerPort, SYS_MessageProxy, SYS_CTIServer, SYS_CTIServerPort, SYS_UpdateServer, SYS_UpdateDownloadFolder);
         }
 
         public bool RegisterAttachmentPoller(ManualDatabaseSettings manualDatabaseSettings, int OFF_Id, string dropFolder, string storageFolder, bool connectByFreightBill)
         {
-            Upload impl = new Compare.Upload();
+            Upload impl = new Upload();
             impl.ManualDatabaseSettings = manualDatabaseSettings;
             return impl.RegisterAttachmentPoller(OFF_Id, dropFolder, storageFolder, connectByFreightBill);
         }
@@ -315,7 +313,7 @@ namespace Quavozo.Update.Installation
         public bool UploadFiles(int OFF_Id, ManualDatabaseSettings manualDatabaseSettings, BDP_BinaryDataProgram BDP_Id, string version, string path, bool recursive, bool includeSettingsFile)
         {
             UploadedFileCache cache = new UploadedFileCache();
-            Upload impl = new Compare.Upload();
+            Upload impl = new Upload();
             impl.ManualDatabaseSettings = manualDatabaseSettings;
             impl.FileDone += upload_FileDone;
             bool res = impl.UploadFiles(OFF_Id, BDP_Id, version, path, recursive, includeSettingsFile, cache);
@@ -330,7 +328,7 @@ namespace Quavozo.Update.Installation
                 UploadedFileCache cache = new UploadedFileCache();
                 MainService s = new MainService();
                 s.ManualDatabaseSettings = manualDatabaseSettings;
-                Compare.Upload impl = new Compare.Upload();
+                Upload impl = new Upload();
                 impl.ManualDatabaseSettings = manualDatabaseSettings;
                 bool res = true;
                 impl.FileDone += upload_FileDone;
@@ -510,7 +508,7 @@ namespace Quavozo.Update.Installation
             List<Office> offices = GetOffices(OFF_Id, k2ManualDatabaseSettings);
             List<Terminology> terminologies = GetTerminologies(OFF_Id, k2ManualDatabaseSettings);
 
-            DownLoad downloader = new Quavozo.Update.Compare.DownLoad();
+            DownLoad downloader = new DownLoad();
             downloader.ManualDatabaseSettings = k2ManualDatabaseSettings;
 
             Satellite satellite = new Satellite();

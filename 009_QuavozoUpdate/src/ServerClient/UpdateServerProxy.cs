@@ -5,7 +5,7 @@ using System.Text;
 using Quavozo.Utility;
 using Quavozo.Update.Server.Common;
 using System.Collections.Generic;
-using Ionic.Utils.Zip;
+using Ionic.Zip;
 using Quavozo.Update.Server.Common.Data;
 
 namespace Quavozo.Update.ServerClient
@@ -65,7 +65,7 @@ namespace Quavozo.Update.ServerClient
 
                 ZipToUnpack = new ZipFile(tempFilename);
 
-                ZipToUnpack.ExtractAll(_updateDownloadFolder, true);
+                ZipToUnpack.ExtractAll(_updateDownloadFolder, ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
@@ -104,7 +104,7 @@ namespace Quavozo.Update.ServerClient
 
                 ZipToUnpack = new ZipFile(tempFilename);
 
-                ZipToUnpack.ExtractAll(_updateDownloadFolder, true);
+                ZipToUnpack.ExtractAll(_updateDownloadFolder, ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
@@ -137,7 +137,7 @@ namespace Quavozo.Update.ServerClient
 
                 ZipToUnpack = new ZipFile(tempFilename);
 
-                ZipToUnpack.ExtractAll(targetFolder, true);
+                ZipToUnpack.ExtractAll(targetFolder, ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
@@ -187,7 +187,7 @@ namespace Quavozo.Update.ServerClient
 
                     ZipToUnpack = new ZipFile(temporaryZipFileName);
 
-                    ZipToUnpack.ExtractAll(_updateDownloadFolder, true);
+                    ZipToUnpack.ExtractAll(_updateDownloadFolder, ExtractExistingFileAction.OverwriteSilently);
                     ZipToUnpack.Dispose();
 
                     // Clean up.
@@ -225,7 +225,7 @@ namespace Quavozo.Update.ServerClient
                 var temporaryZipFileName = DownloadStream(fileStream, "bcp.zip");
 
                 ZipToUnpack = new ZipFile(temporaryZipFileName);
-                ZipToUnpack.ExtractAll(Path.Combine(_updateDownloadFolder, @"InstallationTool\Data\"), true);
+                ZipToUnpack.ExtractAll(Path.Combine(_updateDownloadFolder, @"InstallationTool\Data\"), ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
@@ -256,7 +256,7 @@ namespace Quavozo.Update.ServerClient
 
                 ZipToUnpack = new ZipFile(tempFilename);
 
-                ZipToUnpack.ExtractAll(_updateDownloadFolder, true);
+                ZipToUnpack.ExtractAll(_updateDownloadFolder, ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
@@ -292,7 +292,7 @@ namespace Quavozo.Update.ServerClient
 
                 ZipToUnpack = new ZipFile(tempFilename);
 
-                ZipToUnpack.ExtractAll(_updateDownloadFolder, true);
+                ZipToUnpack.ExtractAll(_updateDownloadFolder, ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
@@ -328,7 +328,7 @@ namespace Quavozo.Update.ServerClient
 
                 ZipToUnpack = new ZipFile(temporaryZipFileName);
 
-                ZipToUnpack.ExtractAll(_updateDownloadFolder, true);
+                ZipToUnpack.ExtractAll(_updateDownloadFolder, ExtractExistingFileAction.OverwriteSilently);
                 ZipToUnpack.Dispose();
 
                 // Clean up.
