@@ -9,7 +9,7 @@ namespace UpdateServer
 {
     public class LicenseServerStandIn : ILicenseServer
     {
-        public bool AcceptDispatchLog(List<LicensingDispatchLog> logs) { return false; }
+        public virtual bool AcceptDispatchLog(List<LicensingDispatchLog> logs) { return false; }
         public bool AcceptInvoiceLog(List<LicensingInvoiceLog> logs) { return false; }
         public bool AcceptActiveDevices(List<ActiveDevice> logs) { return false; }
         public bool AcceptSystemDispatchSnapshot(string systemGuid, DispatchSnapShot dss) { return false; }
