@@ -2,6 +2,7 @@ using Quavozo.K2.Server;
 using Quavozo.K2.Server.Update;
 using Quavozo.K2.Common;
 using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.Update
 {

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.SqlServer.Dac;
 using Quavozo.K2.Server;
-using Quavozo.Utility;
 
 namespace Quavozo.Update.Compare
 {

@@ -43,7 +43,7 @@ namespace Quavozo.Update.ServerClient
 			foreach (OperationDescription op in cf.Endpoint.Contract.Operations)
 			{
 				var dataContractBehavior =
-					op.Behaviors[typeof(DataContractSerializerOperationBehavior)] as DataContractSerializerOperationBehavior;
+					op.Behaviors.Find<DataContractSerializerOperationBehavior>();
 				if (dataContractBehavior != null)
 				{
 					// Removes the serializer's object-graph item limit so batches of 1000 complex

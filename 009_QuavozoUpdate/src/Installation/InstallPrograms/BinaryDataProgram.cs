@@ -5,7 +5,6 @@ using System.IO;
 using System.Xml;
 using Quavozo.K2.Model.Tables;
 using Quavozo.K2.Server;
-using Quavozo.Utility;
 
 namespace Quavozo.Update.Installation.InstallPrograms
 {
