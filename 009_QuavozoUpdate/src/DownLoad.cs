@@ -2,6 +2,7 @@ using Quavozo.K2.Common;
 using Quavozo.K2.Server;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 using System;
 using System.Data;
 using System.IO;

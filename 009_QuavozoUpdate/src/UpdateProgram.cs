@@ -4,6 +4,7 @@ using Quavozo.K2.Common;
 using Quavozo.K2.Model.Tables;
 using Quavozo.K2.Server;
 using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 using System;
 using System.Diagnostics;
 using System.IO;

@@ -20,6 +20,7 @@ using Quavozo.K2.Server.Update;
 using System.DirectoryServices;
 using System.Security.AccessControl;
 using Quavozo.Utility;
+using Util = Quavozo.Utility.Util;
 
 namespace Quavozo.Update.Installation
 {
