@@ -6,6 +6,7 @@
 // not kept here: those downloads answer with a fault (a streamed answer can't be null).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -19,15 +20,16 @@ namespace UpdateServer
     {
         public static string Root { get; set; }
 
-        static Version Number(string version)
+        // Versions compare as decimal numbers (e.g. 20181002.05), as K2's own version check does.
+        static decimal Number(string version)
         {
-            Version v;
-            return Version.TryParse(version.Contains(".") ? version : version + ".0", out v) ? v : new Version(0, 0);
+            decimal v;
+            return decimal.TryParse(version, NumberStyles.Number, CultureInfo.InvariantCulture, out v) ? v : 0;
         }
 
         static IEnumerable<string> Versions()
         {
-            return Directory.GetDirectories(Root).Select(Path.GetFileName).Where(d => Number(d) > new Version(0, 0));
+            return Directory.GetDirectories(Root).Select(Path.GetFileName).Where(d => Number(d) > 0);
         }
 
         static string Latest()
