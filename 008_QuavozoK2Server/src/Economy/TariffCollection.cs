@@ -118,11 +118,11 @@ namespace Quavozo.K2.Server.Economy
 
       foreach (var tzc in mod.TariffZoneCombinations)
       {
-        // Only Update and Delete reach the database; any other save action leaves the combination
+        // Only Save and Delete reach the database; any other save action leaves the combination
         // as it is.
         switch (tzc.SaveAction)
         {
-          case ModelBase.SaveActions.Update:
+          case ModelBase.SaveActions.Save:
             SaveCombination(mod, tzc);
             break;
           case ModelBase.SaveActions.Delete:
@@ -136,7 +136,7 @@ namespace Quavozo.K2.Server.Economy
       {
         switch (tzc.SaveAction)
         {
-          case ModelBase.SaveActions.Update:
+          case ModelBase.SaveActions.Save:
             SaveCombination(mod, tzc, true);
             break;
           case ModelBase.SaveActions.Delete:

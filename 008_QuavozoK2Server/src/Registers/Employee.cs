@@ -302,11 +302,11 @@ namespace Quavozo.K2.Server.Registers
             {
                 ws.WSE_EMP_Id = mod.EMP_Id;
                 ws.WSE_EMP_OFF_Id = mod.OFF_Id;
-                // Only Update and Delete are handled. Sessions with any other save action are left
+                // Only Save and Delete are handled. Sessions with any other save action are left
                 // untouched.
                 switch (ws.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Update:
+                    case Model.ModelBase.SaveActions.Save:
                         // The office argument is the session's own OFF_Id, while WSE_EMP_OFF_Id
                         // was just set from the employee.
                         ws.WSE_Id = (int)this.ExecuteScalar(
@@ -342,13 +342,13 @@ namespace Quavozo.K2.Server.Registers
                 }
             }
             // Devices are not restamped with this employee's id; each keeps the ACD_EMP_Id it
-            // already carries. As with sessions, only Update and Delete are acted on.
+            // already carries. As with sessions, only Save and Delete are acted on.
             foreach (var acd in mod.ActiveDevices)
             {
 
                 switch (acd.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Update:
+                    case Model.ModelBase.SaveActions.Save:
 
                         acd.ACD_Id = (int)this.ExecuteScalar(
                                 "k2_acd_save",

@@ -7,7 +7,6 @@ namespace Quavozo.K2.Server.Registers
     using Quavozo.Utility;
 
     using Quavozo.K2.Model;
-    using Quavozo.K2.Server;
 
 
 
@@ -397,7 +396,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VCA_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VCA_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_capacity",
                             "OFF_Id",
                             item.OFF_Id,
@@ -410,7 +409,7 @@ namespace Quavozo.K2.Server.Registers
                             "VCA_Quantity",
                             item.VCA_Quantity);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_capacity",
                             "OFF_Id",
                             item.OFF_Id,
@@ -429,7 +428,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VDO_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VDO_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_delivery_option",
                             "OFF_Id",
                             item.OFF_Id,
@@ -441,7 +440,7 @@ namespace Quavozo.K2.Server.Registers
                             item.VDO_DEO_Id
                             );
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_delivery_option",
                             "OFF_Id",
                             item.OFF_Id,
@@ -458,7 +457,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VCO_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VCO_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_cost",
                             "OFF_Id",
                             item.OFF_Id,
@@ -477,7 +476,7 @@ namespace Quavozo.K2.Server.Registers
                             "VCO_Cost",
                             item.VCO_Cost);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_cost",
                             "OFF_Id",
                             item.OFF_Id,
@@ -494,7 +493,7 @@ namespace Quavozo.K2.Server.Registers
                 item.VCS_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.VCS_Id = (int)ExecuteScalar("k2_vhc_save_vehicle_cost_schedule",
                             "OFF_Id",
                             item.OFF_Id,
@@ -515,7 +514,7 @@ namespace Quavozo.K2.Server.Registers
                             "VCS_Cost",
                             item.VCS_Cost);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_vhc_delete_vehicle_cost_schedule",
                             "OFF_Id",
                             item.OFF_Id,
@@ -529,12 +528,12 @@ namespace Quavozo.K2.Server.Registers
 
             // Working sessions are saved here, but LoadDataSet never fills them; they are read
             // through GetWorkingSessions.
-            foreach (WorkingSession item in mod.WorkingSessions)
+            foreach (Model.WorkingSession item in mod.WorkingSessions)
             {
                 item.WSE_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.WSE_Id = (int)ExecuteScalar("k2_vhc_save_working_session",
                             "OFF_Id",
                             item.OFF_Id,
@@ -577,7 +576,7 @@ namespace Quavozo.K2.Server.Registers
                             "WSE_ApplicationSession",
                             item.WSE_ApplicationSession);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_wse_delete",
                             "OFF_Id",
                             item.OFF_Id,
@@ -592,7 +591,7 @@ namespace Quavozo.K2.Server.Registers
             {
                 switch (item.SaveAction)
                 {
-                    case ModelBase.SaveActions.insert:
+                    case ModelBase.SaveActions.Save:
                         item.ACD_Id = (int)ExecuteScalar("k2_acd_save",
                             "OFF_Id",
                             item.OFF_Id,
@@ -609,7 +608,7 @@ namespace Quavozo.K2.Server.Registers
                             "ACD_Active",
                             item.ACD_Active);
                         break;
-                    case ModelBase.SaveActions.delete:
+                    case ModelBase.SaveActions.Delete:
                         ExecuteNonQuery("k2_acd_delete",
                             "OFF_Id",
                             item.OFF_Id,
@@ -661,7 +660,7 @@ namespace Quavozo.K2.Server.Registers
         /// <param name="OFF_Id">Organisation Entity Identity</param>
         /// <param name="VHC_Id">Vehicle Identity</param>
         /// <returns>A list of WorkingSessions</returns>
-        public List<WorkingSession> GetWorkingSessions(int OFF_Id, int VHC_Id, DateTime StartDate, DateTime StopDate)
+        public List<Model.WorkingSession> GetWorkingSessions(int OFF_Id, int VHC_Id, DateTime StartDate, DateTime StopDate)
         {
             // The dates are passed through unchanged, and only the first table is mapped.
             DataSet dataSet = this.ExecuteDataSet("k2_vhc_get_vehicle_working_sessions",
@@ -674,11 +673,11 @@ namespace Quavozo.K2.Server.Registers
                 "StopDate",
                 StopDate);
 
-            List<WorkingSession> returnList = new List<WorkingSession>();
+            List<Model.WorkingSession> returnList = new List<Model.WorkingSession>();
 
             foreach (DataRow dataRow in dataSet.Tables[0].Rows)
             {
-                WorkingSession item = new WorkingSession();
+                Model.WorkingSession item = new Model.WorkingSession();
                 item.Load(dataRow);
                 returnList.Add(item);
             }

@@ -228,11 +228,11 @@ namespace Quavozo.K2.Server.Settings
                 // saved.
                 colMod.OCO_OCS_Id = mod.OCS_Id;
 
-                // Only Add and Delete reach the database. Columns with any other SaveAction are
+                // Only Save and Delete reach the database. Columns with any other SaveAction are
                 // not written.
                 switch (colMod.SaveAction)
                 {
-                    case ModelBase.SaveActions.Add:
+                    case ModelBase.SaveActions.Save:
 
                         // The returned value must be an int and replaces OCO_Id, so an added
                         // column carries its database id afterwards.

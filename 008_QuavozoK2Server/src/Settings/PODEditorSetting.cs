@@ -164,11 +164,11 @@ namespace Quavozo.K2.Server.Settings
                 // Set on every column, whatever its save action, so columns that were not saved
                 // also carry the current parent id.
                 pcs.PCL_PSE_Id = mod.PSE_Id;
-                // Only Update and Delete write anything; any other save action leaves the column
+                // Only Save and Delete write anything; any other save action leaves the column
                 // in the database as it is.
                 switch (pcs.SaveAction)
                 {
-                    case ModelBase.SaveActions.Update:
+                    case ModelBase.SaveActions.Save:
                         pcs.PCL_Id = (int)ExecuteScalar("k2_pse_save_column", new object[] {
                             "OFF_Id", pcs.OFF_Id, "PCL_Id", pcs.PCL_Id, "PCL_PCT_Id", pcs.PCL_PCT_Id,
                             "PCL_PSE_Id", pcs.PCL_PSE_Id, "PCL_Width", pcs.PCL_Width, "PCL_Order", pcs.PCL_Order

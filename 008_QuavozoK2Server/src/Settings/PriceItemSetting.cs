@@ -125,11 +125,11 @@ namespace Quavozo.K2.Server.Settings
                 // This is set on every column, even ones about to be deleted, so that new columns
                 // point at a layout inserted a moment earlier.
                 sub.PIO_PIS_Id = mod.PIS_Id;
-                // Only Update and Delete are acted on. Any other SaveAction leaves the column
+                // Only Save and Delete are acted on. Any other SaveAction leaves the column
                 // unsaved and its PIO_Id unchanged.
                 switch (sub.SaveAction)
                 {
-                    case Model.ModelBase.SaveActions.Update:
+                    case Model.ModelBase.SaveActions.Save:
                         sub.PIO_Id = (int)ExecuteScalar("k2_pis_save_column", new object[] { "OFF_Id", sub.OFF_Id
                                                                             , "PIO_Id", sub.PIO_Id
                                                                             , "PIO_PIC_Id", sub.PIO_PIC_Id

@@ -87,14 +87,14 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         }
 
         /// <summary>
-        /// Update saves and Delete removes. Any other SaveAction is ignored, and EDC_Id is kept
+        /// Save saves and Delete removes. Any other SaveAction is ignored, and EDC_Id is kept
         /// after a delete.
         /// </summary>
         public void Update(K2.ExternalDataCustomer mod)
         {
             switch (mod.SaveAction)
             {
-                case K2.ModelBase.SaveActions.Update:
+                case K2.ModelBase.SaveActions.Save:
                     Save(mod);
                     break;
                 case K2.ModelBase.SaveActions.Delete:

@@ -52,14 +52,14 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         }
 
         /// <summary>
-        /// Applies the editor's pending change: Update saves and Delete removes by OFF_Id and
+        /// Applies the editor's pending change: Save saves and Delete removes by OFF_Id and
         /// EFF_Id. Any other SaveAction is ignored, and EFF_Id is kept after a delete.
         /// </summary>
         public void Update(K2.ExternalDataFormatTextField mod)
         {
             switch (mod.SaveAction)
             {
-                case K2.ModelBase.SaveActions.Update:
+                case K2.ModelBase.SaveActions.Save:
                     Save(mod);
                     break;
                 case K2.ModelBase.SaveActions.Delete:
