@@ -9,6 +9,8 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
 using System.Threading;
+using Quavozo.K2.Common.MessageService;
+using Office = Quavozo.K2.Common.MessageService.Office;
 using Quavozo.K2.Model;
 using Quavozo.Utility;
 
