@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using Quavozo.K2.Model.Tables;
 using Quavozo.Update;
 using Quavozo.Update.Server.Common.Data;
 using Quavozo.Update.ServerClient;
@@ -94,6 +95,39 @@ namespace Quavozo.K2.Tests.QuavozoUpdate
             Assert.Equal("client 5.3", File.ReadAllText(Path.Combine(_server.DownloadFolder, "Client", "client.txt")));
 
             Assert.False(_proxy.GetBinariesFull("9.9", OfficeGuid));
+        }
+
+        [Fact]
+        public void DownloadVersion_TheRunningVersion_NeedsNoDownload()
+        {
+            string errorMessage = "";
+            string destination = Path.Combine(_server.Root, "running");
+
+            Assert.True(new UpdateProgram().DownloadVersion(1, BDP_BinaryDataProgram.ClientGeneral, destination, Quavozo.Utility.Util.Version, ref errorMessage));
+            Assert.False(Directory.Exists(destination));
+        }
+
+        [Fact]
+        public void CopyFiles_CopiesEveryFileAndReportsEach()
+        {
+            string source = Path.Combine(_server.Root, "copy-source");
+            string destination = Path.Combine(_server.Root, "copy-destination");
+            Directory.CreateDirectory(source);
+            Directory.CreateDirectory(destination);
+            File.WriteAllText(Path.Combine(source, "a.txt"), "new a");
+            File.WriteAllText(Path.Combine(source, "b.txt"), "b");
+            File.WriteAllText(Path.Combine(destination, "a.txt"), "old a");
+            var done = new List<FileDoneEventArgs>();
+            var copy = new Copy();
+            copy.FileDone += (sender, e) => done.Add(e);
+            string errorMessage = "";
+
+            Assert.True(copy.CopyFiles(source, destination, false, ref errorMessage));
+
+            Assert.Equal("new a", File.ReadAllText(Path.Combine(destination, "a.txt")));
+            Assert.Equal("b", File.ReadAllText(Path.Combine(destination, "b.txt")));
+            Assert.Equal(new[] { 1, 2 }, done.Select(e => e.Index));
+            Assert.All(done, e => Assert.False(e.Error));
         }
 
         [Fact]
