@@ -108,6 +108,15 @@ namespace Quavozo.K2.Tests.QuavozoUpdate
         }
 
         [Fact]
+        public void CheckForUpdate_WithoutUpdateArgument_OnlyChecksTheOfficeVersion()
+        {
+            string destination = Path.Combine(_server.Root, "no-update");
+
+            Assert.False(new UpdateProgram().CheckForUpdate(BDP_BinaryDataProgram.ClientGeneral, new[] { "/destinationfolder=" + destination, "/version=5.3" }));
+            Assert.False(Directory.Exists(destination));
+        }
+
+        [Fact]
         public void CopyFiles_CopiesEveryFileAndReportsEach()
         {
             string source = Path.Combine(_server.Root, "copy-source");
