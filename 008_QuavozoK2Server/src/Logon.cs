@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using Quavozo.Utility;
 
@@ -5,6 +6,30 @@ namespace Quavozo.K2.Server
 {
     public class Logon : DatabaseAccess
     {
+        /// <summary>
+        /// The offices and terminologies are read from the server's settings file, as these calls
+        /// run before any office is chosen.
+        /// </summary>
+        public List<IniFileData.Office> GetOffices()
+        {
+            return new IniFileData().Offices;
+        }
+
+        public IniFileData.Office GetDefaultOffice()
+        {
+            return new IniFileData().DefaultOrFirstOffice;
+        }
+
+        public IniFileData.Office GetOffice(int OFF_Id)
+        {
+            return new IniFileData().Offices.Find(office => office.OFF_Id == OFF_Id);
+        }
+
+        public List<IniFileData.Terminology> GetTerminologies()
+        {
+            return new IniFileData().Terminologies;
+        }
+
         /// <summary>
         /// Login check is scoped to an office; the password is passed as given to the procedure.
         /// </summary>

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Quavozo.K2.Server;
@@ -88,23 +89,30 @@ namespace Quavozo.K2.Api
                 // What the call logs as an error (Util.LogError traces it where there is no event
                 // log), such as SqlClient's connection error, makes the answer an error.
                 StringWriter errors = new StringWriter();
-                TextWriterTraceListener errorListener = new TextWriterTraceListener(errors) { Filter = new EventTypeFilter(SourceLevels.Error) };
+                TextWriterTraceListener errorListener = new TextWriterTraceListener(errors) { Filter = new CallErrorFilter() };
                 Trace.Listeners.Add(errorListener);
                 try
                 {
                     object component = method.IsStatic ? null : Activator.CreateInstance(method.DeclaringType);
                     object result = method.Invoke(component, arguments);
+                    // A lazily enumerated result runs the call's code here.
+                    string json = JsonConvert.SerializeObject(result);
                     errorListener.Flush();
                     if (errors.ToString().Length > 0)
                     {
                         return Error(500, "The call failed: " + errors);
                     }
-                    return new DispatchResult { StatusCode = 200, Json = JsonConvert.SerializeObject(result) };
+                    return new DispatchResult { StatusCode = 200, Json = json };
                 }
-                catch (TargetInvocationException e)
+                catch (Exception e)
                 {
-                    Util.LogError(e.InnerException, parameterType.FullName);
-                    return Error(500, e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+                    // An error that the call logged first (SqlClient's, say) is what failed, not
+                    // what the component then threw on the data that it did not get.
+                    Exception failure = e is TargetInvocationException ? e.InnerException : e;
+                    errorListener.Flush();
+                    string logged = errors.ToString();
+                    Util.LogError(failure, parameterType.FullName);
+                    return Error(500, logged.Length > 0 ? "The call failed: " + logged : failure.GetType().Name + ": " + failure.Message);
                 }
                 finally
                 {
@@ -133,7 +141,7 @@ namespace Quavozo.K2.Api
             {
                 string methodName = componentAndMethod.Substring(component.Name.Length);
                 MethodInfo method = component.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
-                    .Where(m => m.Name == methodName || m.Name == methodName.TrimEnd('x'))
+                    .Where(m => string.Equals(m.Name, methodName, StringComparison.OrdinalIgnoreCase) || string.Equals(m.Name, methodName.TrimEnd('x'), StringComparison.OrdinalIgnoreCase))
                     .OrderByDescending(m => m.GetParameters().Count(a => propertyNames.Contains(a.Name, StringComparer.OrdinalIgnoreCase)))
                     .ThenBy(m => m.GetParameters().Length)
                     .FirstOrDefault();
@@ -143,6 +151,19 @@ namespace Quavozo.K2.Api
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Passes the errors that the calling thread logs, not those of other threads.
+        /// </summary>
+        private class CallErrorFilter : TraceFilter
+        {
+            private readonly int _threadId = Thread.CurrentThread.ManagedThreadId;
+
+            public override bool ShouldTrace(TraceEventCache cache, string source, TraceEventType eventType, int id, string formatOrMessage, object[] args, object data1, object[] data)
+            {
+                return eventType <= TraceEventType.Error && Thread.CurrentThread.ManagedThreadId == _threadId;
+            }
         }
 
         private static DispatchResult Error(int statusCode, string message)

@@ -1109,7 +1109,7 @@ namespace Quavozo.K2.Server.Update
     /// <summary>
     /// Configure an office to enable Routing and/or MultiRouting
     /// </summary>
-    public bool SetMapNGuideEnabled(int OFF_Id, bool routing, bool multiRouting)
+    public bool SetMapNGuide(int OFF_Id, bool routing, bool multiRouting)
     {
       return ExecuteNonQuery("k2_gip_set_MapNGuide_active",
                                         "OFF_Id", OFF_Id,

@@ -39,12 +39,32 @@ namespace Quavozo.K2.Tests.Api
         }
 
         [Fact]
-        public void DatabaseCall_EndsInTheConnectionError()
+        public void LogonOffices_AreAnsweredFromTheSettingsFile()
         {
-            DispatchResult result = _dispatcher.Dispatch("/CacheGetAddressTypesParameter", "{\"OFF_Id\":1,\"ADT_Id\":null}");
+            DispatchResult offices = _dispatcher.Dispatch("/LogonGetOfficesParameter", "{}");
+
+            Assert.Equal(200, offices.StatusCode);
+            Assert.StartsWith("[{\"OFF_Id\":1,\"Name\":\"Office 1\"", offices.Json);
+            Assert.Equal("null", _dispatcher.Dispatch("/LogonGetOfficeParameter", "{\"OFF_Id\":7}").Json);
+        }
+
+        [Fact]
+        public void DatabaseCallThatThrowsAfterTheConnectionError_IsAnsweredWithThatError()
+        {
+            DispatchResult result = _dispatcher.Dispatch("/Registers/Customers/CostPoolSearchParameter", "{\"OFF_Id\":1,\"activeOnly\":true}");
 
             Assert.Equal(500, result.StatusCode);
             Assert.Contains("The call failed", result.Json);
+            Assert.Contains("SqlException", result.Json);
+            Assert.DoesNotContain("NullReferenceException", result.Json);
+        }
+
+        [Fact]
+        public void LazilyEnumeratedResultThatFails_IsAnsweredAsAnError()
+        {
+            DispatchResult result = _dispatcher.Dispatch("/Economy/Invoices/InvoiceCorrectionLimitGetAllRowsParameter", "{\"OFF_Id\":1}");
+
+            Assert.Equal(500, result.StatusCode);
             Assert.Contains("SqlException", result.Json);
         }
 
