@@ -8,7 +8,7 @@ namespace Quavozo.K2.Server.Economy
     /// Editor data access for regions, including the details printed on invoices: names,
     /// organisation and VAT numbers, bank accounts, invoice address and contact data.
     /// </summary>
-    public class Region : DatabaseAccess
+    public class Region : DatabaseAccess, IEditorDataAccess
     {
         #region IEditorDataAccess Members
 
@@ -48,6 +48,16 @@ namespace Quavozo.K2.Server.Economy
         public bool Delete(int OFF_Id, int REG_Id)
         {
             return this.ExecuteNonQuery("k2_reg_delete", "OFF_Id", OFF_Id, "REG_Id", REG_Id);
+        }
+
+        public bool ChangeOrder(int OFF_Id, int REG_Id, bool up)
+        {
+            return this.ExecuteNonQuery("k2_reg_change_order", "OFF_Id", OFF_Id, "REG_Id", REG_Id, "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return this.ExecuteNonQuery("k2_reg_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
 
         public System.Collections.Generic.List<Model.Region> Search(int OFF_Id, bool activeOnly)

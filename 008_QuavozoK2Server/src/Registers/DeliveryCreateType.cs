@@ -1,14 +1,15 @@
 using Quavozo.K2.Model;
+using Quavozo.Utility;
 using System.Collections.Generic;
 using System.Data;
 
 namespace Quavozo.K2.Server.Registers
 {
     /// <summary>
-    /// Data access for delivery creation types. This class offers only search, single read and
-    /// save.
+    /// Data access for delivery creation types: search, single read and save, and the editor calls
+    /// of IEditorDataAccess.
     /// </summary>
-    public class DeliveryCreateType : DatabaseAccess
+    public class DeliveryCreateType : DatabaseAccess, IEditorDataAccess
     {
         public List<Model.DeliveryCreateType> Search(int OFF_Id, bool activeOnly)
         {
@@ -52,6 +53,31 @@ namespace Quavozo.K2.Server.Registers
             // The procedure must return the saved id as an int. Name, description and colour are
             // sent as they are.
             mod.DCT_Id = (int)ExecuteScalar("k2_dct_save", "OFF_Id", mod.OFF_Id, "DCT_Id", mod.DCT_Id, "DCT_Name", mod.DCT_Name, "DCT_Descr", mod.DCT_Descr, "DCT_Color", mod.DCT_Color);
+        }
+
+        public bool SetActive(int OFF_Id, int itemId, bool active)
+        {
+            return ExecuteNonQuery("k2_dct_set_active", "OFF_Id", OFF_Id, "DCT_Id", itemId, "DCT_Active", active);
+        }
+
+        public bool CheckDelete(int OFF_Id, int itemId)
+        {
+            return Util.CheckForNullInteger(ExecuteScalar("k2_dct_check_delete", "OFF_Id", OFF_Id, "DCT_Id", itemId)) == 0;
+        }
+
+        public bool Delete(int OFF_Id, int itemId)
+        {
+            return ExecuteNonQuery("k2_dct_delete", "OFF_Id", OFF_Id, "DCT_Id", itemId);
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_dct_change_order", "OFF_Id", OFF_Id, "DCT_Id", itemId, "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_dct_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
     }
 }

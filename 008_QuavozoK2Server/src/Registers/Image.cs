@@ -8,7 +8,7 @@ namespace Quavozo.K2.Server.Registers
     /// <summary>
     /// Data access for stored images of an office.
     /// </summary>
-    public class Image : DatabaseAccess
+    public class Image : DatabaseAccess, IEditorDataAccess
     {
         public Model.Image GetNew(int OFF_Id)
         {
@@ -27,6 +27,21 @@ namespace Quavozo.K2.Server.Registers
         public bool Delete(int OFF_Id, int IMG_Id)
         {
             return ExecuteNonQuery("k2_img_delete", "IMG_Id", IMG_Id);
+        }
+
+        public bool SetActive(int OFF_Id, int IMG_Id, bool IMG_Active)
+        {
+            return ExecuteNonQuery("k2_img_set_active", "OFF_Id", OFF_Id, "IMG_Id", IMG_Id, "IMG_Active", IMG_Active);
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_img_change_order", "OFF_Id", OFF_Id, "IMG_Id", itemId, "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_img_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
 
         public List<Model.Image> Search(int OFF_Id, bool activeOnly)

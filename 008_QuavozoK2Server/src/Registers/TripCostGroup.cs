@@ -12,7 +12,7 @@ namespace Quavozo.K2.Server.Registers
     /// <summary>
     /// Class handling trip cost groups
     /// </summary>
-    public class TripCostGroup : DatabaseAccess
+    public class TripCostGroup : DatabaseAccess, IEditorDataAccess
     {
         /// <summary>
         /// Return an object only with the default value.
@@ -71,6 +71,29 @@ namespace Quavozo.K2.Server.Registers
                 OFF_Id,
                 "TCG_Id",
                 TCG_Id);
+        }
+
+
+        /// <summary>
+        /// Move the Trip Cost Group one step up or down
+        /// </summary>
+        /// <param name="OFF_Id">Organisation Entity Identity</param>
+        /// <param name="itemId">Trip Cost Group Identity</param>
+        /// <param name="up">Direction of the move</param>
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_tcg_change_order", "OFF_Id", OFF_Id, "TCG_Id", itemId, "Up", up);
+        }
+
+
+        /// <summary>
+        /// Order the Trip Cost Groups alphabetically
+        /// </summary>
+        /// <param name="OFF_Id">Organisation Entity Identity</param>
+        /// <param name="falling">Descending order</param>
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_tcg_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings
   /// k2_off_get_single, writes through k2_off_save and k2_off_officereport_save, and routing
   /// attributes are saved through the RoutingAttributes class.
   /// </summary>
-  public class OfficeWPF : DatabaseAccess
+  public class OfficeWPF : DatabaseAccess, IEditorDataAccess
   {
     /// <summary>
     /// Builds an office in memory only; nothing is read from or written to the database. Only the
@@ -437,6 +437,48 @@ namespace Quavozo.K2.Server.Settings
         itm.OFF_Id = mod.OFF_Id;
       }
       _RoutingAttributes.Save(mod.RoutingAttributes);
+    }
+
+    /// <summary>
+    /// The item is itself an office, so its id goes under OFF_Id, the name k2_off_get_single reads
+    /// an office by. The calling office's OFF_Id has no name of its own left and is not sent.
+    /// </summary>
+    public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+    {
+      return ExecuteNonQuery("k2_off_change_order", new object[] { "OFF_Id", itemId, "Up", up });
+    }
+
+    /// <summary>
+    /// Orders the offices by name; falling gives descending order.
+    /// </summary>
+    public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+    {
+      return ExecuteNonQuery("k2_off_change_order_alpha", new object[] { "OFF_Id", OFF_Id, "Falling", falling });
+    }
+
+    /// <summary>
+    /// As in ChangeOrder, only the item office is sent, as OFF_Id. The office may be deleted only
+    /// when the scalar reads as 0.
+    /// </summary>
+    public bool CheckDelete(int OFF_Id, int itemId)
+    {
+      return Quavozo.Utility.Util.CheckForNullInteger(ExecuteScalar("k2_off_check_delete", new object[] { "OFF_Id", itemId })) == 0;
+    }
+
+    /// <summary>
+    /// As in ChangeOrder, only the item office is sent, as OFF_Id.
+    /// </summary>
+    public bool Delete(int OFF_Id, int itemId)
+    {
+      return ExecuteNonQuery("k2_off_delete", new object[] { "OFF_Id", itemId });
+    }
+
+    /// <summary>
+    /// As in ChangeOrder, only the item office is sent, as OFF_Id.
+    /// </summary>
+    public bool SetActive(int OFF_Id, int itemId, bool active)
+    {
+      return ExecuteNonQuery("k2_off_set_active", new object[] { "OFF_Id", itemId, "OFF_Active", active });
     }
   }
 }

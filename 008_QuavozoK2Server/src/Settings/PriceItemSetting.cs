@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings
     /// PriceItemsetting
     /// </summary>
     public class PriceItemSetting
-        : DatabaseAccess
+        : DatabaseAccess, IEditorDataAccess
     {
         /// <summary>
         /// No database call is made here. Only OFF_Id is set on the new layout, so every other
@@ -53,6 +53,19 @@ namespace Quavozo.K2.Server.Settings
         {
             return ExecuteNonQuery("k2_pis_delete", new object[] { "OFF_Id", OFF_Id
                                                                         , "PIS_Id", PIS_Id});
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_pis_change_order", new object[] { "OFF_Id", OFF_Id
+                                                                                , "PIS_Id", itemId
+                                                                                , "Up", up});
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_pis_change_order_alpha", new object[] { "OFF_Id", OFF_Id
+                                                                                , "Falling", falling});
         }
 
         public List<Model.PriceItemSetting> Search(int OFF_Id, bool activeOnly)

@@ -6,9 +6,10 @@ using System.Data.SqlTypes;
 namespace Quavozo.K2.Server.Settings
 {
     /// <summary>
-    /// Read access to shipment types for an office, as a search list or as a single record.
+    /// Access to shipment types for an office: read as a search list or as a single record, and
+    /// the editor calls of IEditorDataAccess.
     /// </summary>
-    public class ShipmentType : DatabaseAccess
+    public class ShipmentType : DatabaseAccess, IEditorDataAccess
     {
         public List<Model.ShipmentType> Search(int OFF_Id, bool activeOnly)
         {
@@ -49,6 +50,28 @@ namespace Quavozo.K2.Server.Settings
             }
 
             return ShipmentType;
+        }
+        public bool SetActive(int OFF_Id, int REG_Id, bool REG_Active)
+        {
+            // REG_Id is the shipment type's id (STY_Id), under the name that the API's parameters
+            // give it here and in the calls below.
+            return ExecuteNonQuery("k2_sty_set_active", new object[] { "OFF_Id", OFF_Id, "STY_Id", REG_Id, "STY_Active", REG_Active });
+        }
+        public bool CheckDelete(int OFF_Id, int REG_Id)
+        {
+            return Util.CheckForNullInteger(ExecuteScalar("k2_sty_check_delete", new object[] { "OFF_Id", OFF_Id, "STY_Id", REG_Id })) == 0;
+        }
+        public bool Delete(int OFF_Id, int REG_Id)
+        {
+            return ExecuteNonQuery("k2_sty_delete", new object[] { "OFF_Id", OFF_Id, "STY_Id", REG_Id });
+        }
+        public bool ChangeOrder(int OFF_Id, int REG_Id, bool up)
+        {
+            return ExecuteNonQuery("k2_sty_change_order", new object[] { "OFF_Id", OFF_Id, "STY_Id", REG_Id, "Up", up });
+        }
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_sty_change_order_alpha", new object[] { "OFF_Id", OFF_Id, "Falling", falling });
         }
     }
 }

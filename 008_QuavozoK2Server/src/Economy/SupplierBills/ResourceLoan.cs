@@ -12,7 +12,7 @@ namespace Quavozo.K2.Server.Economy.SupplierBills
     /// DataSet-returning calls with flat parameters, and model-based editor calls. Both go through
     /// the same stored procedures.
     /// </summary>
-    public class ResourceLoan : DatabaseAccess
+    public class ResourceLoan : DatabaseAccess, IEditorDataAccess
     {
 
         public bool CheckDelete(int OFF_Id, int RLO_Id)
@@ -113,6 +113,21 @@ namespace Quavozo.K2.Server.Economy.SupplierBills
         public bool Delete2(int OFF_Id, int RLO_Id)
         {
             return ExecuteNonQuery("k2_rlo_delete", "OFF_Id", OFF_Id, "RLO_Id", RLO_Id);
+        }
+
+        public bool SetActive(int OFF_Id, int itemId, bool active)
+        {
+            return ExecuteNonQuery("k2_rlo_set_active", "OFF_Id", OFF_Id, "RLO_Id", itemId, "RLO_Active", active);
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_rlo_change_order", "OFF_Id", OFF_Id, "RLO_Id", itemId, "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_rlo_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
 
         public List<Quavozo.K2.Model.ResourceLoan> Search(int OFF_Id, bool activeOnly)

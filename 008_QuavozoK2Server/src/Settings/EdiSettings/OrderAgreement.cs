@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
     /// Data access for order agreements and their code mappings. Every call passes OFF_Id, so each
     /// read and write is scoped to one office.
     /// </summary>
-    public class OrderAgreement : DatabaseAccess
+    public class OrderAgreement : DatabaseAccess, IEditorDataAccess
     {
         /// <summary>
         /// Sets only OFF_Id and reads nothing from the database. GetSingle with an id of 0 also
@@ -42,6 +42,19 @@ namespace Quavozo.K2.Server.Settings.EdiSettings
         public bool Delete(int OFF_Id, int OAG_Id)
         {
             return ExecuteNonQuery("k2_oag_delete", "OFF_Id", OFF_Id, "OAG_Id", OAG_Id);
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_oag_change_order",
+                "OFF_Id", OFF_Id,
+                "OAG_Id", itemId,
+                "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_oag_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
 
         /// <summary>

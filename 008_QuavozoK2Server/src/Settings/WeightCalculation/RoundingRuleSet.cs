@@ -9,7 +9,7 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
     /// Data access for rounding rule sets and their weight rounding rules; every call is scoped by
     /// OFF_Id.
     /// </summary>
-    public class RoundingRuleSet : DatabaseAccess
+    public class RoundingRuleSet : DatabaseAccess, IEditorDataAccess
     {
         public K2.RoundingRuleSet GetNew(int OFF_Id)
         {
@@ -117,6 +117,21 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
         public bool Delete(int OFF_Id, int RRS_Id)
         {
             return ExecuteNonQuery("k2_rrs_delete", "OFF_Id", OFF_Id, "RRS_Id", RRS_Id);
+        }
+
+        public bool SetActive(int OFF_Id, int RRS_Id, bool active)
+        {
+            return ExecuteNonQuery("k2_rrs_set_active", "OFF_Id", OFF_Id, "RRS_Id", RRS_Id, "RRS_Active", active);
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_rrs_change_order", "OFF_Id", OFF_Id, "RRS_Id", itemId, "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_rrs_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
     /// Data access for weight calculations. These link rounding rule sets to volume, pallet, load
     /// meter and five extra-dimension factors.
     /// </summary>
-    public class WeightCalculation : DatabaseAccess
+    public class WeightCalculation : DatabaseAccess, IEditorDataAccess
     {
         public K2.WeightCalculation GetNew(int OFF_Id)
         {
@@ -123,6 +123,16 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
         {
             DataSet ds = ExecuteDataSet("k2_wca_set_default", "OFF_Id", OFF_Id, "WCA_Id", WCA_Id);
             return new List<K2.WeightCalculation>();
+        }
+
+        public bool ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return ExecuteNonQuery("k2_wca_change_order", "OFF_Id", OFF_Id, "WCA_Id", itemId, "Up", up);
+        }
+
+        public bool ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return ExecuteNonQuery("k2_wca_change_order_alpha", "OFF_Id", OFF_Id, "Falling", falling);
         }
     }
 }
