@@ -43,9 +43,7 @@ namespace Quavozo.K2.Api
                 return Error(404, "No parameter class " + name);
             }
 
-            string area = parameterType.Namespace.Length > ParametersNamespace.Length ? parameterType.Namespace.Substring(ParametersNamespace.Length + 1) : null;
-            string componentAndMethod = parameterType.Name.Substring(0, parameterType.Name.Length - "Parameter".Length);
-            MethodInfo method = FindMethod(area, componentAndMethod, parameterType.GetProperties().Select(p => p.Name).ToArray());
+            MethodInfo method = Resolve(parameterType);
             if (method == null)
             {
                 return Error(404, "The server has no component method for " + parameterType.FullName);
@@ -111,6 +109,16 @@ namespace Quavozo.K2.Api
                     Trace.Listeners.Remove(errorListener);
                 }
             }
+        }
+
+        /// <summary>
+        /// The server method that a parameter class names, or null where the server has none.
+        /// </summary>
+        public static MethodInfo Resolve(Type parameterType)
+        {
+            string area = parameterType.Namespace.Length > ParametersNamespace.Length ? parameterType.Namespace.Substring(ParametersNamespace.Length + 1) : null;
+            string componentAndMethod = parameterType.Name.Substring(0, parameterType.Name.Length - "Parameter".Length);
+            return FindMethod(area, componentAndMethod, parameterType.GetProperties().Select(p => p.Name).ToArray());
         }
 
         private static Type FindType(string fullName)

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Quavozo.K2.Api;
 using Quavozo.K2.Server;
 using Xunit;
@@ -65,6 +67,59 @@ namespace Quavozo.K2.Tests.Api
 
             Assert.Equal(400, result.StatusCode);
             Assert.Contains("does not bind", result.Json);
+        }
+
+        [Fact]
+        public void EditorCall_EndsInTheConnectionError()
+        {
+            DispatchResult result = _dispatcher.Dispatch("/Registers/ImageChangeOrderParameter", "{\"OFF_Id\":1,\"itemId\":2,\"up\":true}");
+
+            Assert.Equal(500, result.StatusCode);
+            Assert.Contains("SqlException", result.Json);
+        }
+    }
+
+    /// <summary>
+    /// Runs alone, after the parallel tests: resolving every parameter class loads the types of all the server's
+    /// references, and Mono's test host now and then crashes when two threads load an assembly's types at once.
+    /// </summary>
+    [CollectionDefinition("Alone", DisableParallelization = true)]
+    public class AloneCollection
+    {
+    }
+
+    [Collection("Alone")]
+    public class DispatcherResolveTests
+    {
+        [Fact]
+        public void EveryParameterClass_ResolvesToAServerMethod_SaveTheReadmesList()
+        {
+            string[] listed = ReadmeListOfUnresolved();
+            var unresolved = Assembly.Load(Dispatcher.ParametersNamespace).GetTypes()
+                .Where(t => t.IsPublic && t.IsClass && t.Namespace.StartsWith(Dispatcher.ParametersNamespace) && t.Name.EndsWith("Parameter"))
+                .Where(t => Dispatcher.Resolve(t) == null)
+                .Select(t => t.FullName.Substring(Dispatcher.ParametersNamespace.Length + 1))
+                // The README names the parameters of abstract classes without their area.
+                .Select(n => listed.Contains(n) ? n : n.Substring(n.LastIndexOf('.') + 1));
+
+            Assert.Equal(listed.OrderBy(n => n, StringComparer.Ordinal), unresolved.OrderBy(n => n, StringComparer.Ordinal));
+        }
+
+        /// <summary>
+        /// The names after "Parameter classes that resolve to no server method" in the README at the root.
+        /// </summary>
+        private static string[] ReadmeListOfUnresolved()
+        {
+            DirectoryInfo root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(root.FullName, "README.md")))
+            {
+                root = root.Parent;
+            }
+            return File.ReadAllLines(Path.Combine(root.FullName, "README.md"))
+                .SkipWhile(l => !l.StartsWith("Parameter classes that resolve to no server method")).Skip(1)
+                .TakeWhile(l => l.StartsWith("- "))
+                .SelectMany(l => l.Substring(l.IndexOf(": ") + 2).TrimEnd(';', '.').Split(new[] { ", " }, StringSplitOptions.None))
+                .ToArray();
         }
     }
 }
