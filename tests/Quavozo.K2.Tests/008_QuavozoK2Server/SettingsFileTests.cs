@@ -5,9 +5,6 @@ using Xunit;
 
 namespace Quavozo.K2.Tests.Part008
 {
-    // Each read of a settings file (the start's logon calls too) replaces the static list of
-    // customer imports that these tests read.
-    [Collection("Alone")]
     public class SettingsFileTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "k2-008-" + Guid.NewGuid().ToString("N"));

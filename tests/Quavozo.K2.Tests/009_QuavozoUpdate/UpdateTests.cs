@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using Quavozo.K2.Model.Tables;
 using Quavozo.Update;
 using Quavozo.Update.Server.Common.Data;
@@ -34,6 +35,15 @@ namespace Quavozo.K2.Tests.QuavozoUpdate
             return port;
         }
 
+        /// <summary>
+        /// Mono's ServiceHost.Open leaves an ambient transaction on the thread that opens it, and the
+        /// SqlClient calls of later tests on that thread fail on it: hosts open on a thread of their own.
+        /// </summary>
+        public static void OpenOnOwnThread(Action open)
+        {
+            Task.Factory.StartNew(open, TaskCreationOptions.LongRunning).Wait();
+        }
+
         public UpdateServerFixture()
         {
             Directory.CreateDirectory(Path.Combine(Root, "5.2", "Client"));
@@ -42,7 +52,9 @@ namespace Quavozo.K2.Tests.QuavozoUpdate
             File.WriteAllText(Path.Combine(Root, "5.3", "Client", "client.txt"), "client 5.3");
             File.WriteAllText(Path.Combine(Root, "5.3", "Map", "map.txt"), "map 5.3");
             int port = FreePort();
-            _hosts = UpdateServer.Program.Start(Root, port);
+            ServiceHost[] hosts = null;
+            OpenOnOwnThread(() => hosts = UpdateServer.Program.Start(Root, port));
+            _hosts = hosts;
             Server = "localhost:" + port;
             DownloadFolder = Path.Combine(Root, "download");
             Settings.SetValues(Server, DownloadFolder);
@@ -175,7 +187,7 @@ namespace Quavozo.K2.Tests.QuavozoUpdate
             string server = "localhost:" + UpdateServerFixture.FreePort();
             var host = new ServiceHost(typeof(CountingLicenseServer), new Uri("http://" + server + "/LicenseServer"));
             host.AddServiceEndpoint(typeof(Quavozo.Update.Server.Common.ILicenseServer), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, "");
-            host.Open();
+            UpdateServerFixture.OpenOnOwnThread(host.Open);
             Settings.SetValues(server, _server.DownloadFolder);
             try
             {

@@ -6,6 +6,10 @@ using Quavozo.K2.Api;
 using Quavozo.K2.Server;
 using Xunit;
 
+// One test at a time: Mono's test host now and then crashes when threads load an assembly's types
+// at once, and the start's settings and trace listeners are shared by the whole process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Quavozo.K2.Tests.Api
 {
     public class DispatcherTests
@@ -99,16 +103,6 @@ namespace Quavozo.K2.Tests.Api
         }
     }
 
-    /// <summary>
-    /// Runs alone, after the parallel tests: resolving every parameter class loads the types of all the server's
-    /// references, and Mono's test host now and then crashes when two threads load an assembly's types at once.
-    /// </summary>
-    [CollectionDefinition("Alone", DisableParallelization = true)]
-    public class AloneCollection
-    {
-    }
-
-    [Collection("Alone")]
     public class DispatcherResolveTests
     {
         [Fact]
