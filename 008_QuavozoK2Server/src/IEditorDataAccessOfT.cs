@@ -1,9 +1,9 @@
 namespace Quavozo.K2.Server
 {
     /// <summary>
-    /// Marks an editor data access class whose items are of model type T.
+    /// An editor data access class whose items are of model type T, holding the editor operations.
     /// </summary>
-    public interface IEditorDataAccess<T>
+    public interface IEditorDataAccess<T> : IEditorDataAccess
     {
     }
 }

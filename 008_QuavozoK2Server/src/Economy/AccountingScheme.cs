@@ -9,6 +9,20 @@ namespace Quavozo.K2.Server.Economy
 {
     public class AccountingScheme : DatabaseAccess, IEditorDataAccess<K2.Model.AccountingScheme>
     {
+        public Boolean ChangeOrder(int OFF_Id, int itemId, bool up)
+        {
+            return this.ExecuteNonQuery("k2_asc_change_order",
+                "OFF_Id", OFF_Id, "ASC_Id", itemId, "Up", up);
+        }
+
+
+        public Boolean ChangeOrderAlpha(int OFF_Id, bool falling)
+        {
+            return this.ExecuteNonQuery("k2_asc_change_order_alpha",
+                "OFF_Id", OFF_Id, "Falling", falling);
+        }
+
+
         /// <summary>
         /// Never blocks a delete; always reports that it is allowed.
         /// </summary>
