@@ -233,7 +233,7 @@ namespace Quavozo.K2.GeoInterface
 
             // With a provider that does not need coordinates, the coordinates may still be null
             // here.
-            if (addressFrom.Coordinate.Valid() && addressTo.Coordinate.Valid())
+            if (addressFrom.Coordinate != null && addressTo.Coordinate != null && addressFrom.Coordinate.Valid() && addressTo.Coordinate.Valid())
             {
                 coordinatePair = new CoordinatePair(addressFrom.Coordinate, addressTo.Coordinate);
                 // Two different addresses that resolve to the same point also count as a zero
