@@ -39,5 +39,10 @@ namespace Quavozo.K2.Api.Model.Models
         {
             return DTT_Name == other.DTT_Name;
         }
+
+        public override int GetHashCode()
+        {
+            return DTT_Name == null ? 0 : DTT_Name.GetHashCode();
+        }
     }
 }
