@@ -102,10 +102,12 @@ namespace Quavozo.K2.Common
             // The body runs workingDaysToAdd + 1 times: the first pass only moves date off a
             // weekend or holiday, and each later pass steps one day and then skips non-working
             // days again. Example: Friday with 1 day to add and weekends off gives Monday.
+            bool firstPass = true;
             do
             {
-                if (workingDaysToAdd > 0)
+                if (!firstPass)
                     date = date.AddDays(1);
+                firstPass = false;
 
                 // Holidays are read from the cache on every pass, so a date in a later month is
                 // still checked against the same office's list.
