@@ -37,6 +37,7 @@ namespace Quavozo.K2.Common.CacheItems.DataItems
         {
             OFF_Id = Util.CheckForNullInteger(dr["OFF_Id"]);
             GZO_Id = Util.CheckForNullInteger(dr["GZO_Id"]);
+            GZC_Id = Util.CheckForNullInteger(dr["GZC_Id"]);
             PZO_Id = Util.CheckForNullInteger(dr["PZO_Id"]);
             PZC_Id = Util.CheckForNullInteger(dr["PZC_Id"]);
             SEL_Id = Util.CheckForNullInteger(dr["SEL_Id"]);
