@@ -370,6 +370,16 @@ namespace Quavozo.K2.Common.CacheItems.DataItems
                 return false;
             }
 
+            // Otherwise the zip code must lie within the rule's start/stop range.
+            if (AUD_Start != null && string.CompareOrdinal(zipcode, AUD_Start) < 0)
+            {
+                return false;
+            }
+            if (AUD_Stop != null && string.CompareOrdinal(zipcode, AUD_Stop) > 0)
+            {
+                return false;
+            }
+
             return true;
         }
 
