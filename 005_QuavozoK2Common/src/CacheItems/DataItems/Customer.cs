@@ -1611,6 +1611,7 @@ namespace Quavozo.K2.Common.CacheItems.DataItems
             this.CUS_IMG_Id_TT_Background = model.CUS_IMG_Id_TT_Background;
             this.CUS_QUS_Id = model.CUS_QUS_Id;
             this.CUS_POT_Id = model.CUS_POT_Id;
+            this.CUS_CSG_Id = model.CUS_CSG_Id;
             this.CUS_Guid = model.CUS_Guid;
             this.CUS_RealCustomer = model.CUS_RealCustomer;
             this.CUS_OrderAllowed = model.CUS_OrderAllowed;
@@ -1631,6 +1632,7 @@ namespace Quavozo.K2.Common.CacheItems.DataItems
             this.CUS_ValidOrder = model.CUS_ValidOrder;
             this.CUS_ReadyForInvoicing = model.CUS_ReadyForInvoicing;
             this.CUS_NotToBeInvoiced = model.CUS_NotToBeInvoiced;
+            this.CUS_IncludeInStatistics = model.CUS_IncludeInStatistics;
             this.CUS_HideUntilScanned = model.CUS_HideUntilScanned;
             this.CUS_MainCustomer = model.CUS_MainCustomer;
             this.CUS_SendInternetOrderConfirmation = model.CUS_SendInternetOrderConfirmation;
