@@ -8,5 +8,6 @@ namespace Quavozo.K2.Model.Tables
         PICKUP = 1,
         DELIVERY = 2,
         RouteStartsAtHub = 3,
+        RouteEndsAtHub = 4,
     }
 }

@@ -38,7 +38,7 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
                         int hubId = rule.AUD_HUB_Id;
                         routeStartsAtHub = true;
                     }
-                    else if (rule.AUD_AUT_Id == AUT_AutoDispatchRuleType.RouteStartsAtHub)
+                    else if (rule.AUD_AUT_Id == AUT_AutoDispatchRuleType.RouteEndsAtHub)
                     {
                         int hubId = rule.AUD_HUB_Id;
                         routeEndsAtHub = true;
