@@ -745,6 +745,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
             HUB_REP_Id_FreightBill = model.HUB_REP_Id_FreightBill;
             HUB_REP_Id_SortLabel = model.HUB_REP_Id_SortLabel;
             HUB_REG_Id_AutoDispatch = model.HUB_REG_Id_AutoDispatch;
+            HUB_USR_Id = model.HUB_USR_Id;
             // The model supplies Order, not an HUB_Order field, and it ends up in the base Order
             // member through the setter.
             HUB_Order = model.Order;
