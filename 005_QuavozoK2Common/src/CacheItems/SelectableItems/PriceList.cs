@@ -354,6 +354,7 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
       item.PLI_Active = PLI_Active;
       item.PLI_AvailInternet = PLI_AvailInternet;
       item.PLI_CUR_Id = PLI_CUR_Id;
+      item.PLI_PLI_Id_Parent = PLI_PLI_Id_Parent;
       item.PLI_WCA_Id = PLI_WCA_Id;
       item.PLI_REG_Id = PLI_REG_Id;
       item.PLI_PZC_Id = PLI_PZC_Id;
