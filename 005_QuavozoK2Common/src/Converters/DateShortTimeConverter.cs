@@ -63,8 +63,16 @@ namespace Quavozo.K2.Common.Converters
                 string v = value as string;
                 // Null or non-string input throws, and the catch returns UnsetValue.
                 v = v.Trim();
+                // Text in the form that Convert produces gives its time part.
+                DateTime shown;
+                string datePattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+                if (DateTime.TryParseExact(v, new[] { datePattern + " HH:mm", datePattern + " H:mm" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out shown))
+                {
+                    hour = shown.Hour;
+                    minute = shown.Minute;
+                }
                 // Exactly four digits split 2+2, so "0930" gives 09:30.
-                if (v.Length == 4 && Util.IsInt(v)) // Support that "1730" should be interpreted as 17:30
+                else if (v.Length == 4 && Util.IsInt(v)) // Support that "1730" should be interpreted as 17:30
                 {
                     hour = Util.IntegerOrZero(v.Substring(0, 2));
                     minute = Util.IntegerOrZero(v.Substring(2, 2));
