@@ -96,9 +96,9 @@ namespace Quavozo.K2.Common.Converters
                         // The fraction's digits are scaled up to an integer. For 0.25 this is
                         // "0.25", four characters, times 10^2, which gives 25.
                         int part1Int = System.Convert.ToInt32(((double)part1 * Math.Pow(10, (part1.ToString().Length - 2))));
-                        // Scales that integer back by its own digit count and converts it to
+                        // Scales that integer back by the fraction's digit count and converts it to
                         // minutes: 25 * 60 / 100 = 15.
-                        minutes = (part1Int * 60) / (int)Math.Pow(10, part1Int.ToString().Length);
+                        minutes = (part1Int * 60) / (int)Math.Pow(10, Math.Max(0, part1.ToString().Length - 2));
                     }
 
                 }
