@@ -224,7 +224,7 @@ namespace Quavozo.K2.Common
 			PL_PriceModeRoot,
 			PL_PriceModeZoneZone,
 			/// <summary>
-			/// The explicit values from here to INV_AutoPayPeriod equal the count that runs on from
+			/// The explicit values from here to PL_PriceCollectionItem equal the count that runs on from
 			/// the entry before each, so they only pin positions already implied by order. If an
 			/// earlier entry changes, the numbering and the load order no longer agree.
 			/// </summary>
@@ -361,7 +361,9 @@ namespace Quavozo.K2.Common
             ArrowLeft,
             DispatchingConsignment,
             /// <summary>
-            /// 321 pins this index. The members that follow count on from it: CustomerProject is
+            /// 321 pins this index and skips 320, since DispatchingConsignment is 319. The
+            /// constructor loads DataEdit32.ico once more to occupy 320. The members that follow
+            /// count on from it: CustomerProject is
             /// 322, and so on to TripCompleted at 328.
             /// </summary>
             INV_AutoPayPeriod = 321,
@@ -753,6 +755,9 @@ namespace Quavozo.K2.Common
                 AddIcon("ArrowRight.ico");
                 AddIcon("ArrowLeft.ico");
                 AddIcon("DispatchingConsignment.ico");
+                // This is another copy of DataEdit32.ico that occupies index 320, the slot skipped
+                // before ImagePositions.INV_AutoPayPeriod.
+                AddIcon("DataEdit32.ico");
                 AddIcon("INV_AutoPayPeriod.ico");
                 AddIcon("CustomerProject.ico");
                 AddIcon("CustomerProjectNumber.ico");
