@@ -642,8 +642,10 @@ namespace Quavozo.K2.Common.MessageClient
                     return true;
                 if (_messageServiceClient == null)
                     return false;
-                _messageServiceClient.Logon(_currentUser);
+                _currentUser.Status = StatusTypes.Logoff;
+                _messageServiceClient.UpdateStatus(_currentUser);
                 mdi.User = _currentUser;
+                _currentUser = null;
                 return true;
             }
             catch (Exception e)
