@@ -351,9 +351,9 @@ namespace Quavozo.Utility
 
                     case Token.Type.Operator:
 
-                        // An operator with fewer than two operands available is skipped. This
-                        // covers a leading "-" as in "-5", which then evaluates to 5, and leftover
-                        // parentheses.
+                        // An arithmetic operator with fewer than two operands available, such as a
+                        // leading "-" in "-5", raises an error. Other operators, such as leftover
+                        // parentheses, are skipped.
                         if (eval.Count >= 2)
                         {
                             // The first value popped is the right-hand operand. For "8-3" the pops
@@ -365,6 +365,10 @@ namespace Quavozo.Utility
                             // Operator types other than the four arithmetic ones, such as None,
                             // make Evaluate throw. Convert catches that and returns its input.
                             eval.Push(((Operator)item).Evaluate(i2, i1));
+                        }
+                        else if (((Operator)item).Value != Operator.Type.None && (int)((Operator)item).Value < (int)Operator.Type.RightParenthesis)
+                        {
+                            throw new Exception("Not enough operands for the arithmetic operator.");
                         }
 
                         break;
