@@ -202,11 +202,11 @@ namespace Quavozo.K2.GisProvider
         }
 
         /// <summary>
-        /// Declared without override, so only calls made through an Address-typed reference reach
-        /// it. FormattedAddress calls it that way. Example: "Main St", "5", "12345", "Town", "",
+        /// Overrides Object.ToString, so calls made through any reference reach
+        /// it. FormattedAddress falls back to it. Example: "Main St", "5", "12345", "Town", "",
         /// "DE" gives "Main St 5, 12345, Town, , DE".
         /// </summary>
-        public string ToString()
+        public override string ToString()
         { 
             return Street + " " + StreetNo + ", " + ZipCode + ", " + City + ", " + State + ", " + Country;
         }
