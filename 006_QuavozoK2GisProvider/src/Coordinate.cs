@@ -10,14 +10,14 @@ namespace Quavozo.K2.GisProvider
     public class Coordinate : ICoordinate
     {
         /// <summary>
-        /// Operands typed ICoordinate make == a reference comparison here, not the Coordinate
-        /// operator below.
+        /// Compares latitude and longitude as the Coordinate operator below does; accuracy is
+        /// ignored.
         /// </summary>
         public class EqualityComparer : IEqualityComparer<ICoordinate>
         {
             public bool Equals(ICoordinate x, ICoordinate y)
             {
-                return x == y;
+                return ReferenceEquals(x, y) || (x != null && y != null && x.Latitude == y.Latitude && x.Longitude == y.Longitude);
             }
 
             //http://stackoverflow.com/questions/1646807/quick-and-simple-hash-code-combinations
@@ -110,8 +110,8 @@ namespace Quavozo.K2.GisProvider
 
         public static explicit operator Coordinate(OnTerra.StopOpt.Location l)
         {
-            // Parsed with the current thread culture.
-            return new Coordinate(decimal.Parse(l.Latitude), decimal.Parse(l.Longitude));
+            // Parsed with the invariant culture.
+            return new Coordinate(decimal.Parse(l.Latitude, System.Globalization.CultureInfo.InvariantCulture), decimal.Parse(l.Longitude, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         public static explicit operator Coordinate(Bing.RouteService.Location l)
