@@ -96,7 +96,7 @@ namespace Quavozo.K2.GisProvider
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return new EqualityComparer().GetHashCode(this);
         }
         /// <summary>
         /// Throws on null or a foreign type instead of returning false.
@@ -128,15 +128,17 @@ namespace Quavozo.K2.GisProvider
         }
 
         /// <summary>
-        /// A null left operand throws NullReferenceException. A null right operand gives false.
+        /// Two null operands are equal. A null on one side only gives false.
         /// </summary>
         public static bool operator ==(CoordinatePair coord1, CoordinatePair coord2)
         {
+            if (ReferenceEquals(coord1, null))
+                return ReferenceEquals(coord2, null);
             return coord1.Equals(coord2);
         }
         public static bool operator !=(CoordinatePair coord1, CoordinatePair coord2)
         {
-            return !coord1.Equals(coord2);
+            return !(coord1 == coord2);
         }
 
         /// <summary>
