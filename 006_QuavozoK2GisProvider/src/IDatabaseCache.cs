@@ -58,7 +58,7 @@ namespace Quavozo.K2.GisProvider
                 return;
             // Only pairs with a known total distance are written. The distance and time stored
             // come from the key.
-            if (!key.Distance.Total.HasValue)
+            if (key.Distance == null || !key.Distance.Total.HasValue)
                 return;
 
             // Only the "Germany" toll entry is stored, and 0 is written when it is absent. Reading
