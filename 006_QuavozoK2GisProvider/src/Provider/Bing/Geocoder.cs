@@ -109,7 +109,7 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
                         }
                         // Spaces are stripped from the postal code, so a code such as "12 345" is
                         // stored as "12345".
-                        a.ZipCode = g.Address.PostalCode.Replace(" ", "");
+                        a.ZipCode = g.Address.PostalCode?.Replace(" ", "");
                         a.City = g.Address.Locality;
                         a.State = g.Address.AdminDistrict;
                         a.Country = g.Address.CountryRegion;
@@ -155,7 +155,11 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
                 GeocodeServiceClient service = new GeocodeServiceClient("BasicHttpBinding_IGeocodeService");
                 // Only the first reverse-geocode result is used, and the formatted address and
                 // coordinate are not copied onto the returned address.
-                GeocodeService.Address addr =  service.ReverseGeocode(geocodeRequest).Results[0].Address;
+                GeocodeService.Address addr =  service.ReverseGeocode(geocodeRequest).Results?.FirstOrDefault()?.Address;
+                if (addr == null)
+                {
+                    return null;
+                }
                 
                 adr = ParseStreetNameAndNumber(addr);
                 if (!string.IsNullOrEmpty(adr.Street))
@@ -187,16 +191,21 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
         /// </summary>
         private static Address ParseStreetNameAndNumber(GeocodeService.Address codedAddress)
         {
-            Regex regexNumber = new Regex(@"\d+[\p{L}*\s*]*");          //used to match any number in the streetAdress
+            Regex regexNumber = new Regex(@"\d+");          //used to match any number in the streetAdress
             Regex regexStreet = new Regex(@"[\p{L}*\s*]+(?=\s\d+)");    //used to match any streetname in the streetAdress
             Regex regexStreetW = new Regex(@"[\p{L}*\s*]+");            //used to match the whole address (static address)
 
             Address address = new Address();
 
+            if (codedAddress.AddressLine == null)
+            {
+                return address;
+            }
+
             foreach (Match match in regexNumber.Matches(codedAddress.AddressLine))
             {
                 // Each digit run is parsed and appended as text, so "Main 12 Road 5" gives
-                // StreetNo "125"; any letters after a number are discarded by the parse.
+                // StreetNo "125"; any letters after a number are not matched and are discarded.
                 address.StreetNo += int.Parse(match.Value); //only allow numbers
             }
 
