@@ -182,10 +182,11 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
             {
                 // Both addresses are geocoded again if either coordinate is invalid, overwriting
                 // the caller's objects.
-                if (!addressFrom.Coordinate.Valid() || !addressTo.Coordinate.Valid())
+                if (addressFrom.Coordinate == null || !addressFrom.Coordinate.Valid()
+                    || addressTo.Coordinate == null || !addressTo.Coordinate.Valid())
                 {
-                    addressFrom.Coordinate = Geocoder.GetCoordinateFromAddress(addressFrom).Coordinate;
-                    addressTo.Coordinate = Geocoder.GetCoordinateFromAddress(addressTo).Coordinate;
+                    addressFrom.Coordinate = Geocoder.GetCoordinateFromAddress(addressFrom)?.Coordinate;
+                    addressTo.Coordinate = Geocoder.GetCoordinateFromAddress(addressTo)?.Coordinate;
                 }
             }
 
