@@ -35,8 +35,7 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
         public List<Address> GetSuggestionsFromAddress(string str)
         {
             // The whole free-text string goes into the Street field and every other field is left
-            // unset. The retry path compares against postcode and city, so it can fail on those
-            // empty fields and yield an empty list.
+            // unset, so the hits are not checked against a postcode or city.
             IAddress adr = new Address();
 
             adr.Street = str;
@@ -162,11 +161,11 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
                     {
                         if (aa.Coordinate.Accuracy == APA_AddressPositionAccuracy.Street || aa.Coordinate.Accuracy == APA_AddressPositionAccuracy.House)
                         {
-                            // A street- or house-level hit is kept only if its postcode or its
-                            // city equals the request, ignoring case and spaces: "12 345" matches
-                            // "12345". A null ZipCode or City on either side throws, and the catch
-                            // below then returns an empty list.
-                            if (aa.ZipCode.ToLower().Replace(" ", "") == a.postCode.ToLower().Replace(" ", "") || aa.City.ToLower().Replace(" ", "") == a.city.ToLower().Replace(" ", ""))
+                            // A street- or house-level hit is kept if the request names no
+                            // postcode and no city, or if its postcode or its city equals the
+                            // request, ignoring case and spaces: "12 345" matches "12345". A null
+                            // ZipCode or City on either side counts as empty.
+                            if ((string.IsNullOrEmpty(a.postCode) && string.IsNullOrEmpty(a.city)) || (aa.ZipCode ?? "").ToLower().Replace(" ", "") == (a.postCode ?? "").ToLower().Replace(" ", "") || (aa.City ?? "").ToLower().Replace(" ", "") == (a.city ?? "").ToLower().Replace(" ", ""))
                             {
                                 Result.Add(aa);
                             }
