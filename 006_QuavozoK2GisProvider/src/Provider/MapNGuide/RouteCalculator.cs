@@ -455,7 +455,7 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
                         {
                             foreach (PlainPoint pp in ls.lineString.wrappedPoints)
                             {
-                                route.Waypoints.Add(new Coordinate((decimal)pp.x, (decimal)pp.y));
+                                route.Waypoints.Add(new Coordinate((decimal)pp.y, (decimal)pp.x));
                             }
                         }
                     }
