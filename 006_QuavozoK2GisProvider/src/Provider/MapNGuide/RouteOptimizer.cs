@@ -175,8 +175,8 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
 
             // The list is walked from the end toward the start. Whenever a pickup sits after its
             // own drop-off, the pickup is moved to the drop-off's index, so it lands directly in
-            // front of it. Because the walk runs backwards, items already moved to lower indexes
-            // are not visited again.
+            // front of it. After a move the same index is checked again, because the item that
+            // shifted into it has not been visited yet.
             for (int i = TPSList.Count() - 1; i >= 0; i--)
             {
                 var currentAddress = TPSList[i];
@@ -189,6 +189,7 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
                     {
                         TPSList.RemoveAt(i);
                         TPSList.Insert(j, currentAddress);
+                        i++;
                     }
                 }
             }
