@@ -147,9 +147,9 @@ namespace Quavozo.K2.Model
             OFF_Id = Util.CheckForNullableInteger(dr["OFF_Id"]);
             ACR_Id = Util.CheckForNullableInteger(dr["ACR_Id"]);
             TAX_Id = Util.CheckForNullableInteger(dr["TAX_Id"]);
-            // Unlike the other ids, this one is cast directly, so a DBNull in ACR_ART_Id throws
-            // even though the property is nullable.
-            ACR_ART_Id = (int)dr["ACR_ART_Id"];
+            // Like the other ids, this one is read through the nullable helper, so a DBNull in
+            // ACR_ART_Id stays null.
+            ACR_ART_Id = Util.CheckForNullableInteger(dr["ACR_ART_Id"]);
             ACR_PAE_Id = Util.CheckForNullableInteger(dr["ACR_PAE_Id"]);
             ACR_ASC_Id = Util.CheckForNullableInteger(dr["ACR_ASC_Id"]);
             PAA_ACC_Id_Delivery = Util.CheckForNullableInteger(dr["PAA_ACC_Id_Delivery"]);
