@@ -68,12 +68,15 @@ namespace Quavozo.K2.Model
             return ((17 * 23 + OFF_Id) * 23 + ACD_EMP_Id.GetValueOrDefault()) * 23 + ACD_VHC_Id.GetValueOrDefault();
         }
         /// <summary>
-        /// Equality only compares hashes, so two devices with the same office, employee and vehicle
+        /// Equality compares the office, employee and vehicle, so two devices with the same office, employee and vehicle
         /// are equal even when ACD_Id differs.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return obj != null && obj.GetHashCode() == this.GetHashCode();
+            var other = obj as ActiveDevice;
+            return other != null && other.OFF_Id == OFF_Id
+                && other.ACD_EMP_Id.GetValueOrDefault() == ACD_EMP_Id.GetValueOrDefault()
+                && other.ACD_VHC_Id.GetValueOrDefault() == ACD_VHC_Id.GetValueOrDefault();
         }
     }
 }
