@@ -552,6 +552,7 @@ namespace Quavozo.K2.Model.Cache
             this.OFF_InternetUseNewWeb = (bool)dr["OFF_InternetUseNewWeb"];
             this.OFF_EnableMDC = (bool)dr["OFF_EnableMDC"];
             this.OFF_EnableMobile = (bool)dr["OFF_EnableMobile"];
+            this.OFF_SplitShipmentDuringTerminalScan = Util.CheckForNullBool(dr["OFF_SplitShipmentDuringTerminalScan"]);
 
         }
 
