@@ -214,9 +214,9 @@ namespace Quavozo.K2.Model.Cache {
          SWG_ScheduledPlannerResourceDuplicatesWarningColor = (int)dr["SWG_ScheduledPlannerResourceDuplicatesWarningColor"];
          // The name is read into the base Name member from the SWG_Name column.
          Name = (string)dr["SWG_Name"];
-         // Read with a plain cast rather than a null-checking helper, so the value must be a
-         // string when it arrives here.
-         SWG_Descr = (string)dr["SWG_Descr"];
+         // Read with an as-cast rather than a null-checking helper, so a database NULL becomes a
+         // null string.
+         SWG_Descr = dr["SWG_Descr"] as string;
          // Decimal sizes must come back as System.Decimal. A float or double column type throws on
          // this cast.
          SWG_DriverInfoFontSize = (decimal)dr["SWG_DriverInfoFontSize"];
