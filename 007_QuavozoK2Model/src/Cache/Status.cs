@@ -58,10 +58,9 @@ namespace Quavozo.K2.Model.Cache {
          STS_AvailableOnEmployeeWeb = (bool)dr["STS_AvailableOnEmployeeWeb"];
          Code = (string)dr["STS_Code"];
          Name = (string)dr["STS_Name"];
-         // Read with a plain cast rather than a null-checking helper, so the value must be a
-         // string when it arrives here.
-         STS_InternetName = (string)dr["STS_InternetName"];
-         STS_Descr = (string)dr["STS_Descr"];
+         // Read with an 'as' conversion, so a database null arrives here as a null string.
+         STS_InternetName = dr["STS_InternetName"] as string;
+         STS_Descr = dr["STS_Descr"] as string;
          IsDefault = (bool)dr["STS_Default"];
          IsActive = (bool)dr["STS_Active"];
          STS_Changed = (System.DateTime)dr["STS_Changed"];
