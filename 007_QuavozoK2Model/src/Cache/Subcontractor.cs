@@ -65,8 +65,8 @@ namespace Quavozo.K2.Model.Cache {
       }
 
       /// <summary>
-      /// Maps one subcontractor row onto this object. Nullable foreign keys and dates use the
-      /// CheckForNullable helpers, and the rest use direct casts that need exact column types.
+      /// Maps one subcontractor row onto this object. Nullable foreign keys, dates and optional
+      /// strings use the CheckForNull helpers, and the rest use direct casts that need exact column types.
       /// </summary>
       public void LoadAsSearchResult (System.Data.DataRow dr) {
 
@@ -95,46 +95,46 @@ namespace Quavozo.K2.Model.Cache {
          SCO_CreateAutomaticCostPriceItems = (bool)dr["SCO_CreateAutomaticCostPriceItems"];
          SCO_DoNotSendExternalCredit = (bool)dr["SCO_DoNotSendExternalCredit"];
          Order = (int)dr["SCO_Order"];
-         // This is the only string read through a null-checking helper. The other string columns
+         // Optional string columns are read through a null-checking helper. Code and Name
          // use plain casts.
          SCO_Guid = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Guid"]);
          // The code and name map onto the base Code and Name members from SCO_-prefixed columns.
          Code = (string)dr["SCO_Code"];
-         SCO_LedgerNumber = (string)dr["SCO_LedgerNumber"];
+         SCO_LedgerNumber = Quavozo.Utility.Util.CheckForNullString (dr["SCO_LedgerNumber"]);
          Name = (string)dr["SCO_Name"];
-         SCO_ExternalUrl = (string)dr["SCO_ExternalUrl"];
-         SCO_Descr = (string)dr["SCO_Descr"];
-         SCO_OrganizationNumber = (string)dr["SCO_OrganizationNumber"];
-         SCO_VatNumber = (string)dr["SCO_VatNumber"];
+         SCO_ExternalUrl = Quavozo.Utility.Util.CheckForNullString (dr["SCO_ExternalUrl"]);
+         SCO_Descr = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Descr"]);
+         SCO_OrganizationNumber = Quavozo.Utility.Util.CheckForNullString (dr["SCO_OrganizationNumber"]);
+         SCO_VatNumber = Quavozo.Utility.Util.CheckForNullString (dr["SCO_VatNumber"]);
          // Optional dates become null DateTime? values through the helper, instead of failing a
          // cast on NULL.
          SCO_TaxRegistrationEndDate = Quavozo.Utility.Util.CheckForNullableDate (dr["SCO_TaxRegistrationEndDate"]);
-         SCO_BankAccountNumber = (string)dr["SCO_BankAccountNumber"];
-         SCO_AddrLine1 = (string)dr["SCO_AddrLine1"];
-         SCO_AddrLine2 = (string)dr["SCO_AddrLine2"];
-         SCO_AddrLine3 = (string)dr["SCO_AddrLine3"];
-         SCO_Company = (string)dr["SCO_Company"];
-         SCO_Street = (string)dr["SCO_Street"];
-         SCO_StreetNo = (string)dr["SCO_StreetNo"];
-         SCO_ZipCode = (string)dr["SCO_ZipCode"];
-         SCO_City = (string)dr["SCO_City"];
-         SCO_State = (string)dr["SCO_State"];
-         SCO_Reference = (string)dr["SCO_Reference"];
-         SCO_Phone1 = (string)dr["SCO_Phone1"];
-         SCO_Phone2 = (string)dr["SCO_Phone2"];
-         SCO_FaxNo = (string)dr["SCO_FaxNo"];
-         SCO_EmailAddress = (string)dr["SCO_EmailAddress"];
-         SCO_Username = (string)dr["SCO_Username"];
-         SCO_Password = (string)dr["SCO_Password"];
+         SCO_BankAccountNumber = Quavozo.Utility.Util.CheckForNullString (dr["SCO_BankAccountNumber"]);
+         SCO_AddrLine1 = Quavozo.Utility.Util.CheckForNullString (dr["SCO_AddrLine1"]);
+         SCO_AddrLine2 = Quavozo.Utility.Util.CheckForNullString (dr["SCO_AddrLine2"]);
+         SCO_AddrLine3 = Quavozo.Utility.Util.CheckForNullString (dr["SCO_AddrLine3"]);
+         SCO_Company = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Company"]);
+         SCO_Street = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Street"]);
+         SCO_StreetNo = Quavozo.Utility.Util.CheckForNullString (dr["SCO_StreetNo"]);
+         SCO_ZipCode = Quavozo.Utility.Util.CheckForNullString (dr["SCO_ZipCode"]);
+         SCO_City = Quavozo.Utility.Util.CheckForNullString (dr["SCO_City"]);
+         SCO_State = Quavozo.Utility.Util.CheckForNullString (dr["SCO_State"]);
+         SCO_Reference = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Reference"]);
+         SCO_Phone1 = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Phone1"]);
+         SCO_Phone2 = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Phone2"]);
+         SCO_FaxNo = Quavozo.Utility.Util.CheckForNullString (dr["SCO_FaxNo"]);
+         SCO_EmailAddress = Quavozo.Utility.Util.CheckForNullString (dr["SCO_EmailAddress"]);
+         SCO_Username = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Username"]);
+         SCO_Password = Quavozo.Utility.Util.CheckForNullString (dr["SCO_Password"]);
          // Only the active flag maps onto the base class. No default flag is read for
          // subcontractors, so IsDefault keeps whatever value the base gives it.
          IsActive = (bool)dr["SCO_Active"];
          SCO_WithholdVAT = (bool)dr["SCO_WithholdVAT"];
-         SCO_AccountNoBG = (string)dr["SCO_AccountNoBG"];
-         SCO_AccountNoPG = (string)dr["SCO_AccountNoPG"];
-         SCO_IBAN = (string)dr["SCO_IBAN"];
-         SCO_BIC = (string)dr["SCO_BIC"];
-         SCO_VATAccountNo = (string)dr["SCO_VATAccountNo"];
+         SCO_AccountNoBG = Quavozo.Utility.Util.CheckForNullString (dr["SCO_AccountNoBG"]);
+         SCO_AccountNoPG = Quavozo.Utility.Util.CheckForNullString (dr["SCO_AccountNoPG"]);
+         SCO_IBAN = Quavozo.Utility.Util.CheckForNullString (dr["SCO_IBAN"]);
+         SCO_BIC = Quavozo.Utility.Util.CheckForNullString (dr["SCO_BIC"]);
+         SCO_VATAccountNo = Quavozo.Utility.Util.CheckForNullString (dr["SCO_VATAccountNo"]);
          // The starting date uses the same nullable-date path as the tax registration end date.
          SCO_StartingDate = Quavozo.Utility.Util.CheckForNullableDate (dr["SCO_StartingDate"]);
       }
