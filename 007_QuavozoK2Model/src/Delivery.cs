@@ -62,8 +62,8 @@ namespace Quavozo.K2.Model
         }
 
         /// <summary>
-        /// Reads only the ids and DOP_Active. The price, factor, flag and DOP_RPC_Id properties are
-        /// not read from the row and stay null.
+        /// Reads the ids, DOP_Active and the price, factor, flag and DOP_RPC_Id properties. A null
+        /// column leaves the matching nullable property null.
         /// </summary>
         public void Load(DataRow dr)
         {
@@ -74,6 +74,13 @@ namespace Quavozo.K2.Model
             DOP_DEO_Id = (int)dr["DOP_DEO_Id"];
             DOP_PCC_Id = (int)dr["DOP_PCC_Id"];
             DOP_PLI_Id = (int)dr["DOP_PLI_Id"];
+            DOP_RPC_Id = Util.CheckForNullableInteger(dr["DOP_RPC_Id"]);
+            DOP_PriceFactor = Util.CheckForNullableDecimal(dr["DOP_PriceFactor"]);
+            DOP_Price = Util.CheckForNullableDecimal(dr["DOP_Price"]);
+            DOP_FixedPrice = Util.CheckForNullableBool(dr["DOP_FixedPrice"]);
+            DOP_NoFuelExtra = Util.CheckForNullableBool(dr["DOP_NoFuelExtra"]);
+            DOP_NoCurrencyExtra = Util.CheckForNullableBool(dr["DOP_NoCurrencyExtra"]);
+            DOP_ExemptFromDiscount = Util.CheckForNullableBool(dr["DOP_ExemptFromDiscount"]);
             DOP_Active = (bool)dr["DOP_Active"];
         }
     }
