@@ -17,13 +17,12 @@ namespace Quavozo.K2.Model
         public decimal EPT_StartRange { get; set; }
         public decimal EPT_ProgressiveTaxFactor { get; set; }
         /// <summary>
-        /// A new bracket starts at 10000 with the factor parsed from the text "0,25". How that text
-        /// parses depends on the decimal separator of the current culture.
+        /// A new bracket starts at 10000 with a factor of 0.25, whatever the current culture.
         /// </summary>
         public EmployeeProgressiveTax()
         {
             EPT_StartRange = decimal.Parse("10000");
-            EPT_ProgressiveTaxFactor = decimal.Parse("0,25");
+            EPT_ProgressiveTaxFactor = 0.25m;
         }
 
         /// <summary>
