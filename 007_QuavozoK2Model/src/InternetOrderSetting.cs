@@ -282,6 +282,7 @@ namespace Quavozo.K2.Model
 			IOS_ResourceAllowShowLog = (bool)dr["IOS_ResourceAllowShowLog"];
 			IOS_ResourceAllowShowUnconfirmed = (bool)dr["IOS_ResourceAllowShowUnconfirmed"];
 			IOS_ResourceShowOrderInfo = (bool)dr["IOS_ResourceShowOrderInfo"];
+			IOS_AllowSupplierOrderPage = (bool)dr["IOS_AllowSupplierOrderPage"];
 			IOS_PopupFreightBill = (bool)dr["IOS_PopupFreightBill"];
 			IOS_PopupPackageLabel = (bool)dr["IOS_PopupPackageLabel"];
 			IOS_ManualOrderDate = (bool)dr["IOS_ManualOrderDate"];
