@@ -21,9 +21,9 @@ namespace Quavozo.K2.Model {
 			INH_Reference_Office = string.Empty;
 			INH_Reference_Customer = string.Empty;
 			INH_Text = string.Empty;
-			// The standard admin fee starts at 1 rather than 0; Load overwrites it with the stored
+			// The standard admin fee starts at 0; Load overwrites it with the stored
 			// value.
-			INH_InvAdmFee_Standard = 1M;
+			INH_InvAdmFee_Standard = 0M;
 		}
 
 		/// <summary>
