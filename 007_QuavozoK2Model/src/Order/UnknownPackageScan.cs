@@ -13,8 +13,7 @@ namespace Quavozo.K2.Model.Order
         #region Properties
 
         /// <summary>
-        /// UPS_PSC_Id is declared, but Load does not assign it, so after Load it keeps its prior
-        /// value.
+        /// UPS_PSC_Id is nullable, and Load assigns it from its column like the other references.
         /// </summary>
         public int UPS_Id { get; set; }
         public int UPS_PSY_Id { get; set; }
@@ -49,6 +48,7 @@ namespace Quavozo.K2.Model.Order
             // InvalidCastException.
             this.UPS_PSY_Id = (int)dr["UPS_PSY_Id"];
             this.UPS_UPP_Id = Util.CheckForNullableInteger(dr["UPS_UPP_Id"]);
+            this.UPS_PSC_Id = Util.CheckForNullableInteger(dr["UPS_PSC_Id"]);
             this.UPS_HUB_Id = Util.CheckForNullableInteger(dr["UPS_HUB_Id"]);
             this.UPS_USR_Id = (int)dr["UPS_USR_Id"];
             this.UPS_OFF_Id_Resource = Util.CheckForNullableInteger(dr["UPS_OFF_Id_Resource"]);
