@@ -72,6 +72,7 @@ namespace Quavozo.K2.Model
             OCT_Id = (Int32)dr["OCT_Id"];
             OCT_Name = (String)dr["OCT_Name"];
             IsDefault = Convert.ToBoolean(dr["OCT_Default"]);
+            OCT_Default = IsDefault;
             OCT_Active = (Boolean)dr["OCT_Active"];
         }
 
