@@ -24,7 +24,7 @@ namespace Quavozo.K2.Model
             this.PCM_Id = Util.CheckForNullInteger(dr["PCM_Id"]);
             this.PCM_PCO_Id = Util.CheckForNullInteger(dr["PCM_PCO_Id"]);
             this.PCM_PCC_Id = Util.CheckForNullInteger(dr["PCM_PCC_Id"]);
-            this.PCM_Active = (bool)dr["PCM_Active"];
+            this.PCM_Active = Util.CheckForNullBool(dr["PCM_Active"]);
         }
     }
 }
