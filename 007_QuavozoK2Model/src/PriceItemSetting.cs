@@ -64,6 +64,7 @@ namespace Quavozo.K2.Model
             // This uses Convert.ToBoolean rather than a cast, so a numeric or string default flag
             // is accepted. DBNull still throws here.
             IsDefault = System.Convert.ToBoolean(dr["PIS_Default"]);
+            PIS_Default = IsDefault;
         }
 
         /// <summary>
