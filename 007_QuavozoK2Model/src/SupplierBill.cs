@@ -51,7 +51,7 @@ namespace Quavozo.K2.Model
             // must never be NULL.
             Export = CheckForNullBool(dr["Export"]);
             Printer = CheckForNullBool(dr["Printer"]);
-            ExportType = ((string)dr["ExportType"]);
+            ExportType = dr["ExportType"] as string;
             SBI_FSF_Id = CheckForNullInteger(dr["SBI_FSF_Id"]);
         }
     }
