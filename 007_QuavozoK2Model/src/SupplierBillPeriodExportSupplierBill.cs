@@ -36,10 +36,10 @@ public class SupplierBillPeriodExportSupplierBill : ModelBase
             // Supplier and contact e-mail addresses may be null in the joined row.
             this.SUP_EmailAddress = Util.CheckForNullString(dr["SUP_EmailAddress"]);
             this.SCO_EmailAddress = Util.CheckForNullString(dr["SCO_EmailAddress"]);
-            // Both report ids are cast directly. A row from an outer join with no contact would
-            // throw here.
-            this.SUP_REP_Id_SupplierBill = (Int32)dr["SUP_REP_Id_SupplierBill"];
-            this.SCO_REP_Id_SupplierBill = (Int32)dr["SCO_REP_Id_SupplierBill"];            
+            // Both report ids are null-checked. A row from an outer join with no contact has
+            // null report ids.
+            this.SUP_REP_Id_SupplierBill = Util.CheckForNullInteger(dr["SUP_REP_Id_SupplierBill"]);
+            this.SCO_REP_Id_SupplierBill = Util.CheckForNullInteger(dr["SCO_REP_Id_SupplierBill"]);            
         }
 
         public SupplierBillPeriodExportSupplierBill()
