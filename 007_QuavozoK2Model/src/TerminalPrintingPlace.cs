@@ -68,9 +68,9 @@ namespace Quavozo.K2.Model
             TPP_AssignmentListPrinter = (String)dr["TPP_AssignmentListPrinter"];
             // The report id columns may be DBNull, so they go through Util instead of a direct
             // cast.
-            TPP_REP_Id_FreightBill = Util.CheckForNullInteger(dr["TPP_REP_Id_FreightBill"]);
-            TPP_REP_Id_PackageLabel = Util.CheckForNullInteger(dr["TPP_REP_Id_PackageLabel"]);
-            TPP_REP_Id_SortLabel = Util.CheckForNullInteger(dr["TPP_REP_Id_SortLabel"]);
+            TPP_REP_Id_FreightBill = Util.CheckForNullableInteger(dr["TPP_REP_Id_FreightBill"]);
+            TPP_REP_Id_PackageLabel = Util.CheckForNullableInteger(dr["TPP_REP_Id_PackageLabel"]);
+            TPP_REP_Id_SortLabel = Util.CheckForNullableInteger(dr["TPP_REP_Id_SortLabel"]);
         }
 
         #endregion
