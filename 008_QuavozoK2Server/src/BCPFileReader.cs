@@ -8,9 +8,10 @@ namespace Quavozo.K2.Server
     /// Reads tab-separated text in batches, one line per row, into tables shaped like the
     /// destination. The stream stays open between batches.
     /// </summary>
-    public class BCPFileReader
+    public class BCPFileReader : IDisposable
     {
         private readonly StreamReader _sr;
+        private bool _closed;
         private readonly DataTable _dest;
         public int RowsRead;
         public int TotalRowsRead;
@@ -32,8 +33,12 @@ namespace Quavozo.K2.Server
             RowsRead = 0;
             while (RowsRead < rows)
             {
-                var line = _sr.ReadLine();
-                if (line == null) return temp;
+                var line = _closed ? null : _sr.ReadLine();
+                if (line == null)
+                {
+                    Dispose();
+                    return temp;
+                }
                 RowsRead++;
                 TotalRowsRead++;
                 // Missing trailing fields become DBNull. An empty string field stays "", while an
@@ -100,6 +105,15 @@ namespace Quavozo.K2.Server
                 temp.Rows.Add(rowdata);
             }
             return temp;
+        }
+
+        /// <summary>
+        /// Closes the file. Called automatically once the end of the file is reached.
+        /// </summary>
+        public void Dispose()
+        {
+            _closed = true;
+            _sr.Dispose();
         }
          
     }
