@@ -4,6 +4,7 @@ using Quavozo.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Text;
 
 namespace Quavozo.K2.Server
@@ -168,9 +169,9 @@ namespace Quavozo.K2.Server
 
             if (defaultOfficeSettings == null)
             {
-                // This indexes the first office directly, so a file with no offices throws here
-                // rather than reaching the null check below.
-                defaultOfficeSettings = settingsFile.Offices[0];
+                // This takes the first office, so a file with no offices leaves it null and the
+                // null check below returns empty data.
+                defaultOfficeSettings = settingsFile.Offices.FirstOrDefault();
             }
 
             if (defaultOfficeSettings != null)
