@@ -851,6 +851,10 @@ namespace Quavozo.K2.Server
             {
                 return "";
             }
+            finally
+            {
+                con.Close();
+            }
         }
 
         public bool IsLocalHostDatabaseAvailable()
