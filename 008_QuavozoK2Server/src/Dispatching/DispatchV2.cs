@@ -537,10 +537,11 @@ namespace Quavozo.K2.Server.Dispatching
                                     PackageStub pas = new PackageStub();
                                     pas.Load(tableRow);
                                     string key = Util.GetKeyFromId(pas.OFF_Id, (int)pas.PAC_DEL_Id);
-                                    // There is no existence check here, so a stub for a delivery
-                                    // missing from table 38 throws KeyNotFoundException and stops
-                                    // the whole parse.
-                                    dicDeliveryScanningStubs[key].PackagesStubs.Add(pas);
+                                    // A stub for a delivery missing from table 38 is dropped.
+                                    if (dicDeliveryScanningStubs.ContainsKey(key))
+                                    {
+                                        dicDeliveryScanningStubs[key].PackagesStubs.Add(pas);
+                                    }
                                 }
                                 break;
                             case 40:
