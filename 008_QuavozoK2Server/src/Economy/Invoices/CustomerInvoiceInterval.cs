@@ -79,7 +79,7 @@ namespace Quavozo.K2.Server.Economy.Invoices
 
         public List<Model.CustomerInvoiceInterval> SetDefault(int OFF_Id, int CII_Id)
         {
-            DataSet ds = ExecuteDataSet("k2_cii_set_default", "OFF_Id", OFF_Id, "CII_Id", CII_Id, "CII_Default", 0);
+            DataSet ds = ExecuteDataSet("k2_cii_set_default", "OFF_Id", OFF_Id, "CII_Id", CII_Id, "CII_Default", true);
             List<Model.CustomerInvoiceInterval> ret = new List<Model.CustomerInvoiceInterval>();
             return ret;
         }
