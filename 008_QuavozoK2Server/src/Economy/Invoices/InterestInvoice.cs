@@ -131,17 +131,17 @@ namespace Quavozo.K2.Server.Economy.Invoices
         #region IEditorDataAccess
         public bool CheckDelete(int OFF_Id, int SES_Id)
         {
-            return Util.CheckForNullInteger(ExecuteScalar("k2_ses_check_delete", "OFF_Id", OFF_Id, "SES_Id", SES_Id)) == 0;
+            return Util.CheckForNullInteger(ExecuteScalar("k2_iin_check_delete", "OFF_Id", OFF_Id, "SES_Id", SES_Id)) == 0;
         }
 
         public bool Delete(int OFF_Id, int SES_Id)
         {
-            return ExecuteNonQuery("k2_ses_delete", "OFF_Id", OFF_Id, "SES_Id", SES_Id);
+            return ExecuteNonQuery("k2_iin_delete", "OFF_Id", OFF_Id, "SES_Id", SES_Id);
         }
 
         public bool SetActive(int OFF_Id, int SES_Id, bool SES_Active)
         {
-            return ExecuteNonQuery("k2_ses_set_active", "OFF_Id", OFF_Id, "SES_Id", SES_Id, "SES_Active", SES_Active);
+            return ExecuteNonQuery("k2_iin_set_active", "OFF_Id", OFF_Id, "SES_Id", SES_Id, "SES_Active", SES_Active);
         }
 
         /// <summary>
