@@ -72,7 +72,7 @@ namespace Quavozo.K2.Server.Economy.Invoices
         public List<Model.InvoicePaymentCondition> Search(int OFF_Id, bool activeOnly)
         {
             DataSet ds = ExecuteDataSet("k2_ipc_get_all",
-                    "OFF_Id", OFF_Id, "ShowInactive", activeOnly);
+                    "OFF_Id", OFF_Id, "ShowInactive", !activeOnly);
 
             return FillModelList(ds);
         }
