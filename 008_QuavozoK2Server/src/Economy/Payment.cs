@@ -63,13 +63,13 @@ namespace Quavozo.K2.Server.Economy
                 // invoice.
                 if (this.ItemType == TransactionItemType.Payment)
                 {
-                    if (!BAA_Id.HasValue)
+                    if (!this.BAA_Id.HasValue)
                         throw new System.ArgumentException(
                             "Bank account must be specified for items of type Payment");
                 }
                 else
                 {
-                    if (!INH_Id.HasValue)
+                    if (!this.INH_Id.HasValue)
                         throw new System.ArgumentException(
                             "Invoice id must be specified for items that are not of type Payment");
                 }
