@@ -104,6 +104,7 @@ namespace Quavozo.K2.Server.Economy
             // fields are passed along too. The returned id is written back, and a null result
             // makes the int cast throw.
             mod.REG_Id = (int)this.ExecuteScalar("k2_reg_save",
+                "OFF_Id", mod.OFF_Id,
                 "REG_Id", mod.REG_Id,
                 "REG_COU_Id_Invoice", mod.REG_COU_Id_Invoice,
                 "REG_IMG_Id_Small", mod.REG_IMG_Id_Small,
