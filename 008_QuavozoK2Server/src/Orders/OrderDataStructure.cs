@@ -3085,8 +3085,8 @@ namespace Quavozo.K2.Server.Orders
 				"DEL_ExternalTransactionId1", DEL_ExternalTransactionId1.CheckForNullString(),
 				"DEL_ExternalTransactionId2", DEL_ExternalTransactionId2.CheckForNullString(),
 				"DEL_TISJobId", DEL_TISJobId.CheckForNullString(),
-				"DEL_TISState ", DEL_TISState.CheckForNullString(),
-				"DEL_TISData ", DEL_TISData.CheckForNullString()
+				"DEL_TISState", DEL_TISState.CheckForNullString(),
+				"DEL_TISData", DEL_TISData.CheckForNullString()
 			});
 		}
 
