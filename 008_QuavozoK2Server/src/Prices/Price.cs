@@ -575,7 +575,7 @@ namespace Quavozo.K2.Server.Prices
         /// <returns>Dataset with information on resource prices and purchase amounts for each use date.</returns>
         public DataSet GetResourceValuesForPeriod(int OFF_Id, int EMP_Id, int VHC_Id, int SCO_Id, DateTime StartDate, DateTime EndDate)
         {
-            DataSet dsPriceData = ExecuteDataSet("15, 3, k2_pr_get_resource_values_for_period",
+            DataSet dsPriceData = ExecuteDataSet("k2_pr_get_resource_values_for_period",
                                                  "OFF_Id", OFF_Id,
                                                  "EMP_Id", EMP_Id,
                                                  "VHC_Id", VHC_Id,
