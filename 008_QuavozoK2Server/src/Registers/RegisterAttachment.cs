@@ -66,8 +66,8 @@ namespace Quavozo.K2.Server.Registers
         public byte[] LoadAttachmentData(int OFF_Id, int REA_Id)
         {
             object rs = ExecuteScalar("k2_rea_load_attachment_data", "OFF_Id", OFF_Id, "REA_Id", REA_Id);
-            // A null result casts to null. A DBNull or non-byte value throws InvalidCastException.
-            return (byte[])rs;
+            // A null or DBNull result gives null. A non-byte value throws InvalidCastException.
+            return rs is DBNull ? null : (byte[])rs;
         }
     }
 }
