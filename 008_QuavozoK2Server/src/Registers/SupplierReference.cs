@@ -59,7 +59,7 @@ namespace Quavozo.K2.Server.Registers
         {
             // The list is limited to one supplier, whose id is sent as SUP_Id. Parameter names
             // must match the procedure's.
-            DataSet ds = ExecuteDataSet("k2_sre_get_all", new object[] { "OFF_Id", OFF_Id, "SUP_Id", SRE_SUP_Id, "ShowInactive", activeOnly });
+            DataSet ds = ExecuteDataSet("k2_sre_get_all", new object[] { "OFF_Id", OFF_Id, "SUP_Id", SRE_SUP_Id, "ShowInactive", !activeOnly });
             return FillModelList(ds);
         }
 
