@@ -589,6 +589,7 @@ namespace Quavozo.K2.Server.Registers
 
             foreach (ActiveDevice item in mod.ActiveDevices)
             {
+                item.ACD_VHC_Id = mod.VHC_Id;
                 switch (item.SaveAction)
                 {
                     case ModelBase.SaveActions.Save:
