@@ -116,13 +116,13 @@ namespace Quavozo.K2.Server.Reports
         }
 
         /// <summary>
-        /// activeOnly is sent as ShowInactive, so true asks for inactive rows too.
+        /// activeOnly is sent negated as ShowInactive, so true asks for active rows only.
         /// </summary>
         public List<Model.Report> Search(int OFF_Id, bool activeOnly)
         {
             var ds = ExecuteDataSet("k2_rep_get_all", new object[] {
                 "OFF_Id", OFF_Id,
-                "ShowInactive", activeOnly
+                "ShowInactive", !activeOnly
             });
             return FillModelList(ds);
         }
