@@ -101,6 +101,7 @@ namespace Quavozo.K2.Server.Settings
         public void Save(Model.MobileDeviceType mod)
         {
             mod.MOT_Id = (int)ExecuteScalar("k2_mot_save",
+                    "OFF_Id", mod.OFF_Id,
                     "MOT_Id", mod.MOT_Id,
                     "MOT_VehicleDevice", mod.MOT_VehicleDevice,
                     "MOT_Enabled", mod.IsActive);
