@@ -649,7 +649,7 @@ namespace Quavozo.K2.Server.Settings
 
                 catch
                 {
-
+                    return false;
                 }
             }
             // True is reached once every entry has been iterated without a save returning false.
