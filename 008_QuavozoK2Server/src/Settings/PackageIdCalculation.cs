@@ -17,7 +17,7 @@ namespace Quavozo.K2.Server.Settings {
     }
 
     public bool CheckDelete(int OFF_Id, int PCA_Id) {
-      return (bool)ExecuteScalar("k2_pie_get_ok_to_delete", "OFF_Id", OFF_Id, "PIE_Id", PCA_Id);
+      return (bool)ExecuteScalar("k2_pca_get_ok_to_delete", "OFF_Id", OFF_Id, "PCA_Id", PCA_Id);
     }
 
     public bool Delete(int OFF_Id, int PCA_Id) {
