@@ -78,7 +78,7 @@ namespace Quavozo.K2.Server.Settings.WeightCalculation
                 {
                     DeleteLengthRule(lru);
                 }
-                else if (lru.DataChanged)
+                else if (!lru.Deleted && lru.DataChanged)
                 {
                     SaveLengthRule(lru);
                 }
