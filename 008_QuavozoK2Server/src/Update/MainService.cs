@@ -202,6 +202,10 @@ namespace Quavozo.K2.Server.Update
         OnNewStatus(e.ToString(), true);
         return false;
       }
+      finally
+      {
+        conn.Dispose();
+      }
     }
 
     /// <summary>
@@ -233,6 +237,10 @@ namespace Quavozo.K2.Server.Update
       {
         OnNewStatus(er.ToString(), true);
         return false;
+      }
+      finally
+      {
+        conn.Dispose();
       }
     }
 
@@ -283,6 +291,10 @@ namespace Quavozo.K2.Server.Update
         errorMessage = er.ToString();
         OnNewStatus(er.ToString(), true);
         return false;
+      }
+      finally
+      {
+        conn.Dispose();
       }
     }
 
@@ -338,6 +350,10 @@ namespace Quavozo.K2.Server.Update
         OnNewStatus(er.ToString(), true);
         return false;
       }
+      finally
+      {
+        conn.Dispose();
+      }
     }
 
     /// <summary>
@@ -378,6 +394,10 @@ namespace Quavozo.K2.Server.Update
         OnNewStatus(er.ToString(), true);
         // Null means the size could not be read, as distinct from an empty table.
         return null;
+      }
+      finally
+      {
+        conn.Dispose();
       }
     }
 
@@ -433,6 +453,10 @@ namespace Quavozo.K2.Server.Update
         OnNewStatus(er.ToString(), true);
         return false;
       }
+      finally
+      {
+        conn.Dispose();
+      }
     }
 
     /// <summary>
@@ -480,6 +504,10 @@ namespace Quavozo.K2.Server.Update
         errorMessage = er.ToString();
         OnNewStatus(er.ToString(), true);
         return false;
+      }
+      finally
+      {
+        conn.Dispose();
       }
     }
 
