@@ -117,7 +117,8 @@ namespace Quavozo.K2.Server.Web
 
         /// <summary>
         /// Both ends are anchored to today. When tsTo is before tsFrom, the window crosses
-        /// midnight. For example, 22:00 to 06:00 becomes today 22:00 up to tomorrow 06:00. Both
+        /// midnight. For example, 22:00 to 06:00 becomes today 22:00 up to tomorrow 06:00, or
+        /// yesterday 22:00 up to today 06:00 when the current time is at or before 06:00. Both
         /// bounds are inclusive.
         /// </summary>
         private bool CheckTime(TimeSpan tsFrom, TimeSpan tsTo)
@@ -131,11 +132,17 @@ namespace Quavozo.K2.Server.Web
             
             DateTime DToFrom = DateTime.Today.Add(tsFrom);
             DateTime DToTo = new DateTime();
-            // Only the evening part of a midnight-crossing window is matched on the current day.
-            // For example, 02:00 falls before today's 22:00 start, so it does not match.
+            // A midnight-crossing window matches both its evening part and its early-morning part.
+            // For example, 02:00 is matched against yesterday's 22:00 start.
             if (tsTo < tsFrom)
             {
-               DToTo= DateTime.Today.AddDays(1).Add(tsTo);
+               if (dt.TimeOfDay <= tsTo)
+               {
+                   DToFrom = DateTime.Today.AddDays(-1).Add(tsFrom);
+                   DToTo = DateTime.Today.Add(tsTo);
+               }
+               else
+                   DToTo= DateTime.Today.AddDays(1).Add(tsTo);
             }
             else
             {
