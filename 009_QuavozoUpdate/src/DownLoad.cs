@@ -156,7 +156,7 @@ namespace Quavozo.Update
 
                 bool done = false;
 
-                ds = this.MainService.GetFile(OFF_Id, BDF_Id);
+                ds = null;
 
                 while (!done)
                 {
@@ -187,6 +187,7 @@ namespace Quavozo.Update
                     catch (Exception Ex)
                     {
                         errorMessage = Ex.ToString();
+                        ds = null;
                         ok = false;
                         Util.LogError(Ex);
                         //If showing error messages, inform the user
