@@ -529,7 +529,10 @@ namespace Quavozo.Update.Installation
                 if (!string.IsNullOrEmpty(serviceName))
                 {
                     if (serviceName.ToLower() == "w3svc")
-                        CreateWebApplication(bdp.BDP_Folder,bdp.BPI_Path, instanceName);
+                    {
+                        if (!CreateWebApplication(bdp.BDP_Folder,bdp.BPI_Path, instanceName))
+                            OnNewStatus("Error creating web application: " + bdp.BDP_Folder, true);
+                    }
                     else
                     {
 						OnNewStatus("Registering service: " + serviceName, false);
