@@ -381,7 +381,7 @@ namespace Quavozo.Update.ServerClient
         {
             StringBuilder baseUrl = new StringBuilder();
             baseUrl.Append("http://");
-            baseUrl.Append(Settings.SYS_UpdateServer);
+            baseUrl.Append(_updateServer);
             baseUrl.Append("/UpdateServer");
 
             EndpointAddress remoteAddress = new EndpointAddress(baseUrl.ToString());
