@@ -100,7 +100,7 @@ namespace Quavozo.Update
 			{
 				foreach (string subdir in Directory.GetDirectories(filePath + folder))
 				{
-					// Strips the parent path, leaving "\Sub"; appending "\\" gives "Sub\" under
+					// Strips the parent path, leaving "Sub"; appending "\\" gives "Sub\" under
 					// folder, e.g. "" becomes "Sub\".
 					string subfolder = subdir.Replace(filePath + folder, "");
 					success = success && UploadFolder(OFF_Id, BDV_Id, filePath, folder + subfolder + "\\", recursive, includeK2SettingsFile, cache);
@@ -122,6 +122,9 @@ namespace Quavozo.Update
 			if (BDV_Id == 0)
 				return false;
 
+			if (!string.IsNullOrEmpty(filePath) && !filePath.EndsWith("\\"))
+				filePath += "\\";
+
 			MainService.ClearContent(OFF_Id, BDV_Id);
 
 			return UploadFolder(OFF_Id, BDV_Id, filePath, "", recursive, includeK2SettingsFile, cache);
@@ -130,8 +133,8 @@ namespace Quavozo.Update
 
 		/// <summary>
 		/// A file whose bytes match one already sent reuses its BDF_Id instead of being sent again;
-		/// it is still linked to this version under its folder. Always returns true, even when the
-		/// upload gave back id 0.
+		/// it is still linked to this version under its folder. Returns false when the upload gave
+		/// back id 0.
 		/// </summary>
 		bool UploadFile(int OFF_Id, int BDV_Id, string path, string folder, UploadedFileCache cache)
 		{
@@ -155,6 +158,9 @@ namespace Quavozo.Update
 			{
 				cache.AddFile(BDF_Id, path);
 			}
+
+			if (BDF_Id == 0)
+				return false;
 
 			MainService.ConnectFileToVersion(OFF_Id, BDF_Id, BDV_Id, folder);
 
