@@ -478,6 +478,7 @@ namespace Quavozo.Utility.AddressFormats
             // never leaves rows from the previous layout behind.
             this.ClearElements();
             this.ClearLabels();
+            this.ClearTextElements();
             // AddressType is set before the switch because GetElementsNotUsed relies on it to
             // decide which fields to check.
             this.AddressType = type;
@@ -583,6 +584,7 @@ namespace Quavozo.Utility.AddressFormats
                             // State is never shown in this format, so it stays null for orders as
                             // well.
                             this.mState = null;
+                            this.mCompany = null;
                             this.AddElement(this.mCustomerCode);
                             this.AddElement(this.mCustomerNumber);
                             this.AddElement(this.mAddressLine1);
@@ -602,8 +604,8 @@ namespace Quavozo.Utility.AddressFormats
 						// Street and postcode are followed by a space so that number and city stay
 						// on the same line.
 						case Destination.Text:
-                            // Entries are appended straight to the list. ClearTextElements is not
-                            // called at the start of this method.
+                            // Entries are appended straight to the list, which ClearTextElements
+                            // emptied at the start of this method.
                             this.mTextAddressElements.Add(new TextAddressElement(Element.AddrLine1, Environment.NewLine));
                             this.mTextAddressElements.Add(new TextAddressElement(Element.AddrLine2, Environment.NewLine));
                             this.mTextAddressElements.Add(new TextAddressElement(Element.AddrLine3, Environment.NewLine));
