@@ -80,6 +80,7 @@ namespace Quavozo.Utility
                         for (int i = 1; i < values.Count; i++)
                         {
                             var dataArray = values[i].ToList().GetRange(1, values[i].Length - 1);
+                            while (dataTable.Columns.Count < dataArray.Count) dataTable.Columns.Add();
                             dataTable.Rows.Add(dataArray.ToArray());
                         }
                     }
