@@ -21,6 +21,9 @@ namespace Quavozo.Utility
         {
             ArrayList removeList = new ArrayList();
 
+            lock (_clients)
+            {
+
             foreach (TcpClient client in _clients)
             {
                 NetworkStream network = client.Connected ? client.GetStream() : null;
@@ -46,6 +49,7 @@ namespace Quavozo.Utility
             foreach (TcpClient client in removeList)
             {
                 _clients.Remove(client);
+            }
             }
             System.Diagnostics.Trace.WriteLine(str);
             Console.WriteLine(str);
@@ -97,7 +101,10 @@ namespace Quavozo.Utility
                     try
                     {
                         WriteMessage("Listener Client Scraping");
-                        _clients.Add(client);
+                        lock (_clients)
+                        {
+                            _clients.Add(client);
+                        }
                         WriteMessage("PPC Client Connected");
                     }
                     catch (Exception ex)
