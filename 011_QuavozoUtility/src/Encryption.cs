@@ -128,7 +128,7 @@ namespace Quavozo.Utility
             using (HMACSHA256 hmac = new HMACSHA256(key))
             {
                 byte[] hash = new byte[hmac.HashSize / 8];
-                using (FileStream fileStream = new FileStream(sourceFile, FileMode.Open))
+                using (FileStream fileStream = new FileStream(sourceFile, FileMode.Open, FileAccess.Read))
                 {
                     fileStream.Read(hash, 0, hash.Length);
                     byte[] buffer = hmac.ComputeHash(fileStream);
