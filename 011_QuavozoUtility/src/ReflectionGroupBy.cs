@@ -155,9 +155,9 @@ namespace Quavozo.Utility
                         for (var columnIdx = 0; columnIdx < container.ValueCount; columnIdx++)
                         {
                             value = container.GetValue(columnIdx);
-                            // Every target starts at int 0, so append methods build text on "0"
-                            // and Sum on double or decimal converts that int start.
-                            result.Values.Add(value.ValueData.TargetName, 0);
+                            // Sum and Count targets start at int 0, so Sum on double or decimal
+                            // converts that int start; append targets start as empty text.
+                            result.Values.Add(value.ValueData.TargetName, value.ValueData.Method == ValueData.Methods.Sum || value.ValueData.Method == ValueData.Methods.Count ? (object)0 : "");
                         }
                     }
 
