@@ -154,7 +154,7 @@ namespace Quavozo.Utility
                 }
             }
 
-            return true;
+            return field != null || property != null;
         }
 
         public static Type GetMemberType(object obj, string name)
@@ -175,7 +175,7 @@ namespace Quavozo.Utility
             }
 
             fieldInfo = objType.GetField(name);
-            return fieldInfo.FieldType;
+            return fieldInfo != null ? fieldInfo.FieldType : null;
         }
 
         private static PropertyInfo GetPropertyInfo(Type t, string name)
@@ -373,7 +373,7 @@ namespace Quavozo.Utility
             }
             else
             {
-                return Convert.ToString(index);
+                return Convert.ToString(index).Trim('\'', '"');
             }
         }
 
