@@ -255,7 +255,8 @@ namespace Quavozo.Utility.SimpleDatabase
 
                 // Each top-level node goes on its own line; ReadOuterXml already moves the reader
                 // past the node it returns.
-                while (reader.Read())
+                reader.Read();
+                while (!reader.EOF)
                 {
                     sb.AppendLine(reader.ReadOuterXml());
                 }
