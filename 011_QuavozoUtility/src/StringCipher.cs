@@ -91,7 +91,12 @@ namespace Quavozo.Utility
             byte[] outputBytes = new byte[cipherTextBytes.Length];
 
             // Start decrypting.
-            int decryptedCount = cryptoStream.Read(outputBytes, 0, outputBytes.Length);
+            int decryptedCount = 0;
+            int readCount;
+            while ((readCount = cryptoStream.Read(outputBytes, decryptedCount, outputBytes.Length - decryptedCount)) > 0)
+            {
+                decryptedCount += readCount;
+            }
 
             memoryStream.Close();
             cryptoStream.Close();
