@@ -283,7 +283,11 @@ namespace Quavozo.Utility.Terminology
                 // uses the empty format key here.
                 if (this._entries.ContainsKey(row.DTL_Tag))
                 {
-                    this._entries[row.DTL_Tag].FormattedValues[format] = value;
+                    var existing = this._entries[row.DTL_Tag];
+                    lock (existing)
+                    {
+                        existing.FormattedValues[format] = value;
+                    }
                 }
                 else
                 {
