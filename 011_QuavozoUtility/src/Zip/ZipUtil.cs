@@ -68,7 +68,7 @@ namespace Quavozo.Utility.Zip
                 files = sourceFiles;
             }
                             
-            using (FileStream streamTo = new FileStream(targetFile, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))
+            using (FileStream streamTo = new FileStream(targetFile, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))
             {
                 using (Telerik.Windows.Zip.ZipArchive a = new Telerik.Windows.Zip.ZipArchive(streamTo, Telerik.Windows.Zip.ZipArchiveMode.Create, true, System.Text.Encoding.UTF8))
                 {
