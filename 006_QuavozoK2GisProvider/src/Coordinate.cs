@@ -77,7 +77,7 @@ namespace Quavozo.K2.GisProvider
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (17 * 23 + Latitude.GetHashCode()) * 23 + Longitude.GetHashCode();
         }
 
 
