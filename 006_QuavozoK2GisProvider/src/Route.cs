@@ -14,7 +14,7 @@ namespace Quavozo.K2.GisProvider
     {
         /// <summary>
         /// Routes match on Start and End only, through the Coordinate comparer, which compares
-        /// references. The hash needs Start and End with both values set.
+        /// latitude and longitude. The hash needs Start and End with both values set.
         /// </summary>
         public class EqualityComparer<T1> : IEqualityComparer<T1> 
                                             where T1 : Route<Coordinate>
