@@ -504,10 +504,11 @@ namespace Quavozo.K2.GisProvider.Provider.MapNGuide
             {
                 // If either coordinate is invalid, both addresses are geocoded again. This
                 // overwrites a valid coordinate too.
-                if (!addressFrom.Coordinate.Valid() || !addressTo.Coordinate.Valid())
+                if (addressFrom.Coordinate == null || !addressFrom.Coordinate.Valid()
+                    || addressTo.Coordinate == null || !addressTo.Coordinate.Valid())
                 {
-                    addressFrom.Coordinate = Geocoder.GetCoordinateFromAddress(addressFrom).Coordinate;
-                    addressTo.Coordinate = Geocoder.GetCoordinateFromAddress(addressTo).Coordinate;
+                    addressFrom.Coordinate = Geocoder.GetCoordinateFromAddress(addressFrom)?.Coordinate;
+                    addressTo.Coordinate = Geocoder.GetCoordinateFromAddress(addressTo)?.Coordinate;
                 }
             }
 
