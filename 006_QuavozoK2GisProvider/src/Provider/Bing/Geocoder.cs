@@ -166,7 +166,7 @@ namespace Quavozo.K2.GisProvider.Provider.Bing
                 {
                     adr.Street = adr.Street.Trim();
                 }
-                adr.ZipCode = addr.PostalCode.Replace(" ", "");
+                adr.ZipCode = addr.PostalCode?.Replace(" ", "");
                 adr.City = addr.Locality;
                 adr.State = addr.AdminDistrict;
                 adr.Country = addr.CountryRegion;
