@@ -300,7 +300,7 @@ namespace Quavozo.K2.GisProvider
 
             // Both endpoints need valid coordinates and the waypoint list must be non-null, though
             // it may be empty. Otherwise the result is null and no provider is called.
-            if (start == null || !start.Coordinate.Valid() || end == null || !end.Coordinate.Valid() || waypoints == null)
+            if (start == null || start.Coordinate == null || !start.Coordinate.Valid() || end == null || end.Coordinate == null || !end.Coordinate.Valid() || waypoints == null)
                 return null;
 
             Route<Coordinate> route = new Route<Coordinate>();
