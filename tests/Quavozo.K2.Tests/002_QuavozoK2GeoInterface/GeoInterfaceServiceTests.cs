@@ -174,5 +174,22 @@ namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
 
             Near(Stand.Km(new[] { 67.85, 20.22 }, new[] { 67.13, 20.66 }), distance.Total);
         }
+
+        [Fact]
+        public void AddressesWithoutCoordinatesGiveNoDistanceOrRouteInsteadOfFailing()
+        {
+            // Distances from the K2 web service need no coordinates, so nothing is geocoded.
+            GeoService geo = new GeoService(1, GIP_GISProvider.Google, GIP_GISProvider.Google, GIP_GISProvider.K2_WEB_SERVICE, 0, 0);
+            int before = Served("/geocode/");
+
+            var distance = geo.GetDistanceBetween(new Address { City = "Gävle" }, new Address { City = "Falun" }, null);
+            var route = Office().CalculateRoute(new Address { City = "Gävle" }, new Address { Coordinate = new Coordinate(60.6m, 15.63m) },
+                                                new List<IAddress>(), new RoutingParameters());
+
+            Assert.Null(distance.Total);
+            Assert.Equal(before, Served("/geocode/"));
+            Assert.Null(route);
+        }
+
     }
 }
