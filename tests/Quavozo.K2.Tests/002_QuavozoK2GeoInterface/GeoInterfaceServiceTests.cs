@@ -191,5 +191,38 @@ namespace Quavozo.K2.Tests.QuavozoK2GeoInterface
             Assert.Null(route);
         }
 
+        [Fact]
+        public void BingGeocodesAHouseNumberWithALetter()
+        {
+            // The Bing clients read their endpoints from the host's configuration, so they run in a domain that has one.
+            string config = Path.Combine(Path.GetTempPath(), "bing-" + Guid.NewGuid() + ".config");
+            File.WriteAllText(config, "<configuration><system.serviceModel><client><endpoint name=\"BasicHttpBinding_IGeocodeService\" "
+                                      + "address=\"http://localhost:47080/GeocodeService.svc\" binding=\"basicHttpBinding\" "
+                                      + "contract=\"Bing.GeocodeService.IGeocodeService\"/></client></system.serviceModel></configuration>");
+            AppDomain host = AppDomain.CreateDomain("Bing host", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = config
+            });
+            try
+            {
+                host.DoCallBack(SuggestWithBing);
+
+                Assert.Equal("Storgatan 12, , Umeå, , ", host.GetData("found"));
+            }
+            finally
+            {
+                AppDomain.Unload(host);
+                File.Delete(config);
+            }
+        }
+
+        private static void SuggestWithBing()
+        {
+            GeoService geo = new GeoService(1, GIP_GISProvider.Bing, GIP_GISProvider.Bing, 0, 0, 0);
+            List<Address> found = geo.GetSuggestionsFromAddress(new Address { Street = "Storgatan", StreetNo = "12A", City = "Umeå" });
+            // Joined as objects, as a log line or a list box shows them.
+            AppDomain.CurrentDomain.SetData("found", string.Join(" | ", found));
+        }
     }
 }
