@@ -63,9 +63,6 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
             set { if (_model.SBP_Closed != value) { _model.SBP_Closed = value; OnPropertyChanged(nameof(SBP_Closed)); } }
         }
 
-        /// <summary>
-        /// SPT_Name is not set in Load, so it keeps whatever the wrapped model holds.
-        /// </summary>
         public string SPT_Name
         {
             get { return _model.SPT_Name; }
@@ -89,10 +86,6 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
             return _cache.GetSupplierBillPeriods(OFF_Id, ids);
         }
 
-        /// <summary>
-        /// Name is not assigned here, so ClosedPeriodName shows only what the base item already
-        /// holds.
-        /// </summary>
         public override void Load(Model.Cache.SupplierBillPeriod model)
         {
             OFF_Id = model.OFF_Id;
@@ -104,6 +97,8 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
             SBP_CreateDate = model.SBP_CreateDate;
             SBP_EndDate = model.SBP_EndDate;
             SBP_Closed = model.SBP_Closed;
+            SPT_Name = model.SPT_Name;
+            Name = model.Name;
         }
     }
 }
