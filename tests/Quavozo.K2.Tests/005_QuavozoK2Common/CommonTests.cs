@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using Quavozo.K2.Common;
+using Quavozo.K2.Common.CacheItems.DataItems;
 using WeightRoundingRule = Quavozo.K2.Common.CacheItems.SelectableItems.WeightRoundingRule;
 using Quavozo.K2.Common.MessageClient;
 using Quavozo.K2.Common.MessageService;
@@ -74,6 +75,17 @@ namespace Quavozo.K2.Tests.QuavozoK2Common
             offices.Add(new OfficeData(new SimpleOfficeData { OFF_Id = 3, OFF_Name = "South" }));
             Assert.Equal("South", offices[3].OFF_Name);
             Assert.Null(offices[1]);
+        }
+
+        [Fact]
+        public void AZoneRowKeepsItsZoneCollection()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            foreach (string column in new[] { "OFF_Id", "GZO_Id", "GZC_Id", "PZO_Id", "PZC_Id", "SEL_Id", "Match" })
+                table.Columns.Add(column, typeof(int));
+            AddressZone zone = new AddressZone();
+            zone.Load(table.Rows.Add(1, 2, 3, 4, 5, 6, 1));
+            Assert.Equal(3, zone.GZC_Id);
         }
     }
 }
