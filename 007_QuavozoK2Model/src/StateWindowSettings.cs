@@ -237,10 +237,9 @@ namespace Quavozo.K2.Model
             SWG_ScheduledPlannerLatePickupWarningColor = (Int32)dr["SWG_ScheduledPlannerLatePickupWarningColor"];
             SWG_ScheduledPlannerLateDeliveryWarningColor = (Int32)dr["SWG_ScheduledPlannerLateDeliveryWarningColor"];
             SWG_ScheduledPlannerResourceDuplicatesWarningColor = (Int32)dr["SWG_ScheduledPlannerResourceDuplicatesWarningColor"];
-            // Name and description are cast directly, so an empty database value throws instead of
-            // falling back to the String.Empty set in the constructor.
+            // The name is cast directly; a null description falls back to String.Empty.
             SWG_Name = (String)dr["SWG_Name"];
-            SWG_Descr = (String)dr["SWG_Descr"];
+            SWG_Descr = Util.CheckForNullString(dr["SWG_Descr"]);
             SWG_DriverInfoFontSize = (Decimal)dr["SWG_DriverInfoFontSize"];
             SWG_DriverStatusFontSize = (Decimal)dr["SWG_DriverStatusFontSize"];
             SWG_DriverBoxWidth = (Decimal)dr["SWG_DriverBoxWidth"];
