@@ -144,7 +144,7 @@ namespace Quavozo.K2.Model
         public void Load(DataRow dr)
         {
             LoadAsSearchResult(dr);
-            this.SWG_Descr = (String)dr[@"SWG_Descr"];
+            this.SWG_Descr = Util.CheckForNullString(dr[@"SWG_Descr"]);
             this.SWG_SWU_Id_ScheduledPlanningUpper = (Int32)dr["SWG_SWU_Id_ScheduledPlanningUpper"];
             this.SWG_SWU_Id_ScheduledPlanningLower = (Int32)dr["SWG_SWU_Id_ScheduledPlanningLower"];
             this.SWG_SWU_Id_MissingPackage = (Int32)dr["SWG_SWU_Id_MissingPackage"];
