@@ -77,6 +77,17 @@ namespace Quavozo.K2.Tests.Part007
         }
 
         [Fact]
+        public void ActiveDevice_Equals_TellsApartDevicesWhoseHashesCollide()
+        {
+            var a = new ActiveDevice { OFF_Id = 1, ACD_EMP_Id = 2 };
+            var b = new ActiveDevice { OFF_Id = 1, ACD_EMP_Id = 1, ACD_VHC_Id = 23 };
+
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+            Assert.False(a.Equals(b));
+            Assert.False(a.Equals(a.GetHashCode()));
+        }
+
+        [Fact]
         public void AccountingRule_HasValue_NeedsANonzeroAccountDirectlyOrInALoadedGroup()
         {
             var rule = new AccountingRule { ACR_ACC_Id_DiffInternal = 0, ACR_PAG_Id_Delivery = 4 };
@@ -113,6 +124,45 @@ namespace Quavozo.K2.Tests.Part007
             Assert.Equal(3, os.OSC_Interval);
             var brk = Assert.Single(os.Breaks);
             Assert.Equal(new DateTime(2024, 7, 31), brk.OSB_UntilDate);
+        }
+
+        [Fact]
+        public void DeliveryOptionPrice_Load_ReadsPriceAndFlagsSoASaveSendsThemBack()
+        {
+            var price = new DeliveryOptionPrice();
+            price.Load(Row("OFF_Id", 1, "DOP_Id", 5, "DOP_DEO_Id", 2, "DOP_PCC_Id", 3, "DOP_PLI_Id", 4, "DOP_RPC_Id", 6,
+                "DOP_PriceFactor", 1.5m, "DOP_Price", 120m, "DOP_FixedPrice", true, "DOP_NoFuelExtra", null,
+                "DOP_NoCurrencyExtra", false, "DOP_ExemptFromDiscount", true, "DOP_Active", true));
+
+            Assert.Equal(6, price.DOP_RPC_Id);
+            Assert.Equal(1.5m, price.DOP_PriceFactor);
+            Assert.Equal(120m, price.DOP_Price);
+            Assert.True(price.DOP_FixedPrice);
+            Assert.Null(price.DOP_NoFuelExtra);
+            Assert.True(price.DOP_ExemptFromDiscount);
+        }
+
+        [Fact]
+        public void Load_NullOptionalColumns_StayEmptyInsteadOfFailing()
+        {
+            var status = new Quavozo.K2.Model.Cache.Status(Row("OFF_Id", 1, "STS_Id", 7, "STS_Order", 1, "STS_Color", 255,
+                "STS_Trashed", false, "STS_Miss", false, "STS_SendInvoice", true, "STS_PropagateAll", false,
+                "STS_PropagateSingle", false, "STS_RemoveInDailyCleanup", false, "STS_NotificationAvailInternet", false,
+                "STS_AvailableOnTerminalWeb", true, "STS_AvailableOnSupplierWeb", false, "STS_AvailableOnSubcontractorWeb", false,
+                "STS_AvailableOnVehicleWeb", false, "STS_AvailableOnEmployeeWeb", false, "STS_Code", "DEL", "STS_Name", "Delivered",
+                "STS_InternetName", null, "STS_Descr", null, "STS_Default", false, "STS_Active", true,
+                "STS_Changed", new DateTime(2024, 1, 1)));
+            Assert.Equal("Delivered", status.Name);
+            Assert.Null(status.STS_Descr);
+
+            var place = new TerminalPrintingPlace();
+            place.Load(Row("OFF_Id", 1, "TPP_Id", 3, "TPP_Name", "Dock 1", "TPP_Active", true, "TPP_HUB_Id", 2,
+                "TPP_LabelPrinter", "L1", "TPP_FreightBillPrinter", "F1", "TPP_SortLabelPrinter", "S1",
+                "TPP_AssignmentListPrinter", "A1", "TPP_REP_Id_FreightBill", 9, "TPP_REP_Id_PackageLabel", null,
+                "TPP_REP_Id_SortLabel", null));
+            Assert.Equal(9, place.TPP_REP_Id_FreightBill);
+            Assert.Null(place.TPP_REP_Id_PackageLabel);
+            Assert.Null(place.TPP_REP_Id_SortLabel);
         }
 
         [Fact]
