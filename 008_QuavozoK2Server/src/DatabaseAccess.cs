@@ -734,7 +734,7 @@ namespace Quavozo.K2.Server
 
         public bool BulkInsert(string path, string table, ref string errorMessage)
         {
-            BCPFileReader bcpReader;
+            BCPFileReader bcpReader = null;
             DataTable dt;
 
             SqlConnection dbc = null;
@@ -784,6 +784,10 @@ namespace Quavozo.K2.Server
             }
             finally
             {
+                if (bcpReader != null)
+                {
+                    bcpReader.Dispose();
+                }
                 ReleaseDatabaseConnection(dbc);
             }
         }
