@@ -156,7 +156,7 @@ namespace Quavozo.K2.Server.Registers
         /// </summary>
         /// <param name="OFF_Id">Office</param>
         /// <param name="CPR_CUS_Id">Customer Id</param>
-        /// <param name="activeOnly">Show inactive rows</param>
+        /// <param name="activeOnly">Show active rows only</param>
         /// <returns>List of projects</returns>
         public List<Model.CustomerProject> Search(int OFF_Id, int CPR_CUS_Id, bool activeOnly)
         {
@@ -169,7 +169,7 @@ namespace Quavozo.K2.Server.Registers
            "CPR_CUS_Id",
            CPR_CUS_Id,
             "ShowInactive",
-           activeOnly);
+           !activeOnly);
             return this.FillModelList(ds);
         }
 
