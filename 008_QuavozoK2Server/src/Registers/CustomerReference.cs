@@ -159,7 +159,7 @@ namespace Quavozo.K2.Server.Registers
         /// </summary>
         /// <param name="OFF_Id">Office</param>
         /// <param name="CRE_CUS_Id">Customer Id</param>
-        /// <param name="activeOnly">Show inactive rows</param>
+        /// <param name="activeOnly">Show active rows only</param>
         /// <returns>List of references</returns>
         public List<Model.CustomerReference> Search(int OFF_Id, int CRE_CUS_Id, bool activeOnly)
         {
@@ -172,7 +172,7 @@ namespace Quavozo.K2.Server.Registers
            "CUS_Id",
            CRE_CUS_Id,
             "ShowInactive",
-           activeOnly);
+           !activeOnly);
             return this.FillModelList(ds);
         }
 
