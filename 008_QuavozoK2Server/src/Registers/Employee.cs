@@ -341,11 +341,11 @@ namespace Quavozo.K2.Server.Registers
                         break;
                 }
             }
-            // Devices are not restamped with this employee's id; each keeps the ACD_EMP_Id it
-            // already carries. As with sessions, only Save and Delete are acted on.
+            // Each device is given the saved employee's id. As with sessions, only Save and Delete
+            // are acted on.
             foreach (var acd in mod.ActiveDevices)
             {
-
+                acd.ACD_EMP_Id = mod.EMP_Id;
                 switch (acd.SaveAction)
                 {
                     case Model.ModelBase.SaveActions.Save:
