@@ -101,6 +101,20 @@ namespace Quavozo.K2.Tests.QuavozoUpdate
         }
 
         [Fact]
+        public void VersionCheck_AsksTheServerTheProxyWasBuiltFor()
+        {
+            Settings.SetValues("localhost:" + UpdateServerFixture.FreePort(), _server.DownloadFolder);
+            try
+            {
+                Assert.Equal("5.3", _proxy.GetTargetVersion(OfficeGuid));
+            }
+            finally
+            {
+                Settings.SetValues(_server.Server, _server.DownloadFolder);
+            }
+        }
+
+        [Fact]
         public void DownloadVersion_WholeVersion_AndUnknownVersionFails()
         {
             Assert.True(_proxy.GetBinariesFull("5.3", OfficeGuid));
