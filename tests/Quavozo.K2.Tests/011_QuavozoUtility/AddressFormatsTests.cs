@@ -51,7 +51,17 @@ namespace Quavozo.K2.Tests.Part011
         }
 
         [Fact]
-        public void SetAddressFormat_Text_AppendsTextElementsWithoutClearing()
+        public void GetElementsNotUsed_EuropeanOrderAfterSouthAfrica_ReportsCompany()
+        {
+            var f = new Formats();
+            f.SetAddressFormat(Format.SouthAfrica, Destination.Regular);
+            f.SetAddressFormat(Format.Germany, Destination.Order);
+
+            Assert.Equal(new[] { Element.Company, Element.State }, f.GetElementsNotUsed());
+        }
+
+        [Fact]
+        public void SetAddressFormat_Text_ReplacesEarlierTextElements()
         {
             var f = new Formats();
             f.SetAddressFormat(Format.Germany, Destination.Text);
@@ -63,7 +73,7 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Empty(f.GetLabels());
 
             f.SetAddressFormat(Format.Germany, Destination.Text);
-            Assert.Equal(16, f.GetTextElements().Length);
+            Assert.Equal(8, f.GetTextElements().Length);
             f.ClearTextElements();
             Assert.Empty(f.GetTextElements());
         }
