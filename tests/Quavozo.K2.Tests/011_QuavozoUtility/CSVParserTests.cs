@@ -49,6 +49,19 @@ namespace Quavozo.K2.Tests.Part011
         }
 
         [Fact]
+        public void ParseUserOut_LaterLineWithMoreFields_KeepsItsRow()
+        {
+            using (var tmp = new TempFiles())
+            {
+                var parser = new CSVParser { PathToFile = tmp.Write("ET;MOTOR;Snapshot;CHASSIS NUMBER\nET;MOTOR;Snapshot;BOX;True\n") };
+
+                var t = parser.ParseUserOut().Tables["MOTOR"];
+
+                Assert.Equal(new object[] { "MOTOR", "Snapshot", "BOX", "True" }, t.Rows[0].ItemArray);
+            }
+        }
+
+        [Fact]
         public void ParseWLIError_AddsHundredExtendedMessageColumns()
         {
             using (var tmp = new TempFiles())
