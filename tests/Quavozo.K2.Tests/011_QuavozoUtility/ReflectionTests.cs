@@ -22,6 +22,11 @@ namespace Quavozo.K2.Tests.Part011
 
         public class NoProperties { }
 
+        public class Coded
+        {
+            public Dictionary<string, string> Codes { get; set; } = new Dictionary<string, string>();
+        }
+
         [Fact]
         public void SplitString_SplitsAtDotsOutsideBrackets_CutsComparison()
         {
@@ -58,6 +63,19 @@ namespace Quavozo.K2.Tests.Part011
         }
 
         [Fact]
+        public void ReflectionUtil_UnknownOrIndexedLastMember_QuotedKey()
+        {
+            var p = new Person();
+            var c = new Coded();
+            c.Codes["A1"] = "x";
+
+            Assert.False(ReflectionUtil.SetObjectData(p, "Nobody", false, "x"));
+            Assert.False(ReflectionUtil.SetObjectData(p, "Staff[0]", false, new Person()));
+            Assert.Null(ReflectionUtil.GetMemberType(p, "Nobody"));
+            Assert.Equal("x", ReflectionUtil.GetObjectData(c, "Codes['A1']", false));
+        }
+
+        [Fact]
         public void OpenComparer_SortsByFieldListWithDirections_NullsFirst()
         {
             var list = new ArrayList
@@ -89,8 +107,7 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(2, result.Count);
             Assert.Equal(4.5m, result["A"]["Total"]);
             Assert.Equal(2, result["A"].GetValue("N"));
-            // Every target starts at int 0, so appended text begins with "0".
-            Assert.Equal("0a1,a2", result["A"]["Names"]);
+            Assert.Equal("a1,a2", result["A"]["Names"]);
         }
 
         [Fact]
