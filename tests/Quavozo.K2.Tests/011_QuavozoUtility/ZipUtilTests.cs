@@ -51,6 +51,23 @@ namespace Quavozo.K2.Tests.Part011
         }
 
         [Fact]
+        public void CreateZipArchive_OverALargerFile_LeavesOnlyTheArchive()
+        {
+            using (var tmp = new TempFiles())
+            {
+                string source = tmp.Write("route data");
+                string dir = tmp.Dir();
+                string fresh = Path.Combine(dir, "fresh.zip"), target = Path.Combine(dir, "old.zip");
+                File.WriteAllBytes(target, new byte[100000]);
+
+                ZipUtil.CreateZipArchive(source, fresh);
+                ZipUtil.CreateZipArchive(source, target);
+
+                Assert.Equal(new FileInfo(fresh).Length, new FileInfo(target).Length);
+            }
+        }
+
+        [Fact]
         public void CreateZipArchive_InMemory_ReturnsRewoundStream()
         {
             using (var tmp = new TempFiles())
