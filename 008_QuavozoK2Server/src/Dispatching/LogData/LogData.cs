@@ -19,7 +19,7 @@ namespace Quavozo.K2.Server.Dispatching.LogData
                 "LDA_VHC_Id", NullIfZeroOrEmpty(LDA_VHC_Id),
                 "LDA_Logger", LDA_Logger,
                 "LDA_Value", LDA_Value,
-                "LDA_Time ", LDA_Time);
+                "LDA_Time", LDA_Time);
         }
 
         public DataSet GetLogData(int OFF_Id, int LDA_EMP_Id, int LDA_VHC_Id, DateTime DateFrom, DateTime DateTo)
