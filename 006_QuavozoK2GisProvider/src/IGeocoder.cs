@@ -1,15 +1,23 @@
+using System.ServiceModel;
 using System.Collections.Generic;
-using Quavozo.K2.GisProvider.Interfaces;
-using Quavozo.Utility;
+using Quavozo.K2.Model.Tables;
 
 namespace Quavozo.K2.GisProvider
 {
     /// <summary>
-    /// Each map service provides its own geocoder. Service picks one by name and also hands it to
-    /// the route calculator.
+    /// Converts between addresses and coordinates through a swappable geocoding engine.
     /// </summary>
     public partial interface IGeocoder
     {
-        void LoadHttpDataIntoCache(string urlToCache, string httpData);
+        int OFF_Id { get; set; }
+
+        List<Address> GetSuggestionsFromAddress(IAddress adr);
+        List<Address> GetSuggestionsFromAddress(string str);
+        /// <summary>
+        /// Returns the best match for the address, or null when nothing is found.
+        /// </summary>
+        IAddress GetCoordinateFromAddress(IAddress address);
+        IAddress GetAddressFromCoordinate(ICoordinate coord);
+        IAddress GetAddressFromCoordinate(decimal latitude, decimal longitude);
     }
 }
