@@ -33,8 +33,8 @@ namespace Quavozo.K2.Server
                 // A table is treated as a header only because it has a "TableNumber" column. A
                 // data table that happened to have a column with that name would be read as a
                 // header.
-                Boolean isMsgContainer = dt.Columns.Contains("TableNumber");
-                if (isMsgContainer) 
+                Boolean isHeader = dt.Columns.Contains("TableNumber");
+                if (isHeader) 
                 {
                     // Only the first row of a header table is read. Any further rows are ignored,
                     // and an empty header table throws when row 0 is read. "TableNumber" and

@@ -118,9 +118,9 @@ namespace Quavozo.K2.Server.Registers
 
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                Model.TripCostGroup tempLoenty = new Model.TripCostGroup();
-                tempLoenty.LoadAsSearchResult(dr);
-                returnList.Add(tempLoenty);
+                Model.TripCostGroup tripCostGroup = new Model.TripCostGroup();
+                tripCostGroup.LoadAsSearchResult(dr);
+                returnList.Add(tripCostGroup);
             }
 
             return returnList;

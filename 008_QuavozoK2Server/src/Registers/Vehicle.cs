@@ -132,9 +132,9 @@ namespace Quavozo.K2.Server.Registers
             // placeholder.
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                Model.Vehicle tempLoenty = new Model.Vehicle();
-                tempLoenty.Load(dr);
-                returnList.Add(tempLoenty);
+                Model.Vehicle vehicle = new Model.Vehicle();
+                vehicle.Load(dr);
+                returnList.Add(vehicle);
             }
 
             return returnList;
@@ -165,9 +165,9 @@ namespace Quavozo.K2.Server.Registers
 
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                Model.Vehicle tempLoenty = new Model.Vehicle();
-                tempLoenty.LoadAsSearchResult(dr);
-                returnList.Add(tempLoenty);
+                Model.Vehicle vehicle = new Model.Vehicle();
+                vehicle.LoadAsSearchResult(dr);
+                returnList.Add(vehicle);
             }
 
             return returnList;

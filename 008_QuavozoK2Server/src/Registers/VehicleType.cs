@@ -137,9 +137,9 @@ namespace Quavozo.K2.Server.Registers
 
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                Model.VehicleType tempLoenty = new Model.VehicleType();
-                tempLoenty.LoadAsSearchResult(dr);
-                returnList.Add(tempLoenty);
+                Model.VehicleType vehicleType = new Model.VehicleType();
+                vehicleType.LoadAsSearchResult(dr);
+                returnList.Add(vehicleType);
             }
 
             return returnList;

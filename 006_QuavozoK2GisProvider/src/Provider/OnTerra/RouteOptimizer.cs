@@ -60,8 +60,7 @@ namespace Quavozo.K2.GisProvider.Provider.OnTerra
                 return null;
             }
 
-            int index;
-            route.Order = output.Locations.Where(l => int.TryParse(l.LocationName, out index))
+            route.Order = output.Locations.Where(l => int.TryParse(l.LocationName, out _))
                                           .Select(l => route.Waypoints[int.Parse(l.LocationName)]).ToList();
             route.Distance = (decimal)output.TotalDistance;
             route.Minutes = (int)output.TotalTime;

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Quavozo.K2.Tests.Part008
 {
-    public class ServerMendTests
+    public class DataParsingTests
     {
         [Fact]
         public void ParseDataContainer_KeepsParsingPastPackageStubWithoutScanningStub()

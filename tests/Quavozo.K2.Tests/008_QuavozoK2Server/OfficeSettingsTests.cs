@@ -5,11 +5,11 @@ using Xunit;
 
 namespace Quavozo.K2.Tests.Part008
 {
-    public class ServerSettingsMendTests
+    public class OfficeSettingsTests
     {
         private readonly Dispatcher _dispatcher;
 
-        public ServerSettingsMendTests()
+        public OfficeSettingsTests()
         {
             IniFileData.AssignedSettingsFilePath = AppDomain.CurrentDomain.BaseDirectory;
             _dispatcher = new Dispatcher();
