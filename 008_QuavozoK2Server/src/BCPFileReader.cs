@@ -11,7 +11,6 @@ namespace Quavozo.K2.Server
     public class BCPFileReader : IDisposable
     {
         private readonly StreamReader _sr;
-        private bool _closed;
         private readonly DataTable _dest;
         public int RowsRead;
         public int TotalRowsRead;
@@ -33,12 +32,8 @@ namespace Quavozo.K2.Server
             RowsRead = 0;
             while (RowsRead < rows)
             {
-                var line = _closed ? null : _sr.ReadLine();
-                if (line == null)
-                {
-                    Dispose();
-                    return temp;
-                }
+                var line = _sr.ReadLine();
+                if (line == null) return temp;
                 RowsRead++;
                 TotalRowsRead++;
                 // Missing trailing fields become DBNull. An empty string field stays "", while an
@@ -108,11 +103,10 @@ namespace Quavozo.K2.Server
         }
 
         /// <summary>
-        /// Closes the file. Called automatically once the end of the file is reached.
+        /// Closes the file.
         /// </summary>
         public void Dispose()
         {
-            _closed = true;
             _sr.Dispose();
         }
          
