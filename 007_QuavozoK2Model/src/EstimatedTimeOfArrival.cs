@@ -18,12 +18,13 @@ namespace Quavozo.K2.Model
         public DateTime? ETA_EstimatedTime { get; set; }
 
         /// <summary>
-        /// Sets ETA_SHI_Id but not ETA_ACD_Id, which keeps its default of 0.
+        /// Sets the estimate's ids, its start time and its estimated time from the row.
         /// </summary>
         public void Load(DataRow dr)
         {
             this.OFF_Id = (int)dr["OFF_Id"];
             this.ETA_Id = (int)dr["ETA_Id"];
+            this.ETA_ACD_Id = (int)dr["ETA_ACD_Id"];
             this.ETA_SHI_Id = (int)dr["ETA_SHI_Id"];
             this.ETA_StartTime = (DateTime)dr["ETA_StartTime"];
             // A null estimate stays null. The start time must be present.

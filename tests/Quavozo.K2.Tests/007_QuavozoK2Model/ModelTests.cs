@@ -166,6 +166,17 @@ namespace Quavozo.K2.Tests.Part007
         }
 
         [Fact]
+        public void EstimatedTimeOfArrival_Load_KeepsTheDeviceLinkThatTheMobileQueryFiltersOn()
+        {
+            var eta = new EstimatedTimeOfArrival();
+            eta.Load(Row("OFF_Id", 1, "ETA_Id", 4, "ETA_ACD_Id", 8, "ETA_SHI_Id", 12,
+                "ETA_StartTime", new DateTime(2024, 3, 1, 8, 0, 0), "ETA_EstimatedTime", null));
+            Assert.Equal(8, eta.ETA_ACD_Id);
+            Assert.Equal(12, eta.ETA_SHI_Id);
+            Assert.Null(eta.ETA_EstimatedTime);
+        }
+
+        [Fact]
         public void OrderAgreementPodType_Load_ReadsDetailsOnlyForAStoredLink()
         {
             var unstored = new OrderAgreementPodType();
