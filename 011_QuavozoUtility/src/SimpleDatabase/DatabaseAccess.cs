@@ -285,7 +285,7 @@ namespace Quavozo.Utility.SimpleDatabase
         /// Retries up to three times on errors 1204 and 1205, sleeping 500 ms between attempts. On
         /// timeout (-2) the remaining count is reset from numberOfRetriesOnTimeout, so with 3 the
         /// call runs at most three times in total. Any other SqlException propagates. If the
-        /// retries run out, default(TResult) is returned without an error.
+        /// retries run out, the last SqlException propagates.
         /// </summary>
         protected TResult ExecuteStatement<TResult>(int numberOfRetriesOnTimeout, Func<TResult> statement)
         {
@@ -319,6 +319,11 @@ namespace Quavozo.Utility.SimpleDatabase
                         System.Threading.Thread.Sleep(500);
                     }
                     else
+                    {
+                        throw;
+                    }
+
+                    if (retryAttempt <= 0)
                     {
                         throw;
                     }

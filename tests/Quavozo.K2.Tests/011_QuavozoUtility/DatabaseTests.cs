@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using Quavozo.Utility.Database;
 using Xunit;
 
@@ -20,6 +21,18 @@ namespace Quavozo.K2.Tests.Part011
             public bool NonQuery(string proc, params object[] args) => ExecuteNonQuery(proc, args);
             public object Scalar(string proc, params object[] args) => ExecuteScalar(proc, args);
             public void Parameters(SqlCommand cmd, string output, params object[] args) => AddParameters(cmd, output, args);
+            public T Statement<T>(Func<T> statement) => ExecuteStatement(3, statement);
+        }
+
+        private static SqlException SqlError(int number)
+        {
+            var errors = (SqlErrorCollection)Activator.CreateInstance(typeof(SqlErrorCollection), true);
+            var error = (SqlError)typeof(SqlError).GetConstructors(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(c => c.GetParameters().Length == 8)
+                .Invoke(new object[] { number, (byte)0, (byte)0, "server", "error " + number, "proc", 0, null });
+            typeof(SqlErrorCollection).GetMethod("Add", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(errors, new object[] { error });
+            return (SqlException)typeof(SqlException).GetMethod("CreateException", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(SqlErrorCollection), typeof(string) }, null)
+                .Invoke(null, new object[] { errors, "" });
         }
 
         [Fact]
@@ -43,6 +56,19 @@ namespace Quavozo.K2.Tests.Part011
             Assert.False(db.NonQuery("dbo.SetOffice", "OFF_Id", 1));
             Assert.Null(db.Scalar("dbo.CountOffice"));
             db.CloseConnection();
+        }
+
+        [Theory]
+        [InlineData(1205)]
+        [InlineData(-2)]
+        public void SimpleDatabase_RetriesRunOut_LastErrorIsThrown(int number)
+        {
+            int calls = 0;
+
+            SqlException e = Assert.Throws<SqlException>(() => new Access().Statement<int>(() => { calls++; throw SqlError(number); }));
+
+            Assert.Equal(number, e.Number);
+            Assert.Equal(3, calls);
         }
 
         [Fact]
