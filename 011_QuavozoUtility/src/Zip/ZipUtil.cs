@@ -145,10 +145,10 @@ namespace Quavozo.Utility.Zip
             {
                 foreach (var pathTo in System.IO.Directory.GetFiles(path, "*", SearchOption.AllDirectories))
                 {
-                    // The entry name is the path relative to the folder with its leading
-                    // separator. For example, folder "C:\in" and file "C:\in\sub\a.txt" give
-                    // "\sub\a.txt".
-                    AddFile(pathTo, pathTo.Replace(path, ""));
+                    // The entry name is nameInArchive joined with the path relative to the
+                    // folder. For example, folder "C:\in" named "docs" and file "C:\in\sub\a.txt"
+                    // give "docs\sub\a.txt".
+                    AddFile(pathTo, Path.Combine(nameInArchive, pathTo.Substring(path.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar)));
                 }
             }
         }

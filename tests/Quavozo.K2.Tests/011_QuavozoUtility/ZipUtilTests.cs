@@ -95,7 +95,7 @@ namespace Quavozo.K2.Tests.Part011
                 var zip = new ZipUtil();
                 zip.AddData("text ü", "data.txt");
                 zip.AddFile(file, "f.txt");
-                zip.AddFolder(dir, "ignored");
+                zip.AddFolder(dir, "docs");
                 zip.AddFolder(Path.Combine(dir, "missing"), "x");
 
                 var s = (FileStream)zip.ToStream();
@@ -104,9 +104,9 @@ namespace Quavozo.K2.Tests.Part011
                 s.Dispose();
 
                 string sep = Path.DirectorySeparatorChar.ToString();
-                Assert.Equal(new[] { "data.txt", "f.txt", sep + "sub" + sep + "a.txt" }, entries.Keys);
+                Assert.Equal(new[] { "data.txt", "f.txt", "docs" + sep + "sub" + sep + "a.txt" }, entries.Keys);
                 Assert.Equal("text ü", entries["data.txt"]);
-                Assert.Equal("folder", entries[sep + "sub" + sep + "a.txt"]);
+                Assert.Equal("folder", entries["docs" + sep + "sub" + sep + "a.txt"]);
                 Assert.False(File.Exists(tempName));
             }
         }
