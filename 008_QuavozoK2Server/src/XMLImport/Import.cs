@@ -907,7 +907,7 @@ namespace Quavozo.K2.Server.XMLImport
 
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
-                    // varchar(max) reports -1 for its length, so no value is shorter than that
+                    // varchar(max) reports -1 for its length, which CombinedAsString takes as no
                     // limit.
                     dict[(string)row["column_name"]] = (int)row["character_maximum_length"];
                 }
@@ -1286,7 +1286,8 @@ namespace Quavozo.K2.Server.XMLImport
         /// <summary>
         /// Builds the SET list of an update from columns not marked ExcludeOnUpdate. Varchar values
         /// longer than the column are cut to fit. A quoted value may hold two extra characters for
-        /// its apostrophes. With size 5, 'abcdefg' (9 chars) becomes 'abcde'.
+        /// its apostrophes. With size 5, 'abcdefg' (9 chars) becomes 'abcde'. A size of -1
+        /// (varchar(max)) cuts nothing.
         /// </summary>
         public string CombinedAsString(Dictionary<string, int> tableColumnSizes)
         {
@@ -1300,7 +1301,7 @@ namespace Quavozo.K2.Server.XMLImport
                 {
                     string value = tableValue.Value;
 
-                    if (tableColumnSizes.ContainsKey(key))
+                    if (tableColumnSizes.ContainsKey(key) && tableColumnSizes[key] != -1)
                     {
                         if (value.StartsWith("'") && value.EndsWith("'"))
                         {
