@@ -991,6 +991,7 @@ namespace Quavozo.K2.Server.XMLImport
             int[] ids;
             string rtnErrorMessage = "";
 
+            errorMessage = null;
             offices = GetOffices(rowIds);
 
             foreach (int? office in offices)
@@ -1040,10 +1041,9 @@ namespace Quavozo.K2.Server.XMLImport
                     sb.Append(")");
                 }
 
-                ExecuteSQLNoResult(sb.ToString(), ref rtnErrorMessage);
-                if (errorMessage != null)
+                if (!ExecuteSQLNoResult(sb.ToString(), ref rtnErrorMessage))
                 {
-                    rtnErrorMessage += errorMessage + Environment.NewLine;
+                    errorMessage += rtnErrorMessage + Environment.NewLine;
 
                     if (stopIfError)
                     {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using Quavozo.K2.Server.XMLImport;
 using Xunit;
 
@@ -15,6 +16,17 @@ namespace Quavozo.K2.Tests.Part008
             var sizes = new Dictionary<string, int> { { "ABC_Text", -1 }, { "ABC_Note", -1 } };
 
             Assert.Equal("ABC_Text='hello',ABC_Note=NULL", row.CombinedAsString(sizes));
+        }
+
+        [Fact]
+        public void DeleteUnusedRow_WithNothingToDelete_ReportsSuccess()
+        {
+            // A deleteNotIncluded table that imported no rows runs no delete statement.
+            MethodInfo deleteUnusedRow = typeof(Import).GetMethod("DeleteUnusedRow", BindingFlags.Instance | BindingFlags.NonPublic);
+            object[] args = { 1, "ABC_Test", "ABC_Id", new List<IdValue>(), "", false, "" };
+
+            Assert.True((bool)deleteUnusedRow.Invoke(new Import(), args));
+            Assert.Equal("", args[6]);
         }
     }
 }
