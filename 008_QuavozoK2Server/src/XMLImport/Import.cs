@@ -20,6 +20,7 @@ namespace Quavozo.K2.Server.XMLImport
     {
         private PrimaryKeyCollection _primaryKeys = new PrimaryKeyCollection();
         private List<XmlNode> _orphans = new List<XmlNode>();
+        private bool _orphansStalled;
         private Dictionary<string, string> _fixedIdValues = new Dictionary<string, string>();
         private Dictionary<string, string> _snippets = new Dictionary<string, string>();
         private int? _DTT_Id;
@@ -386,6 +387,7 @@ namespace Quavozo.K2.Server.XMLImport
 
             List<IdValue> rowIds = new List<IdValue>();
 
+            _orphansStalled = false;
             foreach (XmlNode childNode in tableNode.SelectNodes("row"))
             {
                 if (!ProcessRowNode(childNode, basePath, OFF_Id, rowIds, ref rtnErrorMessage))
@@ -399,13 +401,17 @@ namespace Quavozo.K2.Server.XMLImport
                 }
             }
 
-            // Each retry can queue the same row again if its reference is still missing. The loop
-            // only ends once every postponed row resolves.
+            // Each retry can queue the same row again if its reference is still missing. Once every
+            // queued row has come back with none resolved in between, the next one keeps its
+            // reference as given, like any reference to a row this import never loaded.
+            int requeued = 0;
             while (_orphans.Count > 0)
             {
+                int orphanCount = _orphans.Count;
                 XmlNode node = _orphans[0];
                 _orphans.RemoveAt(0);
 
+                _orphansStalled = requeued == orphanCount;
                 if (!ProcessRowNode(node, basePath, OFF_Id, rowIds, ref rtnErrorMessage))
                 {
                     errorMessage += rtnErrorMessage + Environment.NewLine;
@@ -415,6 +421,7 @@ namespace Quavozo.K2.Server.XMLImport
                         return false;
                     }
                 }
+                requeued = _orphans.Count < orphanCount ? 0 : requeued + 1;
             }
 
             foreach (XmlNode childNode in tableNode.SelectNodes("table"))
@@ -676,7 +683,8 @@ namespace Quavozo.K2.Server.XMLImport
         /// <summary>
         /// Resolves a value: empty stays empty, NULL stays NULL, and "(select" runs as a scalar
         /// query. Foreign-key values are mapped through imported keys, first for this office and
-        /// then for the null office. Returns null only for an unresolved self-reference.
+        /// then for the null office. Returns null only for an unresolved self-reference while the
+        /// orphans are not stalled.
         /// </summary>
         private string ProcessValue(string columnName, string fileName, string value, int? OFF_Id)
         {
@@ -717,7 +725,7 @@ namespace Quavozo.K2.Server.XMLImport
                     return newKey;
                 }
 
-                if (IsSelfReference(columnName))
+                if (IsSelfReference(columnName) && !_orphansStalled)
                 {
                     return null;
                 }

@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading.Tasks;
+using System.Xml;
+using Quavozo.K2.Server;
 using Quavozo.K2.Server.XMLImport;
 using Xunit;
 
@@ -27,6 +31,23 @@ namespace Quavozo.K2.Tests.Part008
 
             Assert.True((bool)deleteUnusedRow.Invoke(new Import(), args));
             Assert.Equal("", args[6]);
+        }
+
+        [Fact]
+        public void ProcessTableNode_SelfReferenceToRowNotInFile_Finishes()
+        {
+            // Row 1's parent is row 99, which this file does not hold.
+            var doc = new XmlDocument();
+            doc.LoadXml("<table name=\"ABC_Test\" identityInsert=\"false\" identityColumn=\"true\" officeId=\"false\">"
+                + "<row ABC_Id=\"1\"><column name=\"ABC_ABC_Id\" valueType=\"int\">99</column></row></table>");
+            var import = new Import { ManualDatabaseSettings = new ManualDatabaseSettings("Data Source=127.0.0.1,1;Initial Catalog=k2;User ID=k2;Password=k2;Connect Timeout=2") };
+            MethodInfo processTableNode = typeof(Import).GetMethod("ProcessTableNode", BindingFlags.Instance | BindingFlags.NonPublic);
+            object[] args = { doc.DocumentElement, "", 0, false, "" };
+
+            Task<object> run = Task.Run(() => processTableNode.Invoke(import, args));
+
+            Assert.True(run.Wait(TimeSpan.FromSeconds(30)));
+            Assert.True((bool)run.Result);
         }
     }
 }
