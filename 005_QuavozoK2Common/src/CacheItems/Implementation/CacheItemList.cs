@@ -59,10 +59,16 @@ namespace Quavozo.K2.Common.CacheItems.Implementation
             }
 
             CacheItemListOffice<T> off = null;
+            bool offExists;
 
-            // The office is built before taking the lock. If the key is present by the time the
-            // lock is held, this instance is dropped and the stored one is returned.
-            if (!_offices.ContainsKey(OFF_Id) & createNew)
+            lock (_officeLockObject)
+            {
+                offExists = _offices.ContainsKey(OFF_Id);
+            }
+
+            // The office is built outside the lock. If the key is present by the time the lock is
+            // held again, this instance is dropped and the stored one is returned.
+            if (!offExists & createNew)
             {
                 off = new CacheItemListOffice<T>(OFF_Id, _refreshDataType, _cacheLoadTypes);
             }
