@@ -78,9 +78,14 @@ namespace Quavozo.K2.Common.CacheItems.ImplementationV2
                 return null;
             }
             CacheItemListOffice<T, M> office = null;
-            // The office is built before the lock is taken, so under a race one spare instance can
-            // be made and thrown away; the one stored in the dictionary wins.
-            if (!_offices.ContainsKey(OFF_Id) && createNew)
+            bool officeExists;
+            lock (_officeLockObject)
+            {
+                officeExists = _offices.ContainsKey(OFF_Id);
+            }
+            // The office is built outside the lock, so under a race one spare instance can be made
+            // and thrown away; the one stored in the dictionary wins.
+            if (!officeExists && createNew)
             {
                 office = new CacheItemListOffice<T, M>(OFF_Id, _refreshDataType, _cacheLoadType);
             }
