@@ -1103,10 +1103,10 @@ namespace Quavozo.K2.Common.CacheItems.SelectableItems
                     controlName = "cboVehicleType";
                     break;
                 case "DEL_AutoDispatchDirectPickup":
-                    controlName = "chkDEL_AutoDispatchDirectDelivery";
+                    controlName = "chkDEL_AutoDispatchDirectPickup";
                     break;
                 case "DEL_AutoDispatchDirectDelivery":
-                    controlName = "chkDEL_AutoDispatchDirectPickup";
+                    controlName = "chkDEL_AutoDispatchDirectDelivery";
                     break;
                 case "DEL_Cod":
                     controlName = "chkDEL_Cod";
