@@ -12,7 +12,7 @@ namespace Quavozo.K2.Server
         {
             try
             {
-                return (int)ExecuteScalar(@"k2_sys_check_alter_permission") > 0;
+                return (int)ExecuteScalar(@"k2_sys_check_alter_permission", "OFF_Id", OFF_Id) > 0;
             }
             catch
             {

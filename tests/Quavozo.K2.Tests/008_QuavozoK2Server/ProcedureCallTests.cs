@@ -1,0 +1,41 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using Quavozo.Utility.Database;
+using Xunit;
+
+namespace Quavozo.K2.Tests.Part008
+{
+    /// <summary>
+    /// The stored procedure calls that server components send. The component is given a connection
+    /// that was never opened, as if it were the one of an open transaction: the command is built
+    /// with all its parameters, fails at once without a server, and DatabaseAccess records it with
+    /// its EXEC text.
+    /// </summary>
+    public class ProcedureCallTests
+    {
+        private static readonly FieldInfo TransactionConnection = typeof(Quavozo.K2.Server.DatabaseAccess).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
+        /// The EXEC text of the newest recorded call of the procedure that runs the call, or null
+        /// when it does not run that procedure. What the component then does with the data that it
+        /// did not get is not looked at.
+        /// </summary>
+        private static string CallOf(Quavozo.K2.Server.DatabaseAccess component, Action call, string procedure)
+        {
+            TransactionConnection.SetValue(component, new SqlConnection());
+            Record.Exception(call);
+            ExecutedCommandInformation recorded = Quavozo.Utility.Database.DatabaseAccess.ExecutedCommands.FirstOrDefault(c => c.Action == procedure);
+            return recorded == null ? null : recorded.Call;
+        }
+
+        [Fact]
+        public void AccessCheck_CheckAlterPermission_SendsTheOrderHolder()
+        {
+            var access = new Quavozo.K2.Server.AccessCheck();
+
+            Assert.Equal("EXEC k2_sys_check_alter_permission @OFF_Id=7101", CallOf(access, () => access.CheckAlterPermission(7101), "k2_sys_check_alter_permission"));
+        }
+    }
+}
