@@ -3129,7 +3129,7 @@ namespace Quavozo.K2.Server.Orders
 		/// </summary>
 		public string GetTISState(int OFF_Id, int DEL_Id)
 		{
-			var ds = ExecuteDataSet(OFF_Id, "k2_ods_set_tis_state", new object[]
+			var ds = ExecuteDataSet(OFF_Id, "k2_ods_get_tis_state", new object[]
 			{
 				"OFF_Id", OFF_Id,
 				"DEL_Id", DEL_Id

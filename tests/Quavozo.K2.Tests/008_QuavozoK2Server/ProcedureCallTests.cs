@@ -37,5 +37,13 @@ namespace Quavozo.K2.Tests.Part008
 
             Assert.Equal("EXEC k2_sys_check_alter_permission @OFF_Id=7101", CallOf(access, () => access.CheckAlterPermission(7101), "k2_sys_check_alter_permission"));
         }
+
+        [Fact]
+        public void OrderDataStructure_GetTISState_ReadsWithTheGetter()
+        {
+            var orders = new Quavozo.K2.Server.Orders.OrderDataStructure();
+
+            Assert.Equal("EXEC k2_ods_get_tis_state @OFF_Id=1, @DEL_Id=7131", CallOf(orders, () => orders.GetTISState(1, 7131), "k2_ods_get_tis_state"));
+        }
     }
 }
