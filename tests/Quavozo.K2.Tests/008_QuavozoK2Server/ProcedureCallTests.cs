@@ -45,5 +45,16 @@ namespace Quavozo.K2.Tests.Part008
 
             Assert.Equal("EXEC k2_ods_get_tis_state @OFF_Id=1, @DEL_Id=7131", CallOf(orders, () => orders.GetTISState(1, 7131), "k2_ods_get_tis_state"));
         }
+
+        [Fact]
+        public void ExternalDataFormat_Save_StoresTheSelector()
+        {
+            var formats = new Quavozo.K2.Server.Settings.EdiSettings.ExternalDataFormat();
+            var field = new Quavozo.K2.Model.ExternalDataFormatTextField { OFF_Id = 1, EFF_Id = 7142, EFF_EDF_Id = 7141 };
+            var format = new Quavozo.K2.Model.ExternalDataFormat { OFF_Id = 1, EDF_Id = 7141, EDF_Name = "Orders", Selector = field };
+            format.ExternalDataFormatTextFields.Add(field);
+
+            Assert.Contains("@EDF_EFF_Id_Selector=7142,", CallOf(formats, () => formats.Save(format, false, 1, false, 0, null), "k2_edf_save"));
+        }
     }
 }
