@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
@@ -55,6 +56,19 @@ namespace Quavozo.K2.Tests.Part008
             format.ExternalDataFormatTextFields.Add(field);
 
             Assert.Contains("@EDF_EFF_Id_Selector=7142,", CallOf(formats, () => formats.Save(format, false, 1, false, 0, null), "k2_edf_save"));
+        }
+
+        [Fact]
+        public void SupplierBillExportSetting_SaveExport_NamesTheExport()
+        {
+            var settings = new Quavozo.K2.Server.Economy.SupplierBills.Exports.SupplierBillExportSetting();
+            var setting = new Quavozo.K2.Model.SupplierBillExportSetting { OFF_Id = 1, SCS_Id = 7191 };
+            // The request as the API binds it: each argument by its name.
+            var request = new Dictionary<string, object> { { "mod", setting }, { "SEC_SES_Id", 7192 }, { "Checked", true } };
+            MethodInfo saveExport = typeof(Quavozo.K2.Server.Economy.SupplierBills.Exports.SupplierBillExportSetting).GetMethod("SaveExport");
+            object[] arguments = saveExport.GetParameters().Select(p => request[p.Name]).ToArray();
+
+            Assert.Equal("EXEC k2_scs_save_export @OFF_Id=1, @SEC_SCS_Id=7191, @SEC_SES_Id=7192, @Checked=True", CallOf(settings, () => saveExport.Invoke(settings, arguments), "k2_scs_save_export"));
         }
     }
 }

@@ -140,12 +140,13 @@ namespace Quavozo.K2.Server.Economy.SupplierBills.Exports
         {
             return this.ExecuteDataSet("k2_scs_get_exports", new object[] { "OFF_Id", OFF_Id, "SCS_Id", SCS_Id });
         }
-        public void SaveExport(Quavozo.K2.Model.SupplierBillExportSetting mod, bool Checked)
+        public void SaveExport(Quavozo.K2.Model.SupplierBillExportSetting mod, Int32 SEC_SES_Id, bool Checked)
         {
             mod.SCS_Id = (Int32)this.ExecuteScalar("k2_scs_save_export",
                 new object[]{
                                                                 "OFF_Id",mod.OFF_Id ,
                                                                 "SEC_SCS_Id",mod.SCS_Id,
+                                                                "SEC_SES_Id",SEC_SES_Id,
                                                                 "Checked",Checked
             });
         }
