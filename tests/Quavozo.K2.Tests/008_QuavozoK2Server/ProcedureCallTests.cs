@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Quavozo.Utility.Database;
 using Xunit;
+using SearchModes = Quavozo.K2.Model.Economy.PriceLists.PriceDiscountSearchCustomers.SearchModes;
 
 namespace Quavozo.K2.Tests.Part008
 {
@@ -69,6 +71,31 @@ namespace Quavozo.K2.Tests.Part008
             object[] arguments = saveExport.GetParameters().Select(p => request[p.Name]).ToArray();
 
             Assert.Equal("EXEC k2_scs_save_export @OFF_Id=1, @SEC_SCS_Id=7191, @SEC_SES_Id=7192, @Checked=True", CallOf(settings, () => saveExport.Invoke(settings, arguments), "k2_scs_save_export"));
+        }
+
+        [Fact]
+        public void PriceDiscountSearchCustomers_GetAll_SearchesWithTheCallersOwnCriteria()
+        {
+            var search = new Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers();
+            Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers.keyWord = "Anna";
+            Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers.searchMode = SearchModes.Name;
+            // Another request sets its own criteria in the meantime.
+            var other = new Thread(() =>
+            {
+                Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers.keyWord = "Storgatan";
+                Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers.searchMode = SearchModes.Street;
+            });
+            other.Start();
+            other.Join();
+            try
+            {
+                Assert.Equal("EXEC k2_pdi_get_all_customers @OFF_Id=1, @SearchText='Anna', @SearchMode='NAME'", CallOf(search, () => search.GetAll(1, 0), "k2_pdi_get_all_customers"));
+            }
+            finally
+            {
+                Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers.keyWord = "";
+                Quavozo.K2.Server.Economy.PriceLists.PriceDiscountSearchCustomers.searchMode = 0;
+            }
         }
     }
 }

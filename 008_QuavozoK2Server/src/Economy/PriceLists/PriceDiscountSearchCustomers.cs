@@ -4,17 +4,19 @@ using SearchModes = Quavozo.K2.Model.Economy.PriceLists.PriceDiscountSearchCusto
 namespace Quavozo.K2.Server.Economy.PriceLists
 {
     /// <summary>
-    /// Customer search used to attach discounts. Its search criteria live in static fields, so they
-    /// are shared by every instance.
+    /// Customer search used to attach discounts. Its search criteria live in static fields kept per
+    /// thread, so they are shared by every instance on the thread that sets them.
     /// </summary>
     public class PriceDiscountSearchCustomers : DatabaseAccess, IChildK2ServerComponent
     {
         /// <summary>
-        /// Static and shared across all callers and threads; set it together with keyWord just
-        /// before GetAll.
+        /// Kept per thread, so that one request's criteria do not reach another's GetAll; set it
+        /// together with keyWord just before GetAll, on the same thread.
         /// </summary>
+        [System.ThreadStatic]
         public static SearchModes searchMode;
 
+        [System.ThreadStatic]
         public static string keyWord = "";
 
         #region ParentId
@@ -66,7 +68,7 @@ namespace Quavozo.K2.Server.Economy.PriceLists
                     break;
 
             }
-            return ExecuteDataSet("k2_pdi_get_all_customers", "OFF_Id", OFF_Id, "SearchText",  keyWord, "SearchMode", tSearchMode);
+            return ExecuteDataSet("k2_pdi_get_all_customers", "OFF_Id", OFF_Id, "SearchText",  keyWord ?? "", "SearchMode", tSearchMode);
         }
 
 
