@@ -58,7 +58,8 @@ namespace Quavozo.K2.Server.Economy
         public List<Quavozo.K2.Model.PriceAccountingType> Search(int OFF_Id, bool activeOnly)
         {
             var ds = ExecuteDataSet("k2_pae_get_all",
-                "OFF_Id", OFF_Id
+                "OFF_Id", OFF_Id,
+                "activeOnly", activeOnly
             );
             return FillModelList(ds);
         }

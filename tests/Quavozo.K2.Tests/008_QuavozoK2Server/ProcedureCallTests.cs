@@ -42,6 +42,14 @@ namespace Quavozo.K2.Tests.Part008
         }
 
         [Fact]
+        public void PriceAccountingType_Search_SendsActiveOnly()
+        {
+            var types = new Quavozo.K2.Server.Economy.PriceAccountingType();
+
+            Assert.Equal("EXEC k2_pae_get_all @OFF_Id=7201, @activeOnly=True", CallOf(types, () => types.Search(7201, true), "k2_pae_get_all"));
+        }
+
+        [Fact]
         public void OrderDataStructure_GetTISState_ReadsWithTheGetter()
         {
             var orders = new Quavozo.K2.Server.Orders.OrderDataStructure();
