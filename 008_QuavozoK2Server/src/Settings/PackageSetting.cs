@@ -352,13 +352,9 @@ namespace Quavozo.K2.Server.Settings
 
 
 
-        /// <summary>
-        /// Only the office is sent to the procedure; whether inactive rows are included depends on
-        /// k2_rpa_get_all alone.
-        /// </summary>
         public System.Collections.Generic.List<Model.ResourcePriceAccess> Search(int OFF_Id, bool activeOnly)
         {
-            DataSet ds = ExecuteDataSet("k2_rpa_get_all", new object[] { "OFF_Id", OFF_Id });
+            DataSet ds = ExecuteDataSet("k2_rpa_get_all", new object[] { "OFF_Id", OFF_Id, "activeOnly", activeOnly });
             return FillModelList(ds);
         }
 

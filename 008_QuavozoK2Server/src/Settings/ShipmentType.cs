@@ -13,7 +13,7 @@ namespace Quavozo.K2.Server.Settings
     {
         public List<Model.ShipmentType> Search(int OFF_Id, bool activeOnly)
         {
-            var ds = ExecuteDataSet("k2_sty_get_all", new object[] { "OFF_Id", OFF_Id });
+            var ds = ExecuteDataSet("k2_sty_get_all", new object[] { "OFF_Id", OFF_Id, "activeOnly", activeOnly });
 
             return FillModelList(ds);
         }

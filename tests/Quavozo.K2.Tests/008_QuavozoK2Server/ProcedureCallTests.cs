@@ -42,11 +42,15 @@ namespace Quavozo.K2.Tests.Part008
         }
 
         [Fact]
-        public void PriceAccountingType_Search_SendsActiveOnly()
+        public void Search_SendsActiveOnly()
         {
             var types = new Quavozo.K2.Server.Economy.PriceAccountingType();
 
             Assert.Equal("EXEC k2_pae_get_all @OFF_Id=7201, @activeOnly=True", CallOf(types, () => types.Search(7201, true), "k2_pae_get_all"));
+            var shipmentTypes = new Quavozo.K2.Server.Settings.ShipmentType();
+            Assert.Equal("EXEC k2_sty_get_all @OFF_Id=7201, @activeOnly=True", CallOf(shipmentTypes, () => shipmentTypes.Search(7201, true), "k2_sty_get_all"));
+            var priceAccesses = new Quavozo.K2.Server.Settings.ResourcePriceAccess();
+            Assert.Equal("EXEC k2_rpa_get_all @OFF_Id=7201, @activeOnly=True", CallOf(priceAccesses, () => priceAccesses.Search(7201, true), "k2_rpa_get_all"));
         }
 
         [Fact]
