@@ -249,7 +249,10 @@ namespace Quavozo.Utility
             foreach (string str in worksFields)
             {
                 work = new ValueData(str);
-                works2.Add(work);
+                // An entry without parentheses, such as the one of an empty list, has no target
+                // and adds no value.
+                if (work.TargetName != null)
+                    works2.Add(work);
             }
 
             return GroupBy(list, works, (ValueData[])works2.ToArray(typeof(ValueData)));

@@ -108,6 +108,9 @@ namespace Quavozo.K2.Tests.Part011
             Assert.Equal(4.5m, result["A"]["Total"]);
             Assert.Equal(2, result["A"].GetValue("N"));
             Assert.Equal("a1,a2", result["A"]["Names"]);
+
+            var groupsOnly = new ReflectionGroupBy().GroupBy(list, "Type", "").Cast<ReflectionGroupBy.ValueResult>();
+            Assert.Equal(new[] { "A", "B" }, groupsOnly.Select(r => (string)r["Type"]).OrderBy(t => t));
         }
 
         [Fact]
