@@ -134,6 +134,7 @@ namespace Quavozo.Utility
         private static void DispatcherThread()
         {
             _dispatcher = System.Windows.Threading.Dispatcher.CurrentDispatcher;
+            _dispatcherReady.Set();
             System.Windows.Threading.Dispatcher.Run();
         }
 
@@ -2450,6 +2451,7 @@ namespace Quavozo.Utility
             {
                 try
                 {
+                    _dispatcherReady.WaitOne();
                     _dispatcher.Invoke(action);
                 }
                 catch (System.Exception ex)
@@ -2604,6 +2606,7 @@ namespace Quavozo.Utility
         }
 
         static Dispatcher _dispatcher;
+        static readonly System.Threading.ManualResetEvent _dispatcherReady = new System.Threading.ManualResetEvent(false);
         #endregion
         public interface IExceptionDescription
         {
