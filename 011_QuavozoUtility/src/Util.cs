@@ -1931,7 +1931,7 @@ namespace Quavozo.Utility
         public static void SuspendPaint(Control c)
         {
 
-            SendMessage(c.Handle.ToInt64(), WM_SETREDRAW, 0, 0);
+            SendMessage(c.Handle, WM_SETREDRAW, IntPtr.Zero, IntPtr.Zero);
         }
 
         /// <summary>
@@ -1940,7 +1940,7 @@ namespace Quavozo.Utility
         /// </summary>
         public static void ResumePaint(Control c)
         {
-            SendMessage(c.Handle.ToInt64(), WM_SETREDRAW, 1, 0);
+            SendMessage(c.Handle, WM_SETREDRAW, (IntPtr)1, IntPtr.Zero);
         }
 
         public static void ResumePaint(Control c, bool recursive)
@@ -2230,10 +2230,10 @@ namespace Quavozo.Utility
                 return null;
             }
         }
-        const long WM_SETREDRAW = 0x000B;
+        const int WM_SETREDRAW = 0x000B;
 
         [DllImport("user32", EntryPoint = "SendMessageA", CharSet = CharSet.Ansi, SetLastError = true)]
-        private static extern long SendMessage(long hWnd, long wMsg, long wParam, long lParam);
+        private static extern IntPtr SendMessage(IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam);
         [DllImport("User32", EntryPoint = "LockWindowUpdate", CharSet = CharSet.Ansi, SetLastError = true)]
         private static extern bool LockWindow(System.IntPtr hWnd);
 
