@@ -353,8 +353,8 @@ namespace Quavozo.K2.Server.XMLImport
         /// <summary>
         /// Imports a table's rows first, then the queued orphans, then nested tables. Deletion of
         /// rows left out of the file is attempted only for identityInsert tables without an
-        /// identity column that ask for it. Row and table failures can stop the run, but a delete
-        /// failure only adds text, and the method still returns true.
+        /// identity column that ask for it. Row and table failures can stop the run, and a delete
+        /// failure is reported with them. Returns true only when no error text was gathered.
         /// </summary>
         private bool ProcessTableNode(XmlNode tableNode, string basePath, int OFF_Id, bool stopIfError, ref string errorMessage)
         {
@@ -365,6 +365,7 @@ namespace Quavozo.K2.Server.XMLImport
             bool identityInsert = bool.Parse(tableNode.Attributes["identityInsert"].Value);
             bool identityColumn = bool.Parse(tableNode.Attributes["identityColumn"].Value);
 
+            errorMessage = "";
 
             if (tableNode.Attributes["deleteCascades"] == null)
             {
@@ -443,7 +444,7 @@ namespace Quavozo.K2.Server.XMLImport
                 errorMessage += rtnErrorMessage + Environment.NewLine;
             }
 
-            return true;
+            return errorMessage == "";
         }
 
         /// <summary>

@@ -47,7 +47,8 @@ namespace Quavozo.K2.Tests.Part008
             Task<object> run = Task.Run(() => processTableNode.Invoke(import, args));
 
             Assert.True(run.Wait(TimeSpan.FromSeconds(30)));
-            Assert.True((bool)run.Result);
+            // No server takes the insert: the table reports the failed row, though the run goes on.
+            Assert.False((bool)run.Result);
         }
     }
 }
