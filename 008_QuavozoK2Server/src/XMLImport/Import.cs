@@ -593,7 +593,13 @@ namespace Quavozo.K2.Server.XMLImport
                     }
                     else
                     {
-                        value = ProcessValue(columnName, fileName, value, rowOfficeId);
+                        string valueError = null;
+                        value = ProcessValue(columnName, fileName, value, rowOfficeId, ref valueError);
+                        if (valueError != null)
+                        {
+                            errorMessage = valueError;
+                            return false;
+                        }
                     }
 
                     // Only ProcessValue's unresolved self-reference returns null. Returning at
@@ -685,12 +691,10 @@ namespace Quavozo.K2.Server.XMLImport
         /// Resolves a value: empty stays empty, NULL stays NULL, and "(select" runs as a scalar
         /// query. Foreign-key values are mapped through imported keys, first for this office and
         /// then for the null office. Returns null only for an unresolved self-reference while the
-        /// orphans are not stalled.
+        /// orphans are not stalled. A failed query sets errMessages.
         /// </summary>
-        private string ProcessValue(string columnName, string fileName, string value, int? OFF_Id)
+        private string ProcessValue(string columnName, string fileName, string value, int? OFF_Id, ref string errMessages)
         {
-            string errMessages = "";
-
             if ((value == null) || (value == ""))
             {
                 return "";

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Xml;
@@ -49,6 +50,26 @@ namespace Quavozo.K2.Tests.Part008
             Assert.True(run.Wait(TimeSpan.FromSeconds(30)));
             // No server takes the insert: the table reports the failed row, though the run goes on.
             Assert.False((bool)run.Result);
+        }
+
+        [Fact]
+        public void ProcessTableNode_SubqueryFails_RowIsNotWritten()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<table name=\"ABC_Test\" identityInsert=\"false\" identityColumn=\"true\" officeId=\"false\">"
+                + "<row ABC_Id=\"1\"><column name=\"ABC_DEF_Id\" valueType=\"int\">(select DEF_Id from DEF_Test)</column></row></table>");
+            var import = new Import();
+            // A connection that was never opened, as if it were the one of an open transaction:
+            // each statement fails at once and is reported.
+            typeof(Quavozo.K2.Server.DatabaseAccess).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(import, new SqlConnection());
+            var errors = new List<string>();
+            import.NewStatus += (sender, e) => { if (e.Error) errors.Add(e.Text); };
+            MethodInfo processTableNode = typeof(Import).GetMethod("ProcessTableNode", BindingFlags.Instance | BindingFlags.NonPublic);
+            object[] args = { doc.DocumentElement, "", 0, false, "" };
+
+            Assert.False((bool)processTableNode.Invoke(import, args));
+            // Only the query's error: no insert is tried with a value that the query did not give.
+            Assert.Single(errors);
         }
     }
 }
