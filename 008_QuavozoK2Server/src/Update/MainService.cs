@@ -138,14 +138,20 @@ namespace Quavozo.K2.Server.Update
       try
       {
         conn = AcquireDatabaseConnection();
+        string quotedFolder = EscapeSqlLiteral(QuoteShellPath(folderpath));
         // /A-D leaves directories out and /B prints bare file names only, so each output row is
-        // one file name.
-        cmd.CommandText = "exec xp_cmdshell 'dir " + EscapeSqlLiteral(QuoteShellPath(folderpath)) + " /A-D /B'";
+        // one file name. A folder that the shell can't see is not listed, so dir's error text
+        // never comes back as a file name: there is no result set, and null is returned.
+        cmd.CommandText = "declare @rc int; exec @rc = xp_cmdshell 'if not exist " + quotedFolder + " exit 1', no_output; if @rc = 0 exec xp_cmdshell 'dir " + quotedFolder + " /A-D /B'";
         cmd.CommandType = CommandType.Text;
         cmd.Connection = conn;
         SqlDataAdapter da = new SqlDataAdapter(cmd);
         DataSet ds = new DataSet();
         da.Fill(ds);
+        if (ds.Tables.Count == 0)
+        {
+          return null;
+        }
         List<string> ls = new List<string>();
         foreach (DataRow dr in ds.Tables[0].Rows)
         {
