@@ -61,7 +61,7 @@ namespace Quavozo.K2.Tests.Part008
             var import = new Import();
             // A connection that was never opened, as if it were the one of an open transaction:
             // each statement fails at once and is reported.
-            typeof(Quavozo.K2.Server.DatabaseAccess).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(import, new SqlConnection());
+            ProcedureCallTests.TransactionConnection.SetValue(import, new SqlConnection());
             var errors = new List<string>();
             import.NewStatus += (sender, e) => { if (e.Error) errors.Add(e.Text); };
             MethodInfo processTableNode = typeof(Import).GetMethod("ProcessTableNode", BindingFlags.Instance | BindingFlags.NonPublic);

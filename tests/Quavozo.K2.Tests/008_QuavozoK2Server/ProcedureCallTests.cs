@@ -18,7 +18,7 @@ namespace Quavozo.K2.Tests.Part008
     /// </summary>
     public class ProcedureCallTests
     {
-        private static readonly FieldInfo TransactionConnection = typeof(Quavozo.K2.Server.DatabaseAccess).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance);
+        internal static readonly FieldInfo TransactionConnection = typeof(Quavozo.K2.Server.DatabaseAccess).GetField("_connection", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>
         /// The EXEC text of the newest recorded call of the procedure that runs the call, or null
